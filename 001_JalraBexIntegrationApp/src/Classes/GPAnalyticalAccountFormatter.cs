@@ -1,0 +1,48 @@
+using JalraBex.IntegrationApp.GorillaService_Expense;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace JalraBex.IntegrationApp.Classes
+{
+    /// <summary>
+    /// Fills analytical account codes using the same substitution order as the segment formatter,
+    /// but without the CC and GL codes. TBA is replaced as plain text here, not as a whole word.
+    /// </summary>
+    public class GPAnalyticalAccountFormatter
+    {
+        public static string GetAccountValue(string accountKey, ExpenseInfo expense)
+        {
+            if (!(expense.TRNCompany.Equals("NA")) && expense.TRNCompany.Trim().Length > 0) accountKey = accountKey.Replace("TCC", expense.TRNCompany); else accountKey = accountKey.Replace("TCC", "");
+            if (!(expense.HRDUserCompanyId.Equals("NA")) && expense.HRDUserCompanyId.Trim().Length > 0) accountKey = accountKey.Replace("HCC", expense.HRDUserCompanyId); else accountKey = accountKey.Replace("HCC", "");
+            if (!(expense.TRNBusinessUnit.Equals("NA")) && expense.TRNBusinessUnit.Trim().Length > 0) accountKey = accountKey.Replace("TBU", expense.TRNBusinessUnit); else accountKey = accountKey.Replace("TBU", "");
+            if (!(expense.HRDUserBusinessUnitId.Equals("NA")) && expense.HRDUserBusinessUnitId.Trim().Length > 0) accountKey = accountKey.Replace("HBU", expense.HRDUserBusinessUnitId); else accountKey = accountKey.Replace("HBU", "");
+            // This runs after TBU and HBU have already been replaced. A substituted value that
+            // contains "BU" would still be rewritten here.
+            if (!(expense.TRNStateErp.Equals("NA")) && expense.TRNStateErp.Trim().Length > 0) accountKey = accountKey.Replace("BU", expense.TRNStateErp); else accountKey = accountKey.Replace("BU", "");
+            if (!(expense.TRNCostCenter.Equals("NA")) && expense.TRNCostCenter.Trim().Length > 0) accountKey = accountKey.Replace("TDEPT", expense.TRNCostCenter); else accountKey = accountKey.Replace("TDEPT", "");
+            if (!(expense.HRDCostCenterCode.Equals("NA")) && expense.HRDCostCenterCode.Trim().Length > 0) accountKey = accountKey.Replace("HDEPT", expense.HRDCostCenterCode); else accountKey = accountKey.Replace("HDEPT", "");
+            if (!(expense.HRDUserGroup.Equals("NA")) && expense.HRDUserGroup.Trim().Length > 0) accountKey = accountKey.Replace("HUG", expense.HRDUserGroup); else accountKey = accountKey.Replace("HUG", "");
+            if (!(expense.HRDUserTeam.Equals("NA")) && expense.HRDUserTeam.Trim().Length > 0) accountKey = accountKey.Replace("HTEAM", expense.HRDUserTeam); else accountKey = accountKey.Replace("HTEAM", "");
+            if (!(expense.TRNCustomer.Equals("NA")) && expense.TRNCustomer.Trim().Length > 0) accountKey = accountKey.Replace("CUST", expense.TRNCustomer); else accountKey = accountKey.Replace("CUST", "");
+            if (!(expense.TRNProject.Equals("NA")) && expense.TRNProject.Trim().Length > 0) accountKey = accountKey.Replace("PROJ", expense.TRNProject); else accountKey = accountKey.Replace("PROJ", "");
+            if (!(expense.TRNProjectTask.Equals("NA")) && expense.TRNProjectTask.Trim().Length > 0) accountKey = accountKey.Replace("TASK", expense.TRNProjectTask); else accountKey = accountKey.Replace("TASK", "");
+            if (!(expense.TRNBillableCode.Equals("NA")) && expense.TRNBillableCode.Trim().Length > 0) accountKey = accountKey.Replace("BILL", expense.TRNBillableCode); else accountKey = accountKey.Replace("BILL", "");
+            // TBA is replaced last, so values substituted earlier that contain "TBA" are also
+            // rewritten.
+            if (!(expense.TRNBusinessActivityCode.Equals("NA")) && expense.TRNBusinessActivityCode.Trim().Length > 0) accountKey = accountKey.Replace("TBA", expense.TRNBusinessActivityCode); else accountKey = accountKey.Replace("TBA", "");
+
+            while (accountKey.Contains("--") == true)
+            {
+                accountKey = accountKey.Replace("--", "-");
+            }
+            // Unlike the segment formatter, a trailing hyphen is always trimmed. For example,
+            // "-A-" becomes "A".
+            accountKey = accountKey.EndsWith("-") ? accountKey.Remove(accountKey.Length - 1) : accountKey;
+            accountKey = accountKey.StartsWith("-") ? accountKey.Remove(0, 1) : accountKey;
+
+
+            return accountKey;
+        }
+    }
+}

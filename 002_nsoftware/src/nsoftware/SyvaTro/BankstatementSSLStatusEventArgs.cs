@@ -1,0 +1,14 @@
+namespace nsoftware.SyvaTro {
+	using System;
+
+	/// <summary>
+	/// Carries a status message about the secure connection.
+	/// </summary>
+	public class BankstatementSSLStatusEventArgs : EventArgs {
+		internal string Charset = null;
+		internal string _Message = null;
+		public string Message {
+			get { return _Message; }
+		}
+	}
+}
