@@ -1,4 +1,4 @@
-namespace JalraBex.IntegrationApp.DorroTia_Bank {
+namespace JalraBex.IntegrationApp.GorillaService_Bank {
     using System.Runtime.Serialization;
     using System;
     

@@ -1,4 +1,4 @@
-namespace JalraBex.IntegrationApp.DorroTia_Expense {
+namespace JalraBex.IntegrationApp.GorillaService_Expense {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -87,13 +87,13 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         private bool ReferenceNumber_OptionalField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblTravelType TblTravelTypeField;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblTravelType TblTravelTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUserField;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUserField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUser1Field;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUser1Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool TravelQuoteField;
@@ -468,7 +468,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblTravelType TblTravelType {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblTravelType TblTravelType {
             get {
                 return this.TblTravelTypeField;
             }
@@ -481,7 +481,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUser {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUser {
             get {
                 return this.TblUserField;
             }
@@ -494,7 +494,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUser1 {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUser1 {
             get {
                 return this.TblUser1Field;
             }
@@ -621,7 +621,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
     }
 }
 
-namespace JalraBex.IntegrationApp.DorroTia_Expense {
+namespace JalraBex.IntegrationApp.GorillaService_Expense {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -662,16 +662,16 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         private string SourceStringField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblProjectAffiliateTitle TblProjectAffiliateTitleField;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblProjectAffiliateTitle TblProjectAffiliateTitleField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblTSProject1 TblTSProjectField;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblTSProject1 TblTSProjectField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUserField;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUserField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUser1Field;
+        private JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUser1Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string UniqueCustomerIdField;
@@ -823,7 +823,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblProjectAffiliateTitle TblProjectAffiliateTitle {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblProjectAffiliateTitle TblProjectAffiliateTitle {
             get {
                 return this.TblProjectAffiliateTitleField;
             }
@@ -836,7 +836,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblTSProject1 TblTSProject {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblTSProject1 TblTSProject {
             get {
                 return this.TblTSProjectField;
             }
@@ -849,7 +849,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUser {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUser {
             get {
                 return this.TblUserField;
             }
@@ -862,7 +862,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Expense {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JalraBex.IntegrationApp.DorroTia_Expense.TblUser TblUser1 {
+        public JalraBex.IntegrationApp.GorillaService_Expense.TblUser TblUser1 {
             get {
                 return this.TblUser1Field;
             }

@@ -1,4 +1,4 @@
-namespace JalraBex.IntegrationApp.DorroTia_Expense {
+namespace JalraBex.IntegrationApp.GorillaService_Expense {
     
     
     /// <remarks/>

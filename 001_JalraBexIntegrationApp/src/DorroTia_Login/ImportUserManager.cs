@@ -1,4 +1,4 @@
-namespace JalraBex.IntegrationApp.DorroTia_Login {
+namespace JalraBex.IntegrationApp.GorillaService_Login {
     using System.Runtime.Serialization;
     using System;
     

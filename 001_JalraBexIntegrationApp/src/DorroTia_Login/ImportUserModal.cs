@@ -1,4 +1,4 @@
-namespace JalraBex.IntegrationApp.DorroTia_Login {
+namespace JalraBex.IntegrationApp.GorillaService_Login {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
+namespace JalraBex.IntegrationApp.GorillaService_Timesheet {
     using System.Diagnostics;
     using System.ServiceModel;
     using System.CodeDom.Compiler;
@@ -6,7 +6,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
 
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
-    public class Service_TimesheetClient : System.ServiceModel.ClientBase<JalraBex.IntegrationApp.DorroTia_Timesheet.Service_Timesheet>, JalraBex.IntegrationApp.DorroTia_Timesheet.Service_Timesheet {
+    public class Service_TimesheetClient : System.ServiceModel.ClientBase<JalraBex.IntegrationApp.GorillaService_Timesheet.Service_Timesheet>, JalraBex.IntegrationApp.GorillaService_Timesheet.Service_Timesheet {
         
         public Service_TimesheetClient() {
         }
@@ -27,15 +27,15 @@ namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
                 base(binding, remoteAddress) {
         }
         
-        public JalraBex.IntegrationApp.DorroTia_Timesheet.vw_ts_Status[] GetAdminTimesheetStatus(string username, string password) {
+        public JalraBex.IntegrationApp.GorillaService_Timesheet.vw_ts_Status[] GetAdminTimesheetStatus(string username, string password) {
             return base.Channel.GetAdminTimesheetStatus(username, password);
         }
         
-        public JalraBex.IntegrationApp.DorroTia_Timesheet.vw_ts_TimesheetConfigLabels[] GetTimesheetConfigLabels(string username, string password) {
+        public JalraBex.IntegrationApp.GorillaService_Timesheet.vw_ts_TimesheetConfigLabels[] GetTimesheetConfigLabels(string username, string password) {
             return base.Channel.GetTimesheetConfigLabels(username, password);
         }
         
-        public JalraBex.IntegrationApp.DorroTia_Timesheet.vw_ts_TimesheetDataGenericReport[] GetManagerAllLevelApprovedTimesheetList(string username, string password) {
+        public JalraBex.IntegrationApp.GorillaService_Timesheet.vw_ts_TimesheetDataGenericReport[] GetManagerAllLevelApprovedTimesheetList(string username, string password) {
             return base.Channel.GetManagerAllLevelApprovedTimesheetList(username, password);
         }
         
@@ -47,11 +47,11 @@ namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
             return base.Channel.CreateOrUpdateCustomer(username, CustomerName, CustomerERPId, IsActive, password);
         }
         
-        public int CreateOrUpdateProject(string username, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectInfo projectInfo, string password) {
+        public int CreateOrUpdateProject(string username, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectInfo projectInfo, string password) {
             return base.Channel.CreateOrUpdateProject(username, projectInfo, password);
         }
         
-        public int CreateOrUpdateProjectTask(string username, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectTaskInfo projectTaskInfo, string password) {
+        public int CreateOrUpdateProjectTask(string username, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectTaskInfo projectTaskInfo, string password) {
             return base.Channel.CreateOrUpdateProjectTask(username, projectTaskInfo, password);
         }
         
@@ -59,11 +59,11 @@ namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
             base.Channel.DisableProjectTask(username, ProjectERPId, password);
         }
         
-        public bool AssignUsersToProject(string username, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectUserInfo ProjectUserInfo, string password) {
+        public bool AssignUsersToProject(string username, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectUserInfo ProjectUserInfo, string password) {
             return base.Channel.AssignUsersToProject(username, ProjectUserInfo, password);
         }
         
-        public bool AssignManagersToProject(string username, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectManagerInfo ProjectManagerInfo, string password) {
+        public bool AssignManagersToProject(string username, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectManagerInfo ProjectManagerInfo, string password) {
             return base.Channel.AssignManagersToProject(username, ProjectManagerInfo, password);
         }
         
@@ -71,19 +71,19 @@ namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
             return base.Channel.GetStartDateOftheYear(username, password);
         }
         
-        public bool AssignOrRemoveProjectUser(string username, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectUserInfo projectUserInfo, string password) {
+        public bool AssignOrRemoveProjectUser(string username, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectUserInfo projectUserInfo, string password) {
             return base.Channel.AssignOrRemoveProjectUser(username, projectUserInfo, password);
         }
         
-        public bool AssignOrRemoveProjectManager(string username, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectManagerInfo projectManagetInfo, string password) {
+        public bool AssignOrRemoveProjectManager(string username, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectManagerInfo projectManagetInfo, string password) {
             return base.Channel.AssignOrRemoveProjectManager(username, projectManagetInfo, password);
         }
         
-        public string CreateProjectRoleExpenseTypeMapping(string username, string password, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectRoleMappingInfo projectRoleMappingInfo) {
+        public string CreateProjectRoleExpenseTypeMapping(string username, string password, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectRoleMappingInfo projectRoleMappingInfo) {
             return base.Channel.CreateProjectRoleExpenseTypeMapping(username, password, projectRoleMappingInfo);
         }
         
-        public string CreateProjectExpenseTypeMapping(string username, string password, JalraBex.IntegrationApp.DorroTia_Timesheet.ProjectRoleMappingInfo projectRoleMappingInfo) {
+        public string CreateProjectExpenseTypeMapping(string username, string password, JalraBex.IntegrationApp.GorillaService_Timesheet.ProjectRoleMappingInfo projectRoleMappingInfo) {
             return base.Channel.CreateProjectExpenseTypeMapping(username, password, projectRoleMappingInfo);
         }
         
@@ -91,7 +91,7 @@ namespace JalraBex.IntegrationApp.DorroTia_Timesheet {
             base.Channel.SendTimesheetReminders(username, password);
         }
         
-        public string CreateUserRoleExpenseTypeMapping(string username, string password, JalraBex.IntegrationApp.DorroTia_Timesheet.UserRoleMappingInfo userRoleMappingInfo) {
+        public string CreateUserRoleExpenseTypeMapping(string username, string password, JalraBex.IntegrationApp.GorillaService_Timesheet.UserRoleMappingInfo userRoleMappingInfo) {
             return base.Channel.CreateUserRoleExpenseTypeMapping(username, password, userRoleMappingInfo);
         }
     }
