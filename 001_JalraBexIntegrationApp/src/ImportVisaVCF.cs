@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Reflection;   
 using System.Drawing;
 using System.ComponentModel;
-using JalraBex.IntegrationApp.DorroTia_Expense;
+using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.Classes;
 using System.Diagnostics;
 using System.ServiceModel;
@@ -370,7 +370,7 @@ namespace JalraBex.IntegrationApp
                                             // DataBoundItem is the same object held in the list
                                             // bound by BindDataGrid, so the "Default" values below
                                             // also appear in the grid.
-                                            xmlexpenseDetail1 = row.DataBoundItem as JalraBex.IntegrationApp.DorroTia_Expense.XmlExpenseDetaill;
+                                            xmlexpenseDetail1 = row.DataBoundItem as JalraBex.IntegrationApp.GorillaService_Expense.XmlExpenseDetaill;
                                         // importExcelFileDialog is assigned only in
                                         // Btntroubleshoot_Click, so the Settings dialog must have
                                         // been confirmed first. If it is null, the outer catch

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using nsoftware.InQB;
 
 using JalraBex.IntegrationApp;
-using JalraBex.IntegrationApp.DorroTia_Expense;
+using JalraBex.IntegrationApp.GorillaService_Expense;
 
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using JalraBex.IntegrationApp.DorroTia_Expense;
+using JalraBex.IntegrationApp.GorillaService_Expense;
 using System.IO;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System.Diagnostics;
