@@ -3050,7 +3050,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobJournal")]
         public string ValdeBex_Dynamics365_Timesheet_JobJournal_Service {
             get {
                 return ((string)(this["ValdeBex_Dynamics365_Timesheet_JobJournal_Service"]));
@@ -3062,7 +3062,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/GLEntry")]
         public string ValdeBex_Dynamics365GLService_GLEntry_Service {
             get {
                 return ((string)(this["ValdeBex_Dynamics365GLService_GLEntry_Service"]));
@@ -3086,7 +3086,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/CustomerList2017")]
         public string ValdeBex_NAV2017CustomerService_CustomerListSer2017_Service {
             get {
                 return ((string)(this["ValdeBex_NAV2017CustomerService_CustomerListSer2017_Service"]));
@@ -3098,7 +3098,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobCard2017")]
         public string ValdeBex_NAV2017ProjectDetailsService_JobCard_Service {
             get {
                 return ((string)(this["ValdeBex_NAV2017ProjectDetailsService_JobCard_Service"]));
@@ -3110,7 +3110,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobList2017")]
         public string ValdeBex_NAV2017ProjectService_JobList_Service {
             get {
                 return ((string)(this["ValdeBex_NAV2017ProjectService_JobList_Service"]));
@@ -3122,7 +3122,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobTaskLines2017")]
         public string ValdeBex_NAV2017ProjectTaskService_JobTaskLinesSer2017_Service {
             get {
                 return ((string)(this["ValdeBex_NAV2017ProjectTaskService_JobTaskLinesSer2017_Service"]));
@@ -3134,7 +3134,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobJournal")]
         public string ValdeBex_NAV2018_Timesheet_JobJournal_Service {
             get {
                 return ((string)(this["ValdeBex_NAV2018_Timesheet_JobJournal_Service"]));
@@ -3146,7 +3146,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/CustomerList")]
         public string ValdeBex_NAVCustomerService_CustomerList_Service {
             get {
                 return ((string)(this["ValdeBex_NAVCustomerService_CustomerList_Service"]));
@@ -3158,7 +3158,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/GLEntry")]
         public string ValdeBex_NAVGLService_GLEntry_Service {
             get {
                 return ((string)(this["ValdeBex_NAVGLService_GLEntry_Service"]));
@@ -3170,7 +3170,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobCard")]
         public string ValdeBex_NAVProjectDetailsService_JobCard_Service {
             get {
                 return ((string)(this["ValdeBex_NAVProjectDetailsService_JobCard_Service"]));
@@ -3182,7 +3182,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobList")]
         public string ValdeBex_NAVProjectService_JobList_Service {
             get {
                 return ((string)(this["ValdeBex_NAVProjectService_JobList_Service"]));
@@ -3194,7 +3194,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobTaskLines")]
         public string ValdeBex_NAVProjectTaskService_JobTaskLines_Service {
             get {
                 return ((string)(this["ValdeBex_NAVProjectTaskService_JobTaskLines_Service"]));
@@ -3206,7 +3206,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:7047/NAV/WS/Company/Page/JobJournal")]
         public string ValdeBex_NAVTimesheet_Timesheet_Service {
             get {
                 return ((string)(this["ValdeBex_NAVTimesheet_Timesheet_Service"]));
