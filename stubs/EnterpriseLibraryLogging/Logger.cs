@@ -2,6 +2,7 @@
 // only the members that the program calls. It is compiled into the program and appends each
 // entry to IntegrationAppLogs.log in the folder that Global.GetDefaultLogDirectoryPath() names.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using JalraBex.IntegrationApp;
@@ -16,10 +17,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging
         public string Title { get; set; }
         public int EventId { get; set; }
         public int Priority { get; set; } = -1;
+        public ICollection<string> Categories { get; set; } = new List<string>();
 
         public override string ToString()
         {
-            return string.Format("{0:yyyy-MM-dd HH:mm:ss} {1} [{2}] {3}: {4}", TimeStamp, Severity, EventId, Title, Message);
+            return string.Format("{0:yyyy-MM-dd HH:mm:ss} {1} [{2}] ({5}) {3}: {4}", TimeStamp, Severity, EventId, Title, Message, string.Join(", ", Categories));
         }
     }
 

@@ -4,18 +4,13 @@ using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using JalraBex.IntegrationApp.GorillaService_ConfigSetup;
-using JalraBex.IntegrationApp.GorillaService_Approvals;
 using JalraBex.IntegrationApp.GorillaService_Expense;
-using JalraBex.IntegrationApp.FABIntegration_eConnect;
 using JalraBex.IntegrationApp.Classes;
 using System.Net.Mail;
-using JalraBex.IntegrationApp.GorillaService_Reports;
 using System.Reflection;
 using JalraBex.IntegrationApp.GorillaService_Timesheet;
 using System.ServiceModel;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Logging.Configuration;
 
 
 

@@ -7,9 +7,7 @@ using System.Linq;
 
 
 using nsoftware.InQB;
-using nsoftware.SyvaTro;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
-using JalraBex.IntegrationApp.Utility;
 
 namespace JalraBex.IntegrationApp.Classes
 {

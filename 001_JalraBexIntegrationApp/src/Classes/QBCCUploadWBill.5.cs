@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using nsoftware.InQB;
-using nsoftware.SyvaTro;
-using ACCPAC.Advantage;
 using System.Data.SqlClient;
 using JalraBex.IntegrationApp.Classes;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.ServiceModel;
 using System.Globalization;
-using ValdeBex.IntegrationApp.Application.Interface;
-using ValdeBex.IntegrationApp.Classes;
 using System.Diagnostics;
 
 namespace JalraBex.IntegrationApp.Classes

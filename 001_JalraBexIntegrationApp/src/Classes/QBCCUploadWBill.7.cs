@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GorillaService_Expense = JalraBex.IntegrationApp.GorillaService_Expense;
-using GorillaService_Common = JalraBex.IntegrationApp.GorillaService_Common;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System.Globalization;
 using System.Reflection;

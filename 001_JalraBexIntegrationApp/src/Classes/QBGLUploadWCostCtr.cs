@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GorillaService_Expense = JalraBex.IntegrationApp.GorillaService_Expense;
 using System.Data;
-using GorillaService_Common = JalraBex.IntegrationApp.GorillaService_Common;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System.Globalization;
 using System.Reflection;

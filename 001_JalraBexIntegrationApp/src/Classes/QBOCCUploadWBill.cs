@@ -2,7 +2,6 @@ namespace JalraBex.IntegrationApp.Classes
 {
     using JalraBex.IntegrationApp.GorillaService_Expense;
     using Microsoft.Practices.EnterpriseLibrary.Logging;
-    using Microsoft.Practices.EnterpriseLibrary.Logging.Configuration;
     using nsoftware.InQB;
     using System;
     using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using JalraBex.IntegrationApp.GorillaService;
 using JalraBex.IntegrationApp.GorillaService_Expense;
 
 using System.Reflection;

@@ -3215,5 +3215,137 @@ namespace JalraBex.IntegrationApp.Properties {
                 this["ValdeBex_NAVTimesheet_Timesheet_Service"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string QBTransactionDate {
+            get {
+                return ((string)(this["QBTransactionDate"]));
+            }
+            set {
+                this["QBTransactionDate"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool QBEnableCustomer {
+            get {
+                return ((bool)(this["QBEnableCustomer"]));
+            }
+            set {
+                this["QBEnableCustomer"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool QBEnableClass {
+            get {
+                return ((bool)(this["QBEnableClass"]));
+            }
+            set {
+                this["QBEnableClass"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool QBEnableBillable {
+            get {
+                return ((bool)(this["QBEnableBillable"]));
+            }
+            set {
+                this["QBEnableBillable"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string QBCustomer {
+            get {
+                return ((string)(this["QBCustomer"]));
+            }
+            set {
+                this["QBCustomer"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string QBClass {
+            get {
+                return ((string)(this["QBClass"]));
+            }
+            set {
+                this["QBClass"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string QBBillable {
+            get {
+                return ((string)(this["QBBillable"]));
+            }
+            set {
+                this["QBBillable"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool MultipleBills {
+            get {
+                return ((bool)(this["MultipleBills"]));
+            }
+            set {
+                this["MultipleBills"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool MultipleBillsGroupedByUniqueVendor {
+            get {
+                return ((bool)(this["MultipleBillsGroupedByUniqueVendor"]));
+            }
+            set {
+                this["MultipleBillsGroupedByUniqueVendor"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool MultipleBillsGroupedByUniqueProjectTask {
+            get {
+                return ((bool)(this["MultipleBillsGroupedByUniqueProjectTask"]));
+            }
+            set {
+                this["MultipleBillsGroupedByUniqueProjectTask"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool QBMapUserProfileVendorNumberToVendorName {
+            get {
+                return ((bool)(this["QBMapUserProfileVendorNumberToVendorName"]));
+            }
+            set {
+                this["QBMapUserProfileVendorNumberToVendorName"] = value;
+            }
+        }
     }
 }
