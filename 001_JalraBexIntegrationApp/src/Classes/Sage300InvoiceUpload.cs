@@ -13,7 +13,9 @@ namespace JalraBex.IntegrationApp.Classes
     /// employee's vendor and non-reimbursable lines to their payment method's vendor, one invoice
     /// each, or one invoice per line when multiple payables entries are chosen; a negative total
     /// makes a credit note. Each expense line becomes a detail on its G/L account, and each enabled
-    /// other amount (tax) a further detail on its tax account.
+    /// other amount (tax) a further detail on its tax account. The invoice counter and the success
+    /// flag carry over between calls on one instance, so a report's document numbers stay apart
+    /// across its companies and one failed company fails the report.
     /// </summary>
     class Sage300InvoiceUpload
     {
