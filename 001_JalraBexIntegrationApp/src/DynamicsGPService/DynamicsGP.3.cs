@@ -1,29 +1,4 @@
 namespace JalraBex.IntegrationApp.DynamicsGPService {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Dynamics GPSoap", Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PayablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventorySummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GLAccountSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDocumentSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SalesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReceivablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValidationItem))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfitCalculation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Profit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditLimit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectAmount))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBilledBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBudgetBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TimeAwayFromWork))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BusinessObject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key1))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Restriction))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Criteria))]
     public partial class DynamicsGP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback CreatePurchaseOrderOperationCompleted;

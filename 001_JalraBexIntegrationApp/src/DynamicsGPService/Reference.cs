@@ -5,7 +5,6 @@ namespace JalraBex.IntegrationApp.DynamicsGPService {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
-    using Microsoft.Dynamics.GP.eConnect.Serialization;
     
     
     public partial class DynamicsGP : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -3075,6 +3075,18 @@ namespace JalraBex.IntegrationApp.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ValdeBex_DynamicsGPService_DynamicsGP {
+            get {
+                return ((string)(this["ValdeBex_DynamicsGPService_DynamicsGP"]));
+            }
+            set {
+                this["ValdeBex_DynamicsGPService_DynamicsGP"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string ValdeBex_DynamicsGPService2013Legacy_DynamicsGP {
             get {
                 return ((string)(this["ValdeBex_DynamicsGPService2013Legacy_DynamicsGP"]));
