@@ -1194,8 +1194,10 @@ namespace JalraBex.IntegrationApp.DynamicsGPService {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum PostingType {
+        [System.Xml.Serialization.XmlEnumAttribute("Balance Sheet")]
         BalanceSheet,
-        ProfitAndLoss,
+        [System.Xml.Serialization.XmlEnumAttribute("Profit and Loss")]
+        ProfitandLoss,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class PriceLevel {
@@ -1942,6 +1944,7 @@ namespace JalraBex.IntegrationApp.DynamicsGPService {
         Invoice,
         Return,
         Backorder,
+        [System.Xml.Serialization.XmlEnumAttribute("Fulfillment Order")]
         FulfillmentOrder,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
@@ -2335,6 +2338,8 @@ namespace JalraBex.IntegrationApp.DynamicsGPService {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum TaxDetailBase {
+        [System.Xml.Serialization.XmlEnumAttribute("Percent of Sale/Purchase")]
+        PercentofSalePurchase,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class TaxDetailChangedKeyCriteria : BaseChangedKeyCriteria {
@@ -2344,12 +2349,18 @@ namespace JalraBex.IntegrationApp.DynamicsGPService {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum TaxDetailRangeType {
+        [System.Xml.Serialization.XmlEnumAttribute("Entire Amount")]
+        EntireAmount,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum TaxDetailRounding {
+        [System.Xml.Serialization.XmlEnumAttribute("Round Up")]
+        RoundUp,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum TaxDetailType {
+        Sales,
+        Purchases,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class TaxScheduleCriteria : Criteria {

@@ -544,6 +544,8 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum EmployeeScope {
+        [System.Xml.Serialization.XmlEnumAttribute("Return All")]
+        ReturnAll,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class EmployeeSummary {
@@ -1033,6 +1035,15 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class PayablesDocumentKey : TransactionKey {
+        private string idField;
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class PayablesDocumentSummary {
@@ -1249,8 +1260,10 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum PostingType {
+        [System.Xml.Serialization.XmlEnumAttribute("Balance Sheet")]
         BalanceSheet,
-        ProfitAndLoss,
+        [System.Xml.Serialization.XmlEnumAttribute("Profit and Loss")]
+        ProfitandLoss,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class PriceLevel {
@@ -1969,6 +1982,8 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum ReturnScope {
+        [System.Xml.Serialization.XmlEnumAttribute("Return All")]
+        ReturnAll,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01")]
     public partial class RoleKey {
@@ -2019,6 +2034,7 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
         Invoice,
         Return,
         Backorder,
+        [System.Xml.Serialization.XmlEnumAttribute("Fulfillment Order")]
         FulfillmentOrder,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
@@ -2284,6 +2300,8 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum ServiceCallDocumentScope {
+        [System.Xml.Serialization.XmlEnumAttribute("Return All")]
+        ReturnAll,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class ServiceCallLineCauseCodeKey : ReferenceKey {
@@ -2317,6 +2335,8 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public enum ServiceEquipmentScope {
+        [System.Xml.Serialization.XmlEnumAttribute("Return All")]
+        ReturnAll,
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class ServiceEquipmentSummary {

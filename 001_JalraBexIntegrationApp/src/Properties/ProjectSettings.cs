@@ -3074,7 +3074,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8086/DynamicsGPWebServices/DynamicsGPService.asmx")]
         public string ValdeBex_DynamicsGPService_DynamicsGP {
             get {
                 return ((string)(this["ValdeBex_DynamicsGPService_DynamicsGP"]));
