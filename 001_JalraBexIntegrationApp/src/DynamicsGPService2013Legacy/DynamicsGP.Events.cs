@@ -19,23 +19,14 @@ namespace JalraBex.IntegrationApp.DynamicsGPService2013Legacy {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetVendorByKey", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Vendor GetVendorByKey(VendorKey key, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            // A read takes no Policy, only the key and Context. Results holds the return value
-            // first, followed by any out parameters.
             object[] results = this.Invoke("GetVendorByKey", new object[] {
                         key,
                         Context});
-            // If the response carries a nil or empty result, the cast passes null through without
-            // error. Callers must handle a null Vendor.
             return ((Vendor)(results[0]));
         }
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/CreatePayablesInvoice", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CreatePayablesInvoice(PayablesInvoice payablesInvoice, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context, Policy policy) {
-            // Blocks the calling thread until the response arrives. On the UI thread that freezes
-            // the form for the whole round trip. A SOAP fault from the service is thrown here as a
-            // SoapException, and transport failures surface as WebException. Context is written in
-            // the dynamics/2006/01 namespace, not the request namespace. Because it is nillable, a
-            // null Context is sent as an explicit nil element rather than being left out.
             this.Invoke("CreatePayablesInvoice", new object[] {
                         payablesInvoice,
                         Context,
