@@ -1,5 +1,5 @@
 // Stand-in for the expense service, which can't be had: starts the four WCF services on the
-// address and data file of App.config (or the command line) and serves until Enter or Ctrl+C.
+// address and data file of App.config (or the command line) and serves until Ctrl+C.
 using System;
 using System.Configuration;
 using System.IO;
@@ -22,8 +22,6 @@ namespace ValdeBexService
 
             ManualResetEvent stop = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
-            if (!Console.IsInputRedirected)
-                new Thread(() => { Console.ReadLine(); stop.Set(); }) { IsBackground = true }.Start();
             stop.WaitOne();
             host.Stop();
             return 0;
