@@ -63,7 +63,11 @@ public class QuickBooksTests
 
     static ProjectSettings Setting(Action<ProjectSettings> set)
     {
+        // Every setting the upload classes read is given here, whatever the user's stored settings hold.
         ProjectSettings setting = new ProjectSettings();
+        setting.HDRDefaultVendor = setting.MultipleBills = setting.MultipleBillsGroupedByUniqueVendor = setting.MultipleBillsGroupedByUniqueProjectTask = false;
+        setting.QBEnableClass = setting.QBEnableCustomer = setting.QBEnableBillable = setting.QBMapUserProfileVendorNumberToVendorName = false;
+        setting.QBClass = setting.QBCustomer = setting.QBBillable = setting.QBTransactionDate = "";
         setting.TRNPostingAccountReim = "Employee Reimbursements";
         setting.TRNPostingAccountNReim = "Corporate Card Clearing";
         setting.TRNNameEntityNReim = "Corporate Card";
@@ -193,5 +197,124 @@ public class QuickBooksTests
         Assert.Equal(new[] { "Expense Airfare 450.00  EXP-2001 | SKYLINE AIRWAYS", "Expense Lodging -30.00  EXP-2001 | HARBOR HOTEL",
             "Expense Meals 25.50  EXP-2001 | CAFE LUNA", "Expense Travel 12.25  EXP-2002 | CITY TAXI", "Expense Lodging 180.00  EXP-2002 | HARBOR HOTEL" },
             t.Select(Lines));
+    }
+
+    // ---- branches the settings choose
+
+    [Fact]
+    public void MemoFieldsFormatDatesAndInitials()
+    {
+        List<Settings> fields = new List<Settings> { Field("Entry Number", "User Initials", "HRDUserERPName"), Field("Entry Number", "Report Name", "HRDReportName"),
+            Field("Memo Fields", "Expense Date", "TRNExpenseDate"), Field("Memo Fields", "Comments", "TRNComment"), Field("Memo Fields", "User Initials", "HRDUserERPName") };
+        ExpenseInfo[] report = { Line("EXP-2101", "Alice Moreno", "2024-03-01", 45.00m, "Meals", "VISA", true, "Cafe Luna"),
+                                 Line("EXP-2101", "Alice Moreno", "2024-03-02", 12.00m, "Travel", "VISA", true, "City Taxi") };
+        report[1].TRNComment = "Airport";
+
+        Assert.Equal(new[] { true }, Export("QBCCUploadWBill", Setting(s => { }), fields, report));
+
+        List<QBTransaction> t = Transactions();
+        Assert.Equal(new[] { "AM | TRIP EXP-2101", "AM | TRIP EXP-2101" }, t.Select(x => x.Memo));
+        Assert.Equal(new[] { "03/01/2024 | AM", "03/02/2024 | AIRPORT | AM" }, t.Select(x => x.Lines.Single().Memo));
+    }
+
+    [Fact]
+    public void DefaultVendorCollectsTheBillLinesOfAReportOnOneBill()
+    {
+        List<Settings> fields = new List<Settings>(Fields) { Field("ReferenceNumber Fields", "Expense Confirmation No", "HRDValdeBexRefNo") };
+        ExpenseInfo[] report = AliceCards.Concat(new[] { Line("EXP-2001", "Alice Moreno", "2024-03-04", 60.00m, "Travel", "Employee Reimbursements", false, "City Taxi") }).ToArray();
+
+        Assert.Equal(new[] { true }, Export("QBCCUploadWBill", Setting(s => s.HDRDefaultVendor = true), fields, report));
+
+        List<QBTransaction> t = Transactions();
+        Assert.Equal(new[] {
+            "CreditCardCharge Skyline Airways VISA 03/01/2024  EXP-2001 TRIP EXP-2001",
+            "CreditCardCredit Harbor Hotel VISA 03/03/2024  EXP-2001 TRIP EXP-2001",
+            "Bill Alice Moreno Employee Reimbursements 03/10/2024 03/10/2024 EXP-2001 TRIP EXP-2001" }, t.Select(Header));
+        Assert.Equal("Expense Meals 25.50  EXP-2001 | CAFE LUNA; Expense Travel 60.00  EXP-2001 | CITY TAXI", Lines(t[2]));
+    }
+
+    [Fact]
+    public void PayMethodsChooseBillOrCardAndTheBillVendor()
+    {
+        ExpenseInfo[] report = { Line("EXP-2201", "Ben Okafor", "2024-03-01", 300.00m, "Airfare", "CCC-AMEX", true, "Skyline Airways"),
+                                 Line("EXP-2201", "Ben Okafor", "2024-03-02", 200.00m, "Lodging", "Accounts Payable", true, "Harbor Hotel"),
+                                 Line("EXP-2201", "Ben Okafor", "2024-03-03", 20.00m, "Meals", "Employee Reimbursements", false, "Cafe Luna"),
+                                 Line("EXP-2201", "Ben Okafor", "2024-03-04", 15.00m, "Travel", "VISA", true, "City Taxi") };
+
+        Assert.Equal(new[] { true }, Export("QBCCUploadWBill", Setting(s => s.TRNPostBill = "Employee Reimbursements, CCC-AMEX,Accounts Payable"), Fields, report));
+
+        // Non-reimbursable lines on a "CCC-" method are owed to the card named after it; other
+        // non-reimbursable bill lines to their vendor; reimbursable ones to the employee.
+        Assert.Equal(new[] { "CreditCardCharge City Taxi VISA", "Bill Ben Okafor Employee Reimbursements", "Bill AMEX AMEX", "Bill Harbor Hotel Accounts Payable" },
+            Transactions().Select(x => x.Type + " " + x.Name + " " + x.Account));
+    }
+
+    [Fact]
+    public void ClassCustomerAndBillableComeFromTheMappedFields()
+    {
+        ExpenseInfo[] report = { Line("EXP-2301", "Alice Moreno", "2024-03-01", 80.00m, "Meals", "VISA", true, "Cafe Luna"),
+                                 Line("EXP-2301", "Alice Moreno", "2024-03-02", 90.00m, "Lodging", "Employee Reimbursements", false, "Harbor Hotel") };
+        foreach (ExpenseInfo line in report)
+        {
+            line.HRDCostCenterCode = "100|Engineering";
+            line.HRDProjectNumber = "Contoso:Audit";
+            line.HRDStartDate = new DateTime(2024, 2, 28);
+        }
+        report[0].TRNBillableCode = "Yes";
+        report[1].TRNBillableCode = "No";
+
+        Assert.Equal(new[] { true }, Export("QBCCUploadWBill", Setting(s =>
+        {
+            s.QBEnableClass = s.QBEnableCustomer = s.QBEnableBillable = true;
+            s.QBClass = "Cost Center Code [1]";
+            s.QBCustomer = "Project[H]";
+            s.QBBillable = "Billing Codes";
+            s.QBTransactionDate = "ReportStartDate";
+        }), Fields, report));
+
+        List<QBTransaction> t = Transactions();
+        Assert.Equal(new[] { "02/28/2024", "02/28/2024" }, t.Select(x => x.TransactionDate));
+        Assert.Equal(new[] { "Engineering Contoso:Audit Billable", "Engineering Contoso:Audit " },
+            t.Select(x => x.Lines.Single()).Select(l => l.Class + " " + l.Customer + " " + l.Billable));
+        // The job named by the report's project was added under its customer first.
+        Assert.Contains("Contoso:Audit", CompanyFile.Load().Customers);
+    }
+
+    [Fact]
+    public void BillsGroupedByVendor()
+    {
+        List<Settings> fields = new List<Settings>(Fields) { Field("ReferenceNumber Fields", "Expense Confirmation No", "HRDValdeBexRefNo") };
+        ExpenseInfo[] report = { Line("EXP-2401", "Ben Okafor", "2024-03-03", 110.00m, "Lodging", "Accounts Payable", true, "Harbor Hotel"),
+                                 Line("EXP-2401", "Ben Okafor", "2024-03-02", 18.00m, "Meals", "Accounts Payable", true, "Cafe Luna"),
+                                 Line("EXP-2401", "Ben Okafor", "2024-03-01", 95.00m, "Lodging", "Accounts Payable", true, "Harbor Hotel"),
+                                 Line("EXP-2401", "Ben Okafor", "2024-03-04", 22.00m, "Travel", "VISA", true, "City Taxi") };
+
+        Assert.Equal(new[] { true }, Export("QBCCUploadWBill", Setting(s => { s.MultipleBillsGroupedByUniqueVendor = true; s.TRNPostBill = "Accounts Payable"; }), fields, report));
+
+        List<QBTransaction> t = Transactions();
+        Assert.Equal(new[] { "CreditCardCharge City Taxi VISA 03/04/2024  EXP-2401 TRIP EXP-2401",
+            "Bill Cafe Luna Accounts Payable 03/10/2024 03/10/2024 EXP-2401 TRIP EXP-2401",
+            "Bill Harbor Hotel Accounts Payable 03/10/2024 03/10/2024 EXP-2401 TRIP EXP-2401" }, t.Select(Header));
+        Assert.Equal("Expense Lodging 95.00  EXP-2401 | HARBOR HOTEL; Expense Lodging 110.00  EXP-2401 | HARBOR HOTEL", Lines(t[2]));
+    }
+
+    [Theory]
+    [InlineData("QBGLUploadWCostCtr")]
+    [InlineData("QBOGLUploadWCostCtr")]
+    [InlineData("QBCCUploadWBill")]
+    [InlineData("QBOCCUploadWBill")]
+    public void AReportWithAnAccountTheCompanyLacksIsNotExported(string uploadClass)
+    {
+        ExpenseInfo[] bad = { Line("EXP-3001", "Alice Moreno", "2024-03-07", 75.00m, "Entertainment", "Employee Reimbursements", false, "Blue Note") };
+        long logged = new FileInfo(Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log")).Length;
+
+        Assert.Equal(new[] { true, false }, Export(uploadClass, Setting(s => { }), Fields, Ben, bad));
+
+        Assert.DoesNotContain(Transactions(), x => x.RefNumber.StartsWith("EXP-3001") || x.Memo == "TRIP EXP-3001");
+        Assert.Contains(Transactions(), x => x.Lines.Any(l => l.Memo.StartsWith("EXP-1002")));
+        string log = Log().Substring((int)logged);
+        Assert.Contains("Critical [102] (QB Exception)", log);
+        Assert.Contains("Account \"Entertainment\"", log);
+        Assert.Contains("Critical [100] (Main QB Exception)", log);
     }
 }
