@@ -849,7 +849,7 @@ namespace ibo40p
 							if (base.OE())
 							{
 								wa = 2;
-								if (base.O != null && base.O.Length > 0)
+								if (base.OD() != null && base.OD().Length > 0)
 								{
 									this.OJ(0L);
 								}
@@ -1557,7 +1557,7 @@ namespace ibo40p
 						if (writeToFile)
 						{
 							wa = 2;
-							if (base.O.Length != 0)
+							if (base.OD().Length != 0)
 							{
 								try
 								{
@@ -1904,7 +1904,7 @@ namespace ibo40p
 			this.range = "";
 			this.redirectLocation = "";
 			this.httpMethod = "";
-			base.O = "";
+			base.OU("");
 			this.vm = "";
 			this.statusLine = "";
 			this.otherHeaders = "";

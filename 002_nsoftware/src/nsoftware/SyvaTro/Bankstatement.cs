@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using ibo40p;
-using ibo40p.System;
 using System.Windows.Forms;
 
 [DefaultEvent("OnSSLStatus")]
