@@ -34,7 +34,7 @@ namespace ibo40p
 		}
 
 		protected internal int vt = 80;
-		protected internal QW nt;
+		protected internal QW nt = new QW();
 		protected internal string pm = "";
 		protected internal bool pl = true;
 		protected internal string np = "";
@@ -107,7 +107,7 @@ namespace ibo40p
 			try
 			{
 				IAsyncResult pending = tcp.BeginConnect(remoteHost.Trim('[', ']'), remotePort, null, null);
-				if (!pending.AsyncWaitHandle.WaitOne(Math.Max(1, kx_()) * 1000))
+				if (!pending.AsyncWaitHandle.WaitOne(Math.Max(1, TimeoutSeconds()) * 1000))
 					throw new ft(301, "Timeout connecting to " + remoteHost + ":" + remotePort + ".");
 				tcp.EndConnect(pending);
 				Stream stream = tcp.GetStream();
@@ -142,7 +142,7 @@ namespace ibo40p
 			return acceptCert != null && acceptCert.cert != null && certificate != null && acceptCert.cert.Equals(certificate);
 		}
 
-		int kx_() { return ((Qx)this).kx(); }
+		int TimeoutSeconds() { return ((Qx)this).kx(); }
 
 		/// <summary>Closes the connection.</summary>
 		public void H(bool graceful, bool raise)
@@ -256,7 +256,7 @@ namespace ibo40p
 			int read;
 			try
 			{
-				client.ReceiveTimeout = Math.Max(1, kx_()) * 1000;
+				client.ReceiveTimeout = Math.Max(1, TimeoutSeconds()) * 1000;
 				read = connection.Read(buffer, 0, buffer.Length);
 			}
 			catch (IOException ex)

@@ -23,8 +23,10 @@ namespace ibo40p
 
 		public tf(object parent, object context) : base(parent, context)
 		{
-			// Requests go through the platform's HTTP client, which also handles TLS.
+			// Requests go through the platform's HTTP client, which also handles TLS; replies are
+			// asked for uncompressed, since that client path keeps the body as it arrives.
 			this.fC(true);
+			this.fD(false);
 		}
 
 		public string fZ() { return fiUrl; }
