@@ -1,7 +1,6 @@
 namespace nsoftware.SyvaTro {
 using System;
 using System.ComponentModel;
-using System.Drawing.Design;
 
 /// <summary>
 /// Credit card statement component, beside Bankstatement and in its pattern (written for the build
@@ -101,16 +100,6 @@ public class Ccstatement : System.ComponentModel.Component
 			if (value == "-")
 				rtk = null;
 		}
-	}
-
-	[Description("Information about the component.")]
-	[EditorAttribute(typeof(AboutCcstatementTypeEditor), typeof(UITypeEditor))]
-	[ParenthesizePropertyName(true)]
-	public string About {
-		get {
-			return "E-Banking Integrator V4 [Build 4865]";
-		}
-		set {}
 	}
 
 	private ibo40p.CreditCardStatement obj;

@@ -25,7 +25,6 @@ namespace nsoftware.SyvaTro {
 
   // Type editors named by the designer attributes; they add nothing to the base editor.
   public class AboutBankstatementTypeEditor : System.Drawing.Design.UITypeEditor {}
-  public class AboutCcstatementTypeEditor : System.Drawing.Design.UITypeEditor {}
   public class AboutBillpaymentTypeEditor : System.Drawing.Design.UITypeEditor {}
   public class AboutLoanstatementTypeEditor : System.Drawing.Design.UITypeEditor {}
   public class AboutInvstatementTypeEditor : System.Drawing.Design.UITypeEditor {}
