@@ -11,7 +11,6 @@ namespace JalraBex.IntegrationApp.Classes
 {
     public partial class ImportExcel
     {
-        public string ConnectionString { get; set; }
         public List<DefaultTransaction> ReadDefaultTransactionExcel(string FileName)
         {
 

@@ -9,9 +9,6 @@ using JalraBex.IntegrationApp;
 using ExpenseService = JalraBex.IntegrationApp.GorillaService_Expense;
 using LoginService = JalraBex.IntegrationApp.GorillaService_Login;
 using ExService = JalraBex.IntegrationApp.GorillaService_Expense;
-using static JalraBex.IntegrationApp.Classes.Errorlog;
-using ListItem = JalraBex.IntegrationApp.GorillaService_Expense.ListItem;
-using ListItemView = JalraBex.IntegrationApp.GorillaService_Expense.ListItemView;
 
 namespace JalraBex.IntegrationApp.Classes
 {
@@ -30,7 +27,7 @@ namespace JalraBex.IntegrationApp.Classes
         public List<ExpenseService.XmlExpenseDetaill> ReadImportAMEXOpenExcel(string FileName)
         {
             List<ExService.XmlExpenseDetaill> listXmlExpenseDetaills = new List<ExService.XmlExpenseDetaill>();
-            var proxy = Classes.ServiceHelper.GetExpenseProxy();
+            var proxy = ServiceHelper.GetExpenseProxy();
             List<LoginService.ImportUserModal> listImportUserModal = new List<LoginService.ImportUserModal>();
             try
             {
