@@ -105,3 +105,93 @@ xlsx('bank_profiles.xlsx', [('Sheet1', [
     ['ada@example.com', 'Corporate Visa', 'First Bank', 'Credit', ' 4111222233334444 ', '021000021', 'US', 'WA', 'Seattle',
      'USD', 'Corporate Card', 'Visa', 'C1', 'BU1', 'CC1', 'boss@example.com', 'Act1', 'Staff1', 'Ref1', 'P1', 'T1', 'Cust1',
      'B1', 'VCF']])])
+
+# Card and bank files: rows are matched to employees through the service stand-in by these keys.
+AMEX, AMEX_OPEN, VISA, MC, PHONE, OTHER = '371449635398431', '-71004', '4111111111111111', '5555555555554444', '2065550100', '999'
+
+text('amex_card.csv', [
+    'AccountNumber,TransactionDate,AmountInPostedCurrency,PostedConversionRate,Comments,Country,City,State',
+    AMEX + ',01/15/2019,42.10,1.25,Hotel stay,US,Seattle,WA',
+    AMEX + ',,,,Taxi,US,Seattle,WA',
+    OTHER + ',01/16/2019,9.99,1,Unknown card,US,Austin,TX'])
+
+# Headerless; the reader adds a header naming 15 columns and takes the last one as Reference.
+text('amex_open.csv', [
+    '01/15/2019,x,STARBUCKS SEATTLE WA,x,' + AMEX_OPEN + ',x,x,12.50,x,x,x,x,x,x,\'320190150012345\'',
+    '01/17/2019,x,ONLINE SUPPLY CO,x,' + AMEX_OPEN + ',x,x,80.00,x,x,x,x,x,x,ABC',
+    '01/18/2019,x,STARBUCKS SEATTLE WA,x,' + OTHER + ',x,x,5.00,x,x,x,x,x,x,\'1\''])
+
+# Headerless; the reader keeps only negative amounts whose description holds ?MCC.
+text('visa.csv', [
+    '01/15/2019,-12.50,x,x,STARBUCKS SEATTLE TX ' + VISA + ' 7450001234567 ?MCC5812',
+    '01/16/2019,30.00,x,x,REFUND SHOP TX ' + VISA + ' 7450001234568 ?MCC5812',
+    '01/17/2019,-7.00,x,x,NO CODE HERE TX ' + VISA + ' 7450001234569 MCC5812'])
+
+# Tab-delimited VCF: a header line, then records; type 8 / type 9 with 5 in the fifth field open
+# and close the card transaction block. Dates are MMDDCCYY.
+def vcf(acct, ref, code, amount, date):
+    return [5, acct, '01162019', ref, 1, '', '', '', 'ACME HOTEL', 'SEATTLE', 'WA', '840', '', amount, amount, '840', '7011',
+            code, date, '840']
+text('visa.txt', ['\t'.join(str(f) for f in r) for r in [
+    ['H', 'VCF'], [6, 0, 0, 0, 0], [8, 0, 0, 0, 5],
+    vcf(VISA, 'R1', '10', '12345', '01152019'), vcf(VISA, 'R2', '11', '2000', '01142019'),
+    vcf(VISA, 'R3', '31', '500', '01142019'), vcf(OTHER, 'R4', '10', '100', '01142019'),
+    [9, 0, 0, 0, 5], vcf(VISA, 'R5', '10', '700', '01142019')]])
+
+def mc(acct, body):
+    return '<AccountEntity AccountNumber="%s">%s</AccountEntity>' % (acct, body)
+def mc_txn(ind, amount, mcc, vendor, txn):
+    return ('<FinancialTransactionEntity><FinancialTransaction_5000><AcquirerReferenceData>ARD%s</AcquirerReferenceData>'
+            '<AmountInOriginalCurrency CurrencyExponent="2">%s</AmountInOriginalCurrency><AmountInPostedCurrency CurrencyExponent="2">%s</AmountInPostedCurrency>'
+            '<DebitOrCreditIndicator>%s</DebitOrCreditIndicator><MasterCardFinancialTransactionId>%s</MasterCardFinancialTransactionId>'
+            '<OriginalCurrencyCode>0840</OriginalCurrencyCode><PostedConversionRate>0.8</PostedConversionRate>'
+            '<PostingDate>2019-01-16</PostingDate><TransactionDate>2019-01-15</TransactionDate></FinancialTransaction_5000>'
+            '<CardAcceptor_5001><CardAcceptorBusinessCode>%s</CardAcceptorBusinessCode><CardAcceptorCity>SEATTLE</CardAcceptorCity>'
+            '<CardAcceptorCountryCode>USA</CardAcceptorCountryCode><CardAcceptorName>%s</CardAcceptorName>'
+            '<CardAcceptorStateProvince>WA</CardAcceptorStateProvince></CardAcceptor_5001></FinancialTransactionEntity>') % (txn, amount, amount, ind, txn, mcc, vendor)
+with open('mastercard_cdf.xml', 'w') as f:
+    f.write('<?xml version="1.0" encoding="UTF-8"?><CDFTransmissionFile><IssuerEntity><CorporateEntity>' +
+            mc(MC, mc_txn('D', '12345', '5812', 'BLUE CAFE', 'T1') + mc_txn('C', '2000', '5812', 'BLUE CAFE', 'T2') +
+               mc_txn('D', '5000', '5812', 'AUTO PAYMENT RECEIVED-THANK YOU', 'T3') +
+               '<FinancialAdjustmentRecord_5900><TransactionDate>2019-01-20</TransactionDate><MasterCardFinancialTransactionId>A1</MasterCardFinancialTransactionId>'
+               '<DebitOrCreditIndicator>D</DebitOrCreditIndicator><AmountInOriginalCurrency CurrencyExponent="2">1500</AmountInOriginalCurrency>'
+               '<OriginalCurrencyCode>840</OriginalCurrencyCode><AmountInPostedCurrency CurrencyExponent="2">1500</AmountInPostedCurrency>'
+               '<PostedConversionRate>1</PostedConversionRate><AdjustmentDescription>LATE FEE</AdjustmentDescription><PostingDate>2019-01-21</PostingDate></FinancialAdjustmentRecord_5900>') +
+            mc(OTHER, mc_txn('D', '100', '5812', 'BLUE CAFE', 'T4')) + '</CorporateEntity></IssuerEntity></CDFTransmissionFile>')
+
+text('invoices.csv', [
+    'Service Number,Date,Time,Number Called,Usage Type Category,Charge',
+    PHONE + ',01/15/2019,1:05 PM,4255550199,Long Distance,3.75',
+    PHONE + ',01/16/2019,9:30 AM,4255550142,Roaming,',
+    OTHER + ',01/16/2019,9:31 AM,4255550142,Long Distance,1.00'])
+
+# Statement workbooks: a title row (read as the column names), six rows that the readers drop
+# (statement details and the real header), then the transactions.
+amex_head = ['Date', 'Receipt', 'Description', 'Card Member', 'Account #', 'Amount', 'Extended Details',
+             'Appears On Your Statement As', 'Address', 'City/State', 'Zip Code', 'Country', 'Reference', 'Category']
+def statement(rows):
+    return [['Transaction Details'], ['Prepared for'], ['ADA LOVELACE'], ['Account Number'], [AMEX_OPEN], [''], amex_head] + rows
+xlsx('amex_open_2019.xlsx', [('Transaction Details', statement([
+    ['01/15/2019', '', 'BLUE CAFE SEATTLE', 'ADA LOVELACE', AMEX_OPEN, 42.5, 'Coffee meeting', 'BLUE CAFE',
+     '1 PIKE ST', 'SEATTLE\nWA', '98101', 'UNITED STATES', "'320190150012345'", 'Restaurant-Bar & Cafe'],
+    ['01/16/2019', '', 'ONLINE PAYMENT - THANK YOU', 'ADA LOVELACE', AMEX_OPEN, -100, '', '', '', '', '', '', '', ''],
+    ['01/17/2019', '', 'BLUE CAFE SEATTLE', 'OTHER', OTHER, 8, '', 'BLUE CAFE', '', 'SEATTLE\nWA', '', '', '', 'Restaurant-Bar & Cafe']]))])
+xlsx('amex_open_old.xlsx', [('Transaction Details', statement([
+    ['01/15/2019 10:22:00', '', 'BLUE CAFE SEATTLE', 'ADA LOVELACE', AMEX_OPEN, 42.5, '', 'Coffee meeting', 'BLUE CAFE', '',
+     '1 PIKE ST\nSEATTLE\nWA', '', "'320190150012345'", 'Restaurant-Bar & Cafe'],
+    ['01/16/2019 00:00:00', '', 'ONLINE PAYMENT - THANK YOU', 'ADA LOVELACE', AMEX_OPEN, -100, '', '', '', '', '', '', '', '']]))])
+
+# Invoice sheet: an invoice line with its date, number and buyer, then a line with the amount.
+def pel(date, number, item, buyer, amount):
+    return ['', date, number, item, '', buyer, '', '', '', '', '', '', '', '', '', amount]
+xlsx('pelvevex.xlsx', [('Invoice', [
+    ['Store', 'Date', 'Invoice', 'Item', 'Job', 'Buyer', '', '', '', '', '', '', '', '', '', 'Total'],
+    pel('01/15/2019', 'INV-1001', 'Lumber', 'Ada Lovelace', ''), pel('', '', '', '', '$125.50'),
+    pel('01/16/2019', 'INV-1002', 'Lumber', 'Alan  Turing', ''), pel('', '', '', '', '$80.25.'),
+    pel('01/17/2019', 'INV-1003', 'Paint', 'Nobody Known', ''), pel('', '', '', '', '$10.00')])])
+
+# Receipt export: a header row and eight rows of store details before the purchases.
+xlsx('home_depot.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detail %d' % i] for i in range(8)] + [
+    ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$45.67', '123456789', '01'],
+    ['', 43480, 'STORE 4702  TACOMA  WA', '12.00', '123456790', '02'],
+    ['', '01/17/2019', 'STORE 4703', 'N/A', 'TOTAL', '']])])
