@@ -54,7 +54,7 @@ namespace JalraBex.IntegrationApp.Classes
                 var nameValueData = GorillaService.GetEmployeeNames(AccountNumberArray, Global.Username, Global.password);
 
                 // Inner join on account number: rows with no employee from the service are
-                // silently left out of the result. City is not copied over here.
+                // silently left out of the result.
                 var data = ExpenseList.Join(nameValueData, acc => acc.AccountNumber, acn => acn.Key, (acc, acn) => new XmlExpenseDetaill
                 {
                     AccountNumber = acc.AccountNumber,
@@ -64,6 +64,7 @@ namespace JalraBex.IntegrationApp.Classes
                     PostedConversionRate = acc.PostedConversionRate,
                     Comments = acc.Comments,
                     Country = acc.Country,
+                    City = acc.City,
                     State = acc.State,
                     TransactionSource = "Bank"
                 }).ToList();

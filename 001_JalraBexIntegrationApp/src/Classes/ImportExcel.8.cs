@@ -149,13 +149,12 @@ namespace JalraBex.IntegrationApp.Classes
                                  .Distinct(new BankCommentMappingComparer()).ToList();
                 BankCommentMapping[] BankCommentMappingCollection = proxy.GetBankCommentsMappingList(bankComments.ToArray(), Global.Username, Global.password);
 
-                // Each matched row is paired with every entry in accountNoName, not just its own
-                // user. Only the first entry survives the grouping, so UserEmail comes from
-                // whichever user record comes first.
+                // Each matched row is paired with its own user's entry in accountNoName, which
+                // gives its UserEmail.
                 var tempData = (from acc in tempPelvevex
                                 from c in BankCommentMappingCollection
                                 from acn in accountNoName
-                                where (acc.Comments == c.Comment && acc.UserEmail == c.UserId.ToString())
+                                where (acc.Comments == c.Comment && acc.UserEmail == c.UserId.ToString() && acc.UserEmail == acn.UserId.ToString())
                                 select new
                                 {
                                     acc,
