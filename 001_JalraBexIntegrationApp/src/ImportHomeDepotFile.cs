@@ -513,7 +513,7 @@ namespace JalraBex.IntegrationApp
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ImportHomeDepotFile));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ImportHomeDepotFile));
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             BtnReset = new System.Windows.Forms.Button();
             panel1 = new System.Windows.Forms.Panel();

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using ValdeBexOffline.Classes;
 using JalraBex.IntegrationApp.Classes;
 using JalraBex.IntegrationApp.GorillaService_Expense;
 
@@ -70,7 +69,7 @@ namespace JalraBex.IntegrationApp
         {
             if (ImportEmployeeMethod == ImportMethod.Excel)
             {
-                var m = new MappingExcel(FileName, isEmployee: false);
+                var m = new MappingExcel(FileName, false);
                 // FileName changes only when the dialog returns OK, and the grid shows the new
                 // file only after Reload.
                 if (m.ShowDialog() == DialogResult.OK) FileName = m.textBoxFileName.Text;

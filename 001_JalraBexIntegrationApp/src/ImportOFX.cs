@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
-using JalraBex.IntegrationApp.Utilities;
 
 namespace JalraBex.IntegrationApp
 {
