@@ -31,11 +31,11 @@ namespace JalraBex.IntegrationApp.ImportCCCustomCSV
                 bool Flag = false;
                 if (FileName.ToLower().Contains(".xlsx"))
                 {
-                    this.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=&quot;Excel 12.0;HDR=Yes;IMEX=1&quot;";
+                    this.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=""Excel 12.0;HDR=Yes;IMEX=1""";
                 }
                 else if (FileName.ToLower().Contains(".xls"))
                 {
-                    this.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=&quot;Excel 8.0;HDR=Yes;IMEX=1&quot;";
+                    this.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=""Excel 8.0;HDR=Yes;IMEX=1""";
                 }
                 else if (FileName.ToLower().Contains(".csv"))
                 {
