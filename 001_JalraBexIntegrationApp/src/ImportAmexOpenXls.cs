@@ -617,6 +617,7 @@ namespace JalraBex.IntegrationApp
             // timer1
             // 
             this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // BtnReset
             // 

@@ -512,6 +512,7 @@ namespace JalraBex.IntegrationApp
             this.Name = "ImportBankProfile";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Import Credit Card Profile";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ImportBankProfile_FormClosing);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DgvImportExcelData)).EndInit();
