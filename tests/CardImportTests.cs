@@ -106,4 +106,24 @@ public class CardImportTests
         Assert.Equal(new[] { "Green", "Green" }, result.colours);
         Assert.Equal(new[] { john, mary }, result.stored);
     }
+
+    [Fact]
+    public void DefaultTransactionsAreKeptForKnownEmployeesOnly()
+    {
+        var result = Send(new ImportDefaultTransaction { ImportEmployeeMethod = ImportMethod.Excel }, Data("cards", "default_transactions.xlsx"), "DefaultTransactions",
+            r => Store.Get(r, "UserMail") + "|" + Store.Get(r, "DefaultPayMethod") + "|" + Store.Get(r, "DefaultApprover"), "BtnReset_Click");
+
+        Assert.Equal(new[] { "Green", "Red" }, result.colours);
+        Assert.Equal(new[] { "john.smith@valdebex.local|Corporate Card|mary.jones@valdebex.local" }, result.stored);
+    }
+
+    [Fact]
+    public void CardProfilesAreKeptForKnownEmployeesOnly()
+    {
+        var result = Send(new ImportBankProfile { ImportEmployeeMethod = ImportMethod.Excel }, Data("cards", "bank_profiles.xlsx"), "BankProfiles",
+            r => Store.Get(r, "ProfileName") + "|" + Store.Get(r, "UserEmail") + "|" + Store.Get(r, "AccountNumber") + "|" + Store.Get(r, "CreditCardScheme"), "BtnReset_Click");
+
+        Assert.Equal(new[] { "Green", "Red" }, result.colours);
+        Assert.Equal(new[] { "Mary corporate card|mary.jones@valdebex.local|5500000033334444|CDF" }, result.stored);
+    }
 }

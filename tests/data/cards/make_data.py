@@ -56,3 +56,22 @@ text('calviria_nz.csv', [
     '08/03/2024,45.00,Uber,Ride,NZD,' + dashed(JOHN),
     '09/03/2024,-60.00,Air NZ,Flight,NZD,' + MARY,
     '09/03/2024,12.00,Cafe,Coffee,NZD,' + UNKNOWN])
+
+# Default transactions (19 columns) and card profiles (24 columns) of the seed employees; the
+# second row of each names an employee the service does not know.
+xlsx('default_transactions.xlsx', 'Sheet1', [
+    ['UserMail', 'Currency', 'CurrencyRate', 'Country', 'State', 'City', 'PayMethod', 'BPPurpose', 'Company', 'BusinessUnit',
+     'CostCenter', 'Customer', 'Project', 'ProjectTask', 'BillingCode', 'Approver', 'BusinessActivity', 'Staff', 'Reference'],
+    ['john.smith@valdebex.local', 'USD', '1', 'US', 'WA', 'Seattle', 'Corporate Card', 'Sales', 'JDC', 'BU10', 'CC200', 'C100',
+     'P100', 'T10', '', 'mary.jones@valdebex.local', '', '', ''],
+    ['nobody@valdebex.local', 'EUR', '1.08', 'US', 'NY', 'New York', 'Cash', '', 'JDC', 'BU10', 'CC200', '', '', '', '', '', '', '', '']])
+
+xlsx('bank_profiles.xlsx', 'Sheet1', [
+    ['UserEmail', 'ProfileName', 'BankName', 'AccountType', 'AccountNumber', 'RoutingNumber', 'DefaultCountry', 'DefaultState',
+     'DefaultCity', 'DefaultCurrency', 'DefaultPayMethod', 'DefaultCard', 'DefaultCompany', 'DefaultBusinessUnit',
+     'DefaultCostCenter', 'DefaultApprover', 'DefaultBusinessActivity', 'DefaultStaff', 'DefaultReference', 'DefaultProject',
+     'DefaultProjectTask', 'DefaultCustomer', 'DefaultBillingCode', 'CreditCardScheme'],
+    ['mary.jones@valdebex.local', 'Mary corporate card', 'First Bank', 'Credit', MARY, '021000021', 'US', 'WA', 'Seattle', 'USD',
+     'Corporate Card', 'MasterCard', 'JDC', 'BU10', 'CC200', '', '', '', '', 'P100', 'T10', 'C100', '', 'CDF'],
+    ['nobody@valdebex.local', 'Unknown holder card', 'First Bank', 'Credit', UNKNOWN, '021000021', 'US', 'WA', 'Seattle', 'USD',
+     'Corporate Card', 'Visa', 'JDC', 'BU10', 'CC200', '', '', '', '', '', '', '', '', 'VCF']])
