@@ -26,6 +26,14 @@ public class CardImportTests
         Global.UserId = 1;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
+        // The made files' phone line and comment keys, and the merchant description of the empty
+        // code (the generic bank layouts leave the category empty).
+        if (standIn.Store.Find("Cards", "AccountNumber", "2065550123") != null)
+            return;
+        standIn.Store.Add("Cards", null, "AccountNumber", "2065550123", "UserId", 2);
+        standIn.Store.Add("MCCodes", null, "Code", "", "Source", "CDF", "Description", "Airlines");
+        foreach (var map in new[] { ("Long Distance", 2), ("PV-2001Lumber", 2), ("PV-2002Paint", 3), ("70000101", 2), ("70000202", 3) })
+            standIn.Store.Add("BankCommentMappings", null, "Comment", map.Item1, "UserId", map.Item2, "ExpenseType", "Supplies", "VendorName", "Mapped vendor");
     }
 
     /// <summary>
@@ -64,47 +72,31 @@ public class CardImportTests
     /// <summary>
     /// Imports the file through the window and returns the colour of each grid row (Green
     /// created, Orange duplicate, Red refused, empty untouched) and the rows the stand-in added
-    /// to the table, shown by default as "user|amount|expense type".
+    /// to the table, shown by default as "user|date|expense type".
     /// </summary>
     private (string[] colours, string[] stored) Send(Form form, string file, string table = "ExpenseDetails", Func<DataRow, string> show = null,
         string load = "BtnReload_Click", string send = "btnImportEmployee_Click")
     {
-        show = show ?? (r => Store.Get(r, "UserId") + "|" + Store.Get(r, "AmountInOriginalCurrency") + "|" + Store.Get(r, "ExpenseType"));
+        show = show ?? (r => Store.Get(r, "UserId") + "|" + Store.Get(r, "TransactionDate").Substring(0, 10) + "|" + Store.Get(r, "ExpenseType"));
         int before = standIn.Store.Rows(table).Count();
         string[] colours;
         using (form)
             colours = Import(form, file, load, send).Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[1].Style.BackColor.IsEmpty ? "" : r.Cells[1].Style.BackColor.Name).ToArray();
-        return (colours, standIn.Store.Rows(table).Skip(before).Select(show).ToArray());
+        return (colours, standIn.Store.Rows(table).Skip(before).Select(show).OrderBy(x => x).ToArray());
     }
 
-    private static ImportCCGenericCSV Generic(string format)
-    {
-        return new ImportCCGenericCSV { CustomImportCreditCardFileFormat = format };
-    }
-
-    [Fact]
-    public void GenericSiliconValleyMasterCardExcelStoresTheKnownCardsRows()
-    {
-        var result = Send(Generic("SiliconValleyMasterCard"), Data("cards", "generic_svmc.xlsx"), show: r => Store.Get(r, "UserId") + "|" + Store.Get(r, "TransactionName") + "|" + Store.Get(r, "ExpenseType"), send: "btnImport_Click");
-
-        Assert.Equal(new[] { "Green", "Green" }, result.colours);
-        Assert.Equal(new[] { "2|SV-1001|Airfare", "3|550000003333444442.7503/03/2024Restaurants|Meals" }, result.stored);
-    }
-
+    /// <summary>The generic window in each layout that the main window names (the service setting CustomImportCreditCardFileFormat).</summary>
     [Theory]
-    [InlineData("CalviRiaAUS", "calviria_aus.csv", "2|35.50|Airfare", "3|-20.00|Airfare")]
-    [InlineData("CalviRiaNZ", "calviria_nz.csv", "2|45.00|Airfare", "3|60.00|Airfare")]
-    public void GenericBankCsvStoresTheKnownCardsNonZeroRows(string format, string file, string john, string mary)
+    [InlineData("SiliconValleyMasterCard", "generic_svmc.xlsx", "2|2024-03-01|Airfare;3|2024-03-03|Meals")]
+    [InlineData("CalviRiaAUS", "calviria_aus.csv", "2|2024-03-05|Airfare;3|2024-03-06|Airfare")]
+    [InlineData("CalviRiaNZ", "calviria_nz.csv", "2|2024-03-08|Airfare;3|2024-03-09|Airfare")]
+    public void GenericCardFileStoresTheRowsOfKnownCards(string format, string file, string stored)
     {
-        // The layouts leave the category empty, and the service maps the empty code to its merchant description.
-        if (!standIn.Store.Rows("MCCodes").Any(r => Store.Get(r, "Code") == ""))
-            standIn.Store.Add("MCCodes", null, "Code", "", "Source", "CDF", "Description", "Airlines");
-
-        var result = Send(Generic(format), Data("cards", file), send: "btnImport_Click");
+        var result = Send(new ImportCCGenericCSV { CustomImportCreditCardFileFormat = format }, Data("cards", file), send: "btnImport_Click");
 
         Assert.Equal(new[] { "Green", "Green" }, result.colours);
-        Assert.Equal(new[] { john, mary }, result.stored);
+        Assert.Equal(stored, string.Join(";", result.stored));
     }
 
     [Fact]
@@ -125,5 +117,24 @@ public class CardImportTests
 
         Assert.Equal(new[] { "Green", "Red" }, result.colours);
         Assert.Equal(new[] { "Mary corporate card|mary.jones@valdebex.local|5500000033334444|CDF" }, result.stored);
+    }
+
+    /// <summary>One job per window: two rows of the seed employees are stored, the row of an unknown card (phone line, buyer, receipt) is left out.</summary>
+    [Theory]
+    [InlineData(typeof(ImportAMEXcard), "amex_card.csv", "2|2024-02-01|;3|2024-02-02|")]
+    [InlineData(typeof(ImportAMEXOpenCSV), "amex_open.csv", "2|2024-02-05|Airfare;3|2024-02-06|Meals")]
+    [InlineData(typeof(ImportAmexOpenXls), "amex_open_old.xlsx", "3|2024-02-13|Meals;3|2024-02-14|Airfare")]
+    [InlineData(typeof(ImportAmexOpenXls2019andAbove), "amex_open_2019.xlsx", "3|2024-02-10|Meals;3|2024-02-11|Airfare")]
+    [InlineData(typeof(ImportVisaVCF), "visa.txt", "2|2024-02-15|Lodging;3|2024-02-15|Meals")]
+    [InlineData(typeof(ImportMastercardCDF), "mastercard_cdf.xml", "2|2024-02-17|Meals;3|2024-02-17|Meals")]
+    [InlineData(typeof(ImportInvoiceCSV), "invoices.csv", "2|2024-02-20|Supplies;2|2024-02-21|Supplies")]
+    [InlineData(typeof(ImportPelvevexExcel), "pelvevex.xlsx", "2|2024-02-22|Supplies;3|2024-02-23|Supplies")]
+    [InlineData(typeof(ImportHomeDepotFile), "home_depot.xlsx", "2|2024-02-25|Supplies;3|2024-02-26|Supplies")]
+    public void CardFileStoresTheRowsOfKnownEmployees(Type window, string file, string stored)
+    {
+        var result = Send((Form)Activator.CreateInstance(window), Data("cards", file), load: window == typeof(ImportPelvevexExcel) ? "BtnReset_Click" : "BtnReload_Click");
+
+        Assert.Equal(new[] { "Green", "Green" }, result.colours);
+        Assert.Equal(stored, string.Join(";", result.stored));
     }
 }
