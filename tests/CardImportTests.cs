@@ -40,13 +40,13 @@ public class CardImportTests
     /// Sets the file where the window's browse handler puts it, then clicks its load, Select all
     /// and import handlers, pumping messages until the import worker is done. Returns the grid.
     /// </summary>
-    private static DataGridView Import(Form form, string file, string load = "BtnReload_Click", string send = "btnImportEmployee_Click")
+    private static DataGridView Import(Form form, string file, string load = "BtnReload_Click", string send = "btnImportEmployee_Click", MappingExcel settings = null)
     {
         Type type = form.GetType();
         type.GetProperty("FileName", Any).SetValue(form, file, null);
         FieldInfo dialog = type.GetField("importExcelFileDialog", Any);
         if (dialog != null)
-            dialog.SetValue(form, new MappingExcel(file, true, null, null));
+            dialog.SetValue(form, settings);
         form.Show();
         foreach (string handler in new[] { load, "BtnSelectall_Click", send })
             type.GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
@@ -75,13 +75,13 @@ public class CardImportTests
     /// to the table, shown by default as "user|date|expense type".
     /// </summary>
     private (string[] colours, string[] stored) Send(Form form, string file, string table = "ExpenseDetails", Func<DataRow, string> show = null,
-        string load = "BtnReload_Click", string send = "btnImportEmployee_Click")
+        string load = "BtnReload_Click", string send = "btnImportEmployee_Click", bool settings = true)
     {
         show = show ?? (r => Store.Get(r, "UserId") + "|" + Store.Get(r, "TransactionDate").Substring(0, 10) + "|" + Store.Get(r, "ExpenseType"));
         int before = standIn.Store.Rows(table).Count();
         string[] colours;
         using (form)
-            colours = Import(form, file, load, send).Rows.Cast<DataGridViewRow>()
+            colours = Import(form, file, load, send, settings ? new MappingExcel(file, true, null, null) : null).Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[1].Style.BackColor.IsEmpty ? "" : r.Cells[1].Style.BackColor.Name).ToArray();
         return (colours, standIn.Store.Rows(table).Skip(before).Select(show).OrderBy(x => x).ToArray());
     }
@@ -136,5 +136,39 @@ public class CardImportTests
 
         Assert.Equal(new[] { "Green", "Green" }, result.colours);
         Assert.Equal(stored, string.Join(";", result.stored));
+    }
+
+    /// <summary>A made file with its dates moved back a year, so that its rows are new to the store.</summary>
+    private static string LastYear(string name)
+    {
+        string file = Data("cards", name);
+        File.WriteAllText(file, File.ReadAllText(file).Replace("/2024", "/2023"));
+        return file;
+    }
+
+    [Fact]
+    public void SettingsFillTheEmptyCountryAndASecondImportIsMarkedDuplicate()
+    {
+        string file = LastYear("amex_open.csv");
+        MappingExcel settings = new MappingExcel(file, true, null, null);
+        settings.chkcountry.Checked = true;
+        int before = standIn.Store.Rows("ExpenseDetails").Count();
+
+        using (ImportAMEXOpenCSV form = new ImportAMEXOpenCSV())
+            Import(form, file, settings: settings);
+        var again = Send(new ImportAMEXOpenCSV(), file);
+
+        Assert.Equal(new[] { "Default", "Default" }, standIn.Store.Rows("ExpenseDetails").Skip(before).Select(r => Store.Get(r, "Country")));
+        Assert.Equal(new[] { "Orange", "Orange" }, again.colours);
+        Assert.Empty(again.stored);
+    }
+
+    [Fact]
+    public void WithoutTheSettingsDialogNothingIsSent()
+    {
+        var result = Send(new ImportVisaVCF(), LastYear("visa.txt"), settings: false);
+
+        Assert.Equal(new[] { "", "" }, result.colours);
+        Assert.Empty(result.stored);
     }
 }
