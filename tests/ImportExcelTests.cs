@@ -92,3 +92,139 @@ namespace JalraBex.IntegrationApp.Tests
         }
     }
 }
+
+namespace JalraBex.IntegrationApp.Tests
+{
+    /// <summary>The card, bank and invoice readers, whose rows are matched to employees through the service stand-in.</summary>
+    [Collection("stand-in")]
+    public class ImportExcelStandInTests
+    {
+        public ImportExcelStandInTests(StandInFixture standIn)
+        {
+            Global.Urlpath = standIn.BaseAddress;
+            Global.UserId = 1;
+            Global.Username = StandInFixture.UserName;
+            Global.password = StandInFixture.Password;
+            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
+            // The made files' card, phone and comment keys (the seed has John Smith 2 and Mary Jones 3).
+            if (standIn.Store.Find("Cards", "AccountNumber", "-71004") != null)
+                return;
+            foreach (var card in new[] { ("371449635398431", 2), ("-71004", 3), ("2065550100", 2) })
+                standIn.Store.Add("Cards", null, "AccountNumber", card.Item1, "UserId", card.Item2);
+            foreach (var map in new[] { ("STARBUCKS SEATTLE WA", 3), ("STARBUCKS SEATTLE", 2), ("Long Distance", 2), ("INV-1001Lumber", 2),
+                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3) })
+                standIn.Store.Add("BankCommentMappings", null, "Comment", map.Item1, "UserId", map.Item2, "ExpenseType", "Supplies", "VendorName", "Mapped vendor");
+        }
+
+        [Fact]
+        public void ReadAMEXCardCSV_KeepsCardHoldersRows()
+        {
+            var rows = new ImportExcel().ReadAMEXCardCSV(ImportExcelTests.Copy("amex_card.csv"));
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(42.10m, rows[0].AmountInPostedCurrency);
+            Assert.Equal(1.25m, rows[0].PostedConversionRate);
+            Assert.Equal("Seattle", rows[0].City);
+            Assert.Equal(0m, rows[1].AmountInPostedCurrency);
+            Assert.Equal(DateTime.Today, rows[1].TransactionDate.Date);
+        }
+
+        [Fact]
+        public void ReadImportAMEXOpenCSV_MapsCommentAndRestoresTheFile()
+        {
+            string file = ImportExcelTests.Copy("amex_open.csv");
+            string before = File.ReadAllText(file);
+            var row = new ImportExcel().ReadImportAMEXOpenCSV(file).Single();
+            Assert.Equal("Mary Jones", row.EmployeeName);
+            Assert.Equal("WA", row.State);
+            Assert.Equal("320190150012345|-7100412.5001/15/2019STARBUCKSSEATTLEWA", row.TransactionName);
+            Assert.Equal("Supplies", row.ExpenseType);
+            Assert.Equal("USD", row.OriginalCurrencyCode);
+            Assert.Equal(before.Replace("\r\n", Environment.NewLine), File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void ReadImportVCFFeed_ReadsTheOpenBlockOnly()
+        {
+            var rows = new ImportExcel().ReadImportVCFFeed(ImportExcelTests.Copy("visa.txt")).OrderBy(r => r.TransactionName).ToList();
+            Assert.Equal(new[] { "R1-1-10-123.45", "R2-1-11--20" }, rows.Select(r => r.TransactionName));
+            Assert.Equal(new DateTime(2019, 1, 15), rows[0].TransactionDate);
+            Assert.Equal("01/16/2019", rows[0].PostingPeriod);
+            Assert.Equal(-20.00m, rows[1].BilledAmount);
+            Assert.Equal("Hotels", rows[0].Category);
+            Assert.Equal("Lodging", rows[0].ExpenseType);
+            Assert.Equal("ACME HOTEL", rows[0].Vendor);
+        }
+
+        [Fact]
+        public void ReadMastercardCDFXml_ScalesAmountsAndSignsCredits()
+        {
+            var rows = new ImportExcel().ReadMastercardCDFXml(ImportExcelTests.Copy("mastercard_cdf.xml")).OrderBy(r => r.TransactionName).ToList();
+            Assert.Equal(new[] { "ARDT1-T1", "ARDT2-T2" }, rows.Select(r => r.TransactionName));
+            Assert.Equal(123.45m, rows[0].AmountInOriginalCurrency);
+            Assert.Equal(-20m, rows[1].AmountInPostedCurrency);
+            Assert.Equal(1.25m, rows[0].PostedConversionRate);
+            Assert.Equal("840", rows[0].OriginalCurrencyCode);
+            Assert.Equal("Restaurants", rows[0].Category);
+            Assert.Equal("Mary Jones", rows[0].EmployeeName);
+        }
+
+        [Fact]
+        public void ReadImportAMEXOpenExcel2019andAbove_ReadsTheWideLayout()
+        {
+            var row = new ImportExcel().ReadImportAMEXOpenExcel2019andAbove(ImportExcelTests.Copy("amex_open_2019.xlsx")).Single();
+            Assert.Equal(42.5m, row.AmountInPostedCurrency);
+            Assert.Equal("SEATTLE", row.City);
+            Assert.Equal("WA", row.State);
+            Assert.Equal("UNITED STATES", row.Country);
+            Assert.Equal("BLUE CAFE", row.Vendor);
+            Assert.Equal("Coffee meeting", row.OtherComments);
+            Assert.Equal("Meals", row.ExpenseType);
+        }
+
+        [Fact]
+        public void ReadImportAMEXOpenExcel_ReadsTheOldXlsLayoutAndSkipsPayments()
+        {
+            var row = new ImportExcel().ReadImportAMEXOpenExcel(ImportExcelTests.Copy("amex_open_old.xls")).Single();
+            Assert.Equal(new DateTime(2019, 1, 15), row.TransactionDate);
+            Assert.Equal("SEATTLE", row.City);
+            Assert.Equal("WA", row.State);
+            Assert.Equal("BLUE CAFE", row.Vendor);
+            Assert.Equal("Coffee meeting", row.OtherComments);
+            Assert.Equal("Meals", row.ExpenseType);
+        }
+
+        [Fact]
+        public void ReadImportInvoiceCSV_BuildsTransactionNameFromTheCall()
+        {
+            var row = new ImportExcel().ReadImportInvoiceCSV(ImportExcelTests.Copy("invoices.csv")).Single();
+            Assert.Equal("2065550100425555019901152019105", row.TransactionName);
+            Assert.Equal(3.75m, row.AmountInOriginalCurrency);
+            Assert.Equal("John Smith", row.EmployeeName);
+            Assert.Equal("Supplies", row.ExpenseType);
+        }
+
+        [Fact]
+        public void ReadPelvevexExcel_TakesAmountFromTheFollowingLineAndTheBuyersEmail()
+        {
+            var rows = new ImportExcel().ReadPelvevexExcel(ImportExcelTests.Copy("pelvevex.xlsx")).OrderBy(r => r.TransactionName).ToList();
+            Assert.Equal(new[] { "INV-1001", "INV-1002" }, rows.Select(r => r.TransactionName));
+            Assert.Equal(125.50m, rows[0].AmountInOriginalCurrency);
+            Assert.Equal(80.25m, rows[1].AmountInOriginalCurrency);
+            Assert.Equal("john.smith@valdebex.local", rows[0].UserEmail);
+            Assert.Equal("mary.jones@valdebex.local", rows[1].UserEmail);
+            Assert.Equal(new DateTime(2019, 1, 16), rows[1].TransactionDate);
+        }
+
+        [Fact]
+        public void ReadHomeDepotFile_MatchesReceiptsByAmount()
+        {
+            var rows = new ImportExcel().ReadHomeDepotFile(ImportExcelTests.Copy("home_depot.xlsx")).OrderBy(r => r.TransactionName).ToList();
+            Assert.Equal(new[] { "123456789", "123456790" }, rows.Select(r => r.TransactionName));
+            Assert.Equal("john.smith@valdebex.local", rows[0].UserEmail);
+            Assert.Equal("SEATTLE", rows[0].City);
+            Assert.Equal("WA", rows[0].State);
+            Assert.Equal(new DateTime(2019, 1, 15), rows[1].TransactionDate);
+            Assert.Equal(118m, rows[1].AmountInOriginalCurrency);
+        }
+    }
+}

@@ -107,7 +107,8 @@ xlsx('bank_profiles.xlsx', [('Sheet1', [
      'B1', 'VCF']])])
 
 # Card and bank files: rows are matched to employees through the service stand-in by these keys.
-AMEX, AMEX_OPEN, VISA, MC, PHONE, OTHER = '371449635398431', '-71004', '4111111111111111', '5555555555554444', '2065550100', '999'
+# VISA and MC are the seed cards of John Smith and Mary Jones; the tests add AMEX, AMEX_OPEN and PHONE.
+AMEX, AMEX_OPEN, VISA, MC, PHONE, OTHER = '371449635398431', '-71004', '4111000011112222', '5500000033334444', '2065550100', '999'
 
 text('amex_card.csv', [
     'AccountNumber,TransactionDate,AmountInPostedCurrency,PostedConversionRate,Comments,Country,City,State',
@@ -170,28 +171,28 @@ text('invoices.csv', [
 amex_head = ['Date', 'Receipt', 'Description', 'Card Member', 'Account #', 'Amount', 'Extended Details',
              'Appears On Your Statement As', 'Address', 'City/State', 'Zip Code', 'Country', 'Reference', 'Category']
 def statement(rows):
-    return [['Transaction Details'], ['Prepared for'], ['ADA LOVELACE'], ['Account Number'], [AMEX_OPEN], [''], amex_head] + rows
+    return [['Transaction Details'], ['Prepared for'], ['MARY JONES'], ['Account Number'], [AMEX_OPEN], [''], amex_head] + rows
 xlsx('amex_open_2019.xlsx', [('Transaction Details', statement([
-    ['01/15/2019', '', 'BLUE CAFE SEATTLE', 'ADA LOVELACE', AMEX_OPEN, 42.5, 'Coffee meeting', 'BLUE CAFE',
-     '1 PIKE ST', 'SEATTLE\nWA', '98101', 'UNITED STATES', "'320190150012345'", 'Restaurant-Bar & Cafe'],
-    ['01/16/2019', '', 'ONLINE PAYMENT - THANK YOU', 'ADA LOVELACE', AMEX_OPEN, -100, '', '', '', '', '', '', '', ''],
-    ['01/17/2019', '', 'BLUE CAFE SEATTLE', 'OTHER', OTHER, 8, '', 'BLUE CAFE', '', 'SEATTLE\nWA', '', '', '', 'Restaurant-Bar & Cafe']]))])
+    ['01/15/2019', '', 'BLUE CAFE SEATTLE', 'MARY JONES', AMEX_OPEN, 42.5, 'Coffee meeting', 'BLUE CAFE',
+     '1 PIKE ST', 'SEATTLE\nWA', '98101', 'UNITED STATES', "'320190150012345'", 'Restaurants'],
+    ['01/16/2019', '', 'ONLINE PAYMENT - THANK YOU', 'MARY JONES', AMEX_OPEN, -100, '', '', '', '', '', '', '', ''],
+    ['01/17/2019', '', 'BLUE CAFE SEATTLE', 'OTHER', OTHER, 8, '', 'BLUE CAFE', '', 'SEATTLE\nWA', '', '', '', 'Restaurants']]))])
 xlsx('amex_open_old.xlsx', [('Transaction Details', statement([
-    ['01/15/2019 10:22:00', '', 'BLUE CAFE SEATTLE', 'ADA LOVELACE', AMEX_OPEN, 42.5, '', 'Coffee meeting', 'BLUE CAFE', '',
-     '1 PIKE ST\nSEATTLE\nWA', '', "'320190150012345'", 'Restaurant-Bar & Cafe'],
-    ['01/16/2019 00:00:00', '', 'ONLINE PAYMENT - THANK YOU', 'ADA LOVELACE', AMEX_OPEN, -100, '', '', '', '', '', '', '', '']]))])
+    ['01/15/2019 10:22:00', '', 'BLUE CAFE SEATTLE', 'MARY JONES', AMEX_OPEN, 42.5, '', 'Coffee meeting', 'BLUE CAFE', '',
+     '1 PIKE ST\nSEATTLE\nWA', '', "'320190150012345'", 'Restaurants'],
+    ['01/16/2019 00:00:00', '', 'ONLINE PAYMENT - THANK YOU', 'MARY JONES', AMEX_OPEN, -100, '', '', '', '', '', '', '', '']]))])
 
 # Invoice sheet: an invoice line with its date, number and buyer, then a line with the amount.
 def pel(date, number, item, buyer, amount):
     return ['', date, number, item, '', buyer, '', '', '', '', '', '', '', '', '', amount]
 xlsx('pelvevex.xlsx', [('Invoice', [
     ['Store', 'Date', 'Invoice', 'Item', 'Job', 'Buyer', '', '', '', '', '', '', '', '', '', 'Total'],
-    pel('01/15/2019', 'INV-1001', 'Lumber', 'Ada Lovelace', ''), pel('', '', '', '', '$125.50'),
-    pel('01/16/2019', 'INV-1002', 'Lumber', 'Alan  Turing', ''), pel('', '', '', '', '$80.25.'),
+    pel('01/15/2019', 'INV-1001', 'Lumber', 'John Smith', ''), pel('', '', '', '', '$125.50'),
+    pel('01/16/2019', 'INV-1002', 'Lumber', 'Mary  Jones', ''), pel('', '', '', '', '$80.25.'),
     pel('01/17/2019', 'INV-1003', 'Paint', 'Nobody Known', ''), pel('', '', '', '', '$10.00')])])
 
 # Receipt export: a header row and eight rows of store details before the purchases.
 xlsx('home_depot.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detail %d' % i] for i in range(8)] + [
-    ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$45.67', '123456789', '01'],
-    ['', 43480, 'STORE 4702  TACOMA  WA', '12.00', '123456790', '02'],
+    ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$42.50', '123456789', '01'],
+    ['', 43480, 'STORE 4702  TACOMA  WA', '118.00', '123456790', '02'],
     ['', '01/17/2019', 'STORE 4703', 'N/A', 'TOTAL', '']])])
