@@ -19,6 +19,10 @@ CREATE TABLE PA01408 (PAPROJNUMBER char(15) NOT NULL REFERENCES PA01201, EMPLOYI
 CREATE TABLE AIT_PM_Distribution (VCHRNMBR char(20) NOT NULL, SEQNUMBR serial, DestCompanyID char(5) NOT NULL, DEBITAMT numeric(19,5),
   CRDTAMNT numeric(19,5), DestAccountNumber char(80) NOT NULL, DISTREF char(30), PRIMARY KEY (VCHRNMBR, SEQNUMBR));
 
+-- The documents that eConnect (stubs/eConnect) was sent, each kept as the program serialized it.
+CREATE TABLE eConnect_Document (DOCID serial PRIMARY KEY, DOCTYPE varchar(40) NOT NULL, DOCNUMBR varchar(30), ENTITYID char(15),
+  DOCXML xml NOT NULL, CREATDDT timestamp NOT NULL DEFAULT now());
+
 CREATE FUNCTION itwsPMSaveAITDistribution(I_vVoucher bpchar, I_vDebitAmt float8, I_vCreditAmt float8, I_vDestAccountNumber bpchar,
   I_vReference bpchar, I_vDestCompanyID bpchar DEFAULT NULL, INOUT O_iErrorState int DEFAULT NULL, INOUT oErrString varchar DEFAULT NULL)
 LANGUAGE plpgsql AS $$

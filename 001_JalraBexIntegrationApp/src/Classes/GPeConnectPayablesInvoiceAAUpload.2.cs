@@ -1,7 +1,6 @@
 #region Using Directives
 
 using JalraBex.IntegrationApp.GorillaService_Expense;
-using JalraBex.IntegrationApp.Classes.Helpers;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System;
 using System.Collections.Generic;

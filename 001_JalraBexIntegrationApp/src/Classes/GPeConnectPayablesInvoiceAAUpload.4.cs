@@ -12,6 +12,7 @@ using Microsoft.Dynamics.GP.eConnect;
 using Microsoft.Dynamics.GP.eConnect.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using JalraBex.IntegrationApp.GorillaService_Expense;
+using static JalraBex.IntegrationApp.Classes.Helper;
 namespace JalraBex.IntegrationApp.Classes
 {
     partial class GPeConnectPayablesInvoiceAAUpload

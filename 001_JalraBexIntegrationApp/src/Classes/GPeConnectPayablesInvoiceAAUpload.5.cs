@@ -11,7 +11,6 @@ using Microsoft.Dynamics.GP.eConnect;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 using System.Diagnostics;
-using JalraBex.IntegrationApp.DAL;
 using GorillaService_Expense = JalraBex.IntegrationApp.GorillaService_Expense;
 using System.ServiceModel;
 using JalraBex.IntegrationApp.DynamicsGPService2013Legacy;

@@ -442,5 +442,21 @@ namespace JalraBex.IntegrationApp.Classes
                 throw new Exception(ex.ToString());
             }
         }
+
+        /// <summary>
+        /// A role code that holds a format per expense type, "TYPE:format|TYPE:format", gives the
+        /// format of ExpenseTypeId: "6010:HCC-GL|6020:TCC-GL" and "6020" give "TCC-GL". Null when
+        /// no entry names the expense type.
+        /// </summary>
+        public static string GetAccountFormatFromRoleCodeByExpenseType(string RoleCode, string ExpenseTypeId)
+        {
+            foreach (var entry in RoleCode.Split('|'))
+            {
+                var codes = entry.Split(new[] { ':' }, 2);
+                if (codes.Length > 1 && codes[0].Trim() == ExpenseTypeId)
+                    return codes[1];
+            }
+            return null;
+        }
     }
 }

@@ -270,6 +270,18 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool EnableTaxCalculationForMileageExpenses {
+            get {
+                return ((bool)(this["EnableTaxCalculationForMileageExpenses"]));
+            }
+            set {
+                this["EnableTaxCalculationForMileageExpenses"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string ERPConnectionUrl {
             get {
@@ -366,6 +378,78 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GPAADimentionKey1 {
+            get {
+                return ((string)(this["GPAADimentionKey1"]));
+            }
+            set {
+                this["GPAADimentionKey1"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GPAADimentionKey2 {
+            get {
+                return ((string)(this["GPAADimentionKey2"]));
+            }
+            set {
+                this["GPAADimentionKey2"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GPAADimentionValue1 {
+            get {
+                return ((string)(this["GPAADimentionValue1"]));
+            }
+            set {
+                this["GPAADimentionValue1"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GPAADimentionValue2 {
+            get {
+                return ((string)(this["GPAADimentionValue2"]));
+            }
+            set {
+                this["GPAADimentionValue2"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool GPAAEnableDimention1 {
+            get {
+                return ((bool)(this["GPAAEnableDimention1"]));
+            }
+            set {
+                this["GPAAEnableDimention1"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool GPAAEnableDimention2 {
+            get {
+                return ((bool)(this["GPAAEnableDimention2"]));
+            }
+            set {
+                this["GPAAEnableDimention2"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool GPAITCompanyIdFromCompany {
             get {
@@ -433,6 +517,18 @@ namespace JalraBex.IntegrationApp.Properties {
             }
             set {
                 this["GPBudgetType_ProjectTask"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool GPCheckInterCompanyCheckbox {
+            get {
+                return ((bool)(this["GPCheckInterCompanyCheckbox"]));
+            }
+            set {
+                this["GPCheckInterCompanyCheckbox"] = value;
             }
         }
         
@@ -630,6 +726,30 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool GPGLAccountForTaxFromTaxRateMaster {
+            get {
+                return ((bool)(this["GPGLAccountForTaxFromTaxRateMaster"]));
+            }
+            set {
+                this["GPGLAccountForTaxFromTaxRateMaster"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GpMEMEntityFromSegment {
+            get {
+                return ((string)(this["GpMEMEntityFromSegment"]));
+            }
+            set {
+                this["GpMEMEntityFromSegment"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string GPTaxID {
             get {
@@ -678,10 +798,10 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string GPTimesheetGetBatchInfoFromWeb {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool GPTimesheetGetBatchInfoFromWeb {
             get {
-                return ((string)(this["GPTimesheetGetBatchInfoFromWeb"]));
+                return ((bool)(this["GPTimesheetGetBatchInfoFromWeb"]));
             }
             set {
                 this["GPTimesheetGetBatchInfoFromWeb"] = value;
@@ -690,10 +810,10 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string GPTimesheetGetCompanyInfoFromWeb {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool GPTimesheetGetCompanyInfoFromWeb {
             get {
-                return ((string)(this["GPTimesheetGetCompanyInfoFromWeb"]));
+                return ((bool)(this["GPTimesheetGetCompanyInfoFromWeb"]));
             }
             set {
                 this["GPTimesheetGetCompanyInfoFromWeb"] = value;
