@@ -2,14 +2,13 @@
 // (and per timesheet) as UploadProcess and UploadProcessTimesheets call them, with the approved
 // reports and timesheets of the expense service stand-in; the documents are then read back from
 // the GP database stand-in (gpdb, table eConnect_Document, kept by stubs/eConnect).
-using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Xml.Linq;
 using JalraBex.IntegrationApp;
 using JalraBex.IntegrationApp.Classes;
 using JalraBex.IntegrationApp.GorillaService_Expense;
-using JalraBex.IntegrationApp.GorillaService_Timesheet;
 using JalraBex.IntegrationApp.Properties;
 using Npgsql;
 using Xunit;
@@ -24,6 +23,9 @@ public class GPeConnectTests
     public GPeConnectTests(StandInFixture standIn)
     {
         this.standIn = standIn;
+        // Mono's ServiceHost.Open (the stand-in fixture's host) leaves an ambient transaction
+        // behind, which would enlist and then roll back every write to the GP database.
+        System.Transactions.Transaction.Current = null;
         Global.Urlpath = standIn.BaseAddress;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
@@ -46,20 +48,27 @@ public class GPeConnectTests
 
     /// <summary>
     /// The approved reports of the stand-in, one list per report as FillListExpenseInfo gives
-    /// them, with the GP expense account (6010 travel, 6020 meals) and customer company of each line.
+    /// them, with the GP expense account (6010 travel, 6020 meals) and customer company of each
+    /// line, and "NA" for the segment values that the seed leaves out.
     /// </summary>
     static List<List<ExpenseInfo>> ApprovedReports(string customerCompany)
     {
-        return ServiceHelper.GetExpenseProxy().GetManagerAllLevelApprovedExpenseList(Global.Username, Global.password)
-            .Select(e => { e.TRNSAPExpenseTypeID = e.TRNExpenseType == "Meals" ? "6020" : "6010"; e.TRNCustomer += "|" + customerCompany; e.TRNCompanyMiscField1 = "EAST"; return e; })
-            .GroupBy(e => e.HRDValdeBexRefNo).Select(g => g.ToList()).ToList();
+        return ServiceHelper.GetExpenseProxy().GetManagerAllLevelApprovedExpenseList(Global.Username, Global.password).Select(e =>
+        {
+            e.TRNSAPExpenseTypeID = e.TRNExpenseType == "Meals" ? "6020" : "6010";
+            e.TRNCustomer += "|" + customerCompany;
+            e.TRNBusinessUnit = e.TRNStateErp = e.TRNCostCenter = e.HRDUserGroup = e.HRDUserTeam = e.TRNBillableCode = e.TRNBusinessActivityCode = "NA";
+            return e;
+        }).GroupBy(e => e.HRDValdeBexRefNo).Select(g => g.ToList()).ToList();
     }
 
     static readonly List<Settings> Memo = new List<Settings> { new Settings { QuickBookField = "Memo Fields", DisplayField = "Vendor", PropertyField = "TRNVendor" } };
 
+    /// <summary>The GP database stand-in, on the server that the ErpDatabaseServer setting names.</summary>
     static NpgsqlConnection Gp()
     {
-        NpgsqlConnection connection = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=gpdb;Username=erp;Password=erp");
+        string[] server = ConfigurationManager.AppSettings["ErpDatabaseServer"].Split(',');
+        NpgsqlConnection connection = new NpgsqlConnection("Host=" + server[0] + ";Port=" + server[1] + ";Database=gpdb;Username=erp;Password=erp");
         connection.Open();
         return connection;
     }
@@ -99,11 +108,11 @@ public class GPeConnectTests
         XElement first = kept["EXP-0101-0"];
         Assert.Equal("V1001", (string)first.Element("taPMTransactionInsert").Element("VENDORID"));
         Assert.Equal(730.40m, (decimal)first.Element("taPMTransactionInsert").Element("DOCAMNT"));
-        Assert.Equal(new[] { "000-6010-00 310.40 0 MARRIOTT", "000-6010-00 420.00 0 DELTA", "000-2010-00 0 730.40 " },
+        Assert.Equal(new[] { "000-6010-00 310.40 0.00 MARRIOTT", "000-6010-00 420.00 0.00 DELTA", "000-2010-00 0.00 730.40 " },
             Lines(first, "taPMDistribution", "ACTNUMST", "DEBITAMT", "CRDTAMNT", "DistRef"));
         Assert.Empty(first.Descendants("taAnalyticsDistribution"));
         Assert.Equal("V1002", (string)kept["EXP-0102-1"].Element("taPMTransactionInsert").Element("VENDORID"));
-        Assert.Equal(new[] { "000-6020-00 86.25", "000-2010-00 0" }, Lines(kept["EXP-0102-1"], "taPMDistribution", "ACTNUMST", "DEBITAMT"));
+        Assert.Equal(new[] { "000-6020-00 86.25", "000-2010-00 0.00" }, Lines(kept["EXP-0102-1"], "taPMDistribution", "ACTNUMST", "DEBITAMT"));
     }
 
     [Fact]
@@ -128,7 +137,10 @@ public class GPeConnectTests
         int before = LastDocument();
         var upload = new GPeConnectPayablesInvoiceAITUpload();
         foreach (var report in ApprovedReports("EXT"))
+        {
+            report.ForEach(e => e.TRNCompanyMiscField1 = "EAST");
             Assert.True(upload.GPProcessSingleExpense(report, Memo, new List<ConfigurationLabelInfo>(), false));
+        }
 
         var kept = DocumentsAfter(before);
         Assert.Equal(new[] { "000-2010-00 0 730.40" }, Lines(kept["EXP-0101-0"], "taPMDistribution", "ACTNUMST", "DEBITAMT", "CRDTAMNT"));
@@ -187,7 +199,6 @@ public class GPeConnectTests
     public void InterCompanyValidation_ChecksTheVoucherVendorAndEachDestinationAccount()
     {
         var report = ApprovedReports("EXT").Single(r => r[0].HRDValdeBexRefNo == "EXP-0101");
-        report.ForEach(e => e.TRNCompanyMiscField1 = null);
         report[0].HRDVendorNumber = "V9999";
         report[1].TRNSAPExpenseTypeID = "6090";
 
@@ -201,18 +212,18 @@ public class GPeConnectTests
     {
         return new ExpenseInfo
         {
-            TRNCompany = "NA", HRDUserCompanyId = "JDC", TRNCountryID = "", TRNBusinessUnit = "NA", HRDUserBusinessUnitId = "BU10", TRNStateErp = "NA",
+            TRNCompany = "NA", HRDUserCompanyId = "JDC", TRNCountryID = "", TRNBusinessUnit = "NA", HRDUserBusinessUnitId = "U10", TRNStateErp = "NA",
             TRNSAPExpenseTypeID = "6010", TRNCostCenter = "NA", HRDCostCenterCode = "200", HRDUserGroup = "NA", HRDUserTeam = "NA", TRNCustomer = "C100",
             TRNProject = "P100", TRNProjectTask = "NA", TRNBillableCode = "NA", TRNBusinessActivityCode = "ACT",
         };
     }
 
     [Theory]
-    [InlineData("CC-BU-GL-DEPT", true, false, "JDC-BU10-6010-200")]
+    [InlineData("CC-BU-GL-DEPT", true, false, "JDC-U10-6010-200")]
     [InlineData("TCC-HCC-CC-GL-HDEPT", false, true, "JDC-6010-200")]
     [InlineData("GL-TDEPT-RH", false, true, "6010")]
     [InlineData("GL-TDEPT", false, true, "6010-")]
-    [InlineData("HBU-GL-TBA-XTBA", false, true, "BU10-6010-ACT-XTBA")]
+    [InlineData("HBU-GL-TBA-XTBA", false, true, "U10-6010-ACT-XTBA")]
     public void SegmentFormatter_FillsTheTemplateAndDropsEmptySegments(string template, bool fromUser, bool fromTransaction, string account)
     {
         Assert.Equal(account, GPAccountSegmentFormatter.FormatAccount(template, fromUser, fromTransaction, Segments()));

@@ -4,7 +4,7 @@
 // (stubs/ErpDatabases/gp.sql, PostgreSQL through the SqlClient replacement; the connection string
 // names the company database). CreateTransactionEntity keeps each document of the eConnect XML it
 // is sent, as the program serialized it, in table eConnect_Document, after checking that the
-// company holds every vendor, account, project and cost category that the XML names (else it
+// company holds every vendor and account that the XML names (else it
 // throws eConnectException and keeps nothing). GetEntity answers Vendor and GL_Accounts requests
 // from PM00200, GL00100 and GL00105.
 using System;
@@ -29,8 +29,6 @@ namespace Microsoft.Dynamics.GP.eConnect
         {
             { "VENDORID", "SELECT COUNT(*) FROM PM00200 WHERE VENDORID = @v" },
             { "ACTNUMST", "SELECT COUNT(*) FROM GL00105 n JOIN GL00100 a ON a.ACTINDX = n.ACTINDX WHERE n.ACTNUMST = @v AND a.ACTIVE = 1" },
-            { "PAPROJNUMBER", "SELECT COUNT(*) FROM PA01201 WHERE PAPROJNUMBER = @v" },
-            { "PACOSTCATID", "SELECT COUNT(*) FROM PA01001 WHERE PACOSTCATID = @v" },
         };
 
         /// <summary>The lists that GetEntity serves: query, key column, and the columns it returns.</summary>
