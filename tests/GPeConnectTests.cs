@@ -23,9 +23,6 @@ public class GPeConnectTests
     public GPeConnectTests(StandInFixture standIn)
     {
         this.standIn = standIn;
-        // Mono's ServiceHost.Open (the stand-in fixture's host) leaves an ambient transaction
-        // behind, which would enlist and then roll back every write to the GP database.
-        System.Transactions.Transaction.Current = null;
         Global.Urlpath = standIn.BaseAddress;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.Transactions;
 
 namespace ValdeBexService
 {
@@ -56,7 +57,11 @@ namespace ValdeBexService
             // Mono sends the reason of a FaultException (the messages that the callers show and
             // split) only with exception details on.
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+            // Mono's Open leaves an ambient transaction on the calling thread: the caller's is put
+            // back, so that a host started in-process does not enlist (and roll back) its writes.
+            Transaction ambient = Transaction.Current;
             host.Open();
+            Transaction.Current = ambient;
             hosts.Add(host);
         }
     }
