@@ -31,7 +31,7 @@ CREATE TABLE APTran (BatNbr char(10) NOT NULL, RefNbr char(10) NOT NULL REFERENC
 CREATE TABLE GLTran (BatNbr char(10) NOT NULL REFERENCES Batch, LineId int NOT NULL, LineNbr int, Acct char(10), Sub char(24),
   CpnyID char(10), CuryId char(4), CuryTranAmt float8, CuryCrAmt float8, CuryDrAmt float8, ExtRefNbr char(20), RefNbr char(10),
   LedgerID char(10), PerPost char(6), ProjectID char(16), TaskID char(32), TranDate timestamp, TranDesc char(30),
-  PRIMARY KEY (BatNbr, LineId));
+  PRIMARY KEY (BatNbr, LineNbr));
 CREATE TABLE PJPROJ (project char(16) PRIMARY KEY, project_desc char(60) NOT NULL DEFAULT '', start_date timestamp, end_date timestamp,
   status_pa char(1) NOT NULL DEFAULT 'A', lupd_datetime timestamp NOT NULL DEFAULT now());
 CREATE TABLE PJPENT (project char(16) NOT NULL REFERENCES PJPROJ, pjt_entity char(32) NOT NULL, pjt_entity_desc char(60) NOT NULL DEFAULT '',

@@ -257,6 +257,7 @@ namespace JalraBex.IntegrationApp.Classes
                         // The SQL refers to its placeholders by name. Without BindByName, ODP.NET
                         // would bind them by position.
                         commandInvHeader.BindByName = true;
+                        commandInvHeader.Parameters.Clear();
                         commandInvHeader.Parameters.Add(":invoice_id", invoice_id);
                         commandInvHeader.Parameters.Add(":invoice_num", invoice_num);
                         commandInvHeader.Parameters.Add(":invoice_type_lookup_code", invoice_type_lookup_code);
@@ -290,6 +291,7 @@ namespace JalraBex.IntegrationApp.Classes
                     commandInvLines.CommandText = sql;
                     commandInvLines.CommandType = CommandType.Text;
                     commandInvLines.BindByName = true;
+                    commandInvLines.Parameters.Clear();
 
                     commandInvLines.Parameters.Add(":invoice_id", invoice_id);
                     commandInvLines.Parameters.Add(":countTransactions", countTransactions);

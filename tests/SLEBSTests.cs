@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using JalraBex.IntegrationApp.Classes;
+using JalraBex.IntegrationApp.GorillaService_Expense;
+using JalraBex.IntegrationApp.Properties;
+using Npgsql;
+using Xunit;
+
+namespace JalraBex.IntegrationApp.Tests
+{
+    /// <summary>
+    /// Dynamics SL and Oracle EBS export through the program's upload classes, called per report
+    /// as UploadProcess does, against the PostgreSQL stand-ins of stubs/ErpDatabases (run
+    /// "bash stubs/ErpDatabases/setup.sh --reset" first). The class changes the saved user
+    /// settings, so it runs in the "ProjectSettings" collection.
+    /// </summary>
+    [Collection("ProjectSettings")]
+    public class SLEBSTests
+    {
+        const string SL = "Server=127.0.0.1,5432;Database=SLDB;User ID=erp;Password=erp";
+
+        public SLEBSTests()
+        {
+            Exec("sldb", "TRUNCATE APTran, APDoc, GLTran, Batch, PJLABDET, PJLABHDR");
+            Exec("ebsdb", "TRUNCATE AP_INVOICE_LINES_INTERFACE, AP_INVOICES_INTERFACE");
+            ProjectSettings settings = new ProjectSettings();
+            settings.Reset();
+            settings.docDate = "Default";
+            settings.SLBatchLedgerId = "0000000000";
+            settings.SLBatchGLPostOpt = "D";
+            settings.SLBatchNbrCycle = "0";
+            settings.SLDocCycle = "1";
+            settings.TRNPostingAccountReim = "2010";
+            settings.TRNPostingAccountNReim = "2010";
+            settings.Save();
+        }
+
+        static void Exec(string db, string sql)
+        {
+            using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
+            {
+                conn.Open();
+                new NpgsqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        static List<string> Rows(string db, string sql)
+        {
+            var rows = new List<string>();
+            using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
+            {
+                conn.Open();
+                using (var reader = new NpgsqlCommand(sql, conn).ExecuteReader())
+                    while (reader.Read())
+                        rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader[i], System.Globalization.CultureInfo.InvariantCulture).Trim())));
+            }
+            return rows;
+        }
+
+        /// <summary>An expense line as the service sends it: codes it has no value for read "NA".</summary>
+        static ExpenseInfo Line(string refNo, string vendor, string type, decimal amount, string method = "EMP", bool card = false)
+        {
+            var line = new ExpenseInfo
+            {
+                TRNValdeBexRefNo = refNo, HRDVendorNumber = vendor, TRNMethodID = method, TRNNotReimbursable = card,
+                TRNSAPExpenseTypeID = type, TRNUSDAMount = amount, TRNExpenseDate = new DateTime(2024, 3, 4),
+                HRDEndDate = new DateTime(2024, 3, 8), HRDUserCompanyId = "0010", HRDDefaultCurrencyCode = "USD",
+                HRDUserCompanyConnectionString = SL, TRNCompany = "0010", TRNCompanyConnectionString = SL,
+                TRNVendor = "Harbor Hotel", TRNCostCenter = "01-000-00", TRNCompanyMiscField1 = "",
+            };
+            foreach (var property in typeof(ExpenseInfo).GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetValue(line) == null))
+                property.SetValue(line, "NA");
+            return line;
+        }
+
+        static readonly List<Settings> Memo = new List<Settings> { new Settings { QuickBookField = "Memo Fields", DisplayField = "Vendor", PropertyField = "TRNVendor" } };
+
+        /// <summary>The reports of one run through the SL class that the SLVersion setting picks, as UploadProcess does.</summary>
+        static bool[] ExportSL(params List<ExpenseInfo>[] reports)
+        {
+            Globals.SLBatchNumber = "0";
+            Globals.SLBatchAmount = 0;
+            Globals.CompanyWiseBatchNumber = new Dictionary<string, string> { { "Key", "Value" } };
+            Globals.CompanyWiseBatchAmount = new Dictionary<string, decimal> { { "Key", 0 } };
+            var results = new List<bool>();
+            foreach (var report in reports)
+            {
+                if (new ProjectSettings().SLVersion == "2015")
+                    results.Add(new SL2015PayableInvoiceUpload().DynamicsSLProcessSingleExpense(report, Memo, false));
+                else
+                    results.Add(new SLPayableInvoiceUpload().DynamicsSLProcessSingleExpense(report, Memo, false));
+            }
+            return results.ToArray();
+        }
+
+        static void Save(Action<ProjectSettings> change)
+        {
+            ProjectSettings settings = new ProjectSettings();
+            change(settings);
+            settings.Save();
+        }
+
+        [Fact]
+        public void SL_PostsVouchersAndAdjustmentsIntoOneBatch()
+        {
+            Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
+            var first = new List<ExpenseInfo> { Line("ER1001", "V1001", "6010", 120m), Line("ER1001", "V1001", "6020", 30.5m), Line("ER1001", "V1001", "6020", 15m, "CORPCARD", true) };
+            var refund = new List<ExpenseInfo> { Line("ER1002", "V1002", "6010", -40m) };
+
+            Assert.Equal(new[] { true, true }, ExportSL(first, refund));
+
+            Assert.Equal(new[] { "AP|125.5" }, Rows("sldb", "SELECT Module, CtrlTot FROM Batch"));
+            Assert.Equal(new[] { "ER1001-0|VO|CORPCARD|15", "ER1001-1|VO|V1001|150.5", "ER1002-0|AD|V1002|40" },
+                Rows("sldb", "SELECT InvcNbr, DocType, VendId, CuryOrigDocAmt FROM APDoc ORDER BY InvcNbr"));
+            Assert.Equal(new[] { "ER1001-0|6020|15", "ER1001-1|6010|120", "ER1001-1|6020|30.5", "ER1002-0|6010|40" },
+                Rows("sldb", "SELECT ExtRefNbr, Acct, TranAmt FROM APTran ORDER BY ExtRefNbr, Acct"));
+        }
+
+        [Theory]
+        [InlineData("2011")]
+        [InlineData("2015")]
+        public void SL_PostsABalancedGLBatchPerPaymentMethod(string version)
+        {
+            Save(s => { s.SLVersion = version; s.GPCreateProjectExpense = true; s.GPGetGLInfoFromTranx = true; s.SegmentAccountFormat = "TDEPT"; });
+            var first = new List<ExpenseInfo> { Line("ER2001", "V1001", "6010", 100m), Line("ER2001", "V1001", "6020", 20m), Line("ER2001", "V1001", "6020", 12m, "CORPCARD", true) };
+            var second = new List<ExpenseInfo> { Line("ER2002", "V1002", "6010", 55m) };
+            second[0].TRNCostCenter = "02-100-00";
+
+            Assert.Equal(new[] { true, true }, ExportSL(first, second));
+
+            Assert.Equal(new[] { "ER2001-0|6020|01-000-00|12|0", "ER2001-0|2010|01-000-00|0|12", "ER2001-1|6010|01-000-00|100|0", "ER2001-1|6020|01-000-00|20|0",
+                "ER2001-1|2010|01-000-00|0|120", "ER2002-0|6010|02-100-00|55|0", "ER2002-0|2010|02-100-00|0|55" },
+                Rows("sldb", "SELECT ExtRefNbr, Acct, Sub, CuryDrAmt, CuryCrAmt FROM GLTran ORDER BY BatNbr, LineNbr"));
+            Assert.Equal(new[] { "GL|202403|12", "GL|202403|120", "GL|202403|55" }, Rows("sldb", "SELECT Module, PerPost, CtrlTot FROM Batch ORDER BY BatNbr"));
+        }
+
+        [Fact]
+        public void SLValidation_FailsForAnUnknownVendorAndPassesForAKnownOne()
+        {
+            Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
+            var unknown = new SLPayableInvoiceUpload();
+            var known = new SLPayableInvoiceUpload();
+
+            Assert.False(unknown.DynamicsSLProcessSingleExpense(new List<ExpenseInfo> { Line("ER3001", "V9999", "6010", 10m) }, Memo, true));
+            Assert.True(known.DynamicsSLProcessSingleExpense(new List<ExpenseInfo> { Line("ER3002", "V1001", "6010", 10m) }, Memo, true));
+
+            Assert.Equal("ER3001 - Vendor V9999 does not exist or is not active.", unknown.ValidationErrors.Single());
+            Assert.Empty(known.ValidationErrors);
+            Assert.Empty(Rows("sldb", "SELECT 1 FROM APDoc"));
+        }
+
+        [Fact]
+        public void SL_AReportWithAnInvalidSubaccountIsRolledBack_AndTheOthersStay()
+        {
+            Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; s.GPGetGLInfoFromTranx = true; s.SegmentAccountFormat = "TDEPT"; });
+            var bad = new List<ExpenseInfo> { Line("ER4002", "V1002", "6010", 20m), Line("ER4002", "V1002", "6020", 5m) };
+            bad[1].TRNCostCenter = "99-999-99";
+
+            Assert.Equal(new[] { true, false }, ExportSL(new List<ExpenseInfo> { Line("ER4001", "V1001", "6010", 80m) }, bad));
+
+            Assert.Equal(new[] { "ER4001-0|01-000-00" }, Rows("sldb", "SELECT ExtRefNbr, Sub FROM APTran"));
+            Assert.Equal(new[] { "80" }, Rows("sldb", "SELECT CtrlTot FROM Batch"));
+        }
+
+        [Fact]
+        public void SL_AReportAlreadyInSLIsRefused()
+        {
+            Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
+            var report = new List<ExpenseInfo> { Line("ER5001", "V1001", "6010", 75m) };
+            Assert.True(ExportSL(report).Single());
+
+            var again = new SLPayableInvoiceUpload();
+            Assert.False(again.DynamicsSLProcessSingleExpense(report, Memo, false));
+
+            Assert.Equal("Batch document with Invoice number - ER5001-0 is already exists", again.ValidationErrors.Single());
+            Assert.Single(Rows("sldb", "SELECT 1 FROM APDoc"));
+        }
+
+        [Fact]
+        public void EBS_WritesAnOpenInterfaceInvoicePerPaymentMethod()
+        {
+            Save(s => { s.serverName = "127.0.0.1:5432/EBSDB"; s.userName = "erp"; s.password = "erp"; s.source = "VALDEBEX"; });
+            var first = new List<ExpenseInfo> { Line("ER6001", "501-11", "13001", 100m), Line("ER6001", "501-11", "13002", 25.255m), Line("ER6001", "501-11", "13002", 40m, "700-3", true) };
+            var second = new List<ExpenseInfo> { Line("ER6002", "502", "13001", 60m), Line("ER6002", "502", "13003", 15m) };
+            foreach (var line in first.Concat(second))
+            {
+                line.TRNCurrencyID = "USD";
+                line.HRDUserBusinessUnitId = "204";
+                line.HRDComment = line.TRNValdeBexRefNo + " travel";
+                line.TRNExpenseDate = line.TRNUSDAMount == 100m ? new DateTime(2024, 3, 5) : new DateTime(2024, 3, 4);
+            }
+
+            // UploadProcess makes a new EBSOpenInterfaceInvoiceUpload for each report.
+            Assert.True(new EBSOpenInterfaceInvoiceUpload().EBSProcessSingleExpense(first, Memo));
+            Assert.True(new EBSOpenInterfaceInvoiceUpload().EBSProcessSingleExpense(second, Memo));
+
+            Assert.Equal(new[] { "ER6001--1|700|3|40|ER6001 travel|VALDEBEX|204", "ER6001--2|501|11|125.255|ER6001 travel|VALDEBEX|204", "ER6002--1|502||75|ER6002 travel|VALDEBEX|204" },
+                Rows("ebsdb", "SELECT invoice_num, vendor_id, vendor_site_id, invoice_amount, description, source, org_id FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
+            Assert.Equal(new[] { "ER6001--1|1|40|13002|2024-03-04", "ER6001--2|2|100|13001|2024-03-05", "ER6001--2|3|25.26|13002|2024-03-04", "ER6002--1|1|60|13001|2024-03-04", "ER6002--1|2|15|13003|2024-03-04" },
+                Rows("ebsdb", "SELECT h.invoice_num, l.line_number, l.amount, l.dist_code_combination_id, to_char(l.accounting_date, 'YYYY-MM-DD') FROM AP_INVOICE_LINES_INTERFACE l JOIN AP_INVOICES_INTERFACE h USING (invoice_id) ORDER BY l.invoice_line_id"));
+        }
+    }
+}
