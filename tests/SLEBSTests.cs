@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using JalraBex.IntegrationApp.Classes;
 using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.Properties;
@@ -199,6 +201,74 @@ namespace JalraBex.IntegrationApp.Tests
                 Rows("ebsdb", "SELECT invoice_num, vendor_id, vendor_site_id, invoice_amount, description, source, org_id FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
             Assert.Equal(new[] { "ER6001--1|1|40|13002|2024-03-04", "ER6001--2|2|100|13001|2024-03-05", "ER6001--2|3|25.26|13002|2024-03-04", "ER6002--1|1|60|13001|2024-03-04", "ER6002--1|2|15|13003|2024-03-04" },
                 Rows("ebsdb", "SELECT h.invoice_num, l.line_number, l.amount, l.dist_code_combination_id, to_char(l.accounting_date, 'YYYY-MM-DD') FROM AP_INVOICE_LINES_INTERFACE l JOIN AP_INVOICES_INTERFACE h USING (invoice_id) ORDER BY l.invoice_line_id"));
+        }
+
+        static T Control<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void MappingWindow_LoadsTheSavedMappingAndSavesChanges()
+        {
+            Save(s =>
+            {
+                s.SortedDescriptionList = new System.Collections.Specialized.StringCollection { "TRNExpenseDate", "TRNVendor" };
+                s.TRNVendor = true; s.TRNExpenseDate = true; s.SLVersion = "2015"; s.GPCreatePayablesEntry = true; s.SLBatchLedgerId = "ACTUAL";
+            });
+            StaticSortedDescriptionList.ClearAll();
+
+            using (var form = new MappingSL())
+            {
+                form.Show();
+                var dest = Control<ListBox>(form, "listmemodest");
+                Assert.Equal(new[] { "Expense Date", "Vendor" }, dest.Items.Cast<string>());
+                Assert.DoesNotContain("Vendor", Control<ListBox>(form, "listmemoSource").Items.Cast<string>());
+                Assert.True(Control<RadioButton>(form, "radioButtonSL2015").Checked);
+                Assert.True(Control<RadioButton>(form, "createPayablesEntry").Checked);
+                Assert.Equal("ACTUAL", Control<TextBox>(form, "txtLedgerID").Text);
+
+                dest.SelectedItem = "Expense Date";
+                Control<Button>(form, "BtnRemoveMemo").PerformClick();
+                Control<RadioButton>(form, "radioButtonSL2011").Checked = true;
+                Control<CheckBox>(form, "EnableCustomField1").Checked = true;
+                Control<TextBox>(form, "txtCustomField1").Text = " Activity Code ";
+                Control<ComboBox>(form, "ddlCustomField1").Text = "Expense Line - Project Code";
+                Control<Button>(form, "BtnSave").PerformClick();
+            }
+
+            var saved = new ProjectSettings();
+            Assert.Equal(new[] { "TRNVendor" }, saved.SortedDescriptionList.Cast<string>());
+            Assert.False(saved.TRNExpenseDate);
+            Assert.Equal("2011", saved.SLVersion);
+            Assert.True(saved.GPCreatePayablesEntry);
+            Assert.Equal("ACTUAL", saved.SLBatchLedgerId);
+            Assert.Equal("2010", saved.TRNPostingAccountReim);
+            Assert.True(saved.SLEnableCustomField1);
+            Assert.Equal("Activity Code", saved.SLCustomFieldKey1);
+            Assert.Equal("Expense Line - Project Code", saved.SLCustomFieldVal1);
+        }
+
+        [Fact]
+        public void SegmentFormatter_FromUserProfile_FillsTheProfileCodes()
+        {
+            var line = Line("ER7001", "V1001", "6010", 1m);
+            line.HRDUserBusinessUnitId = "20";
+            line.HRDCostCenterCode = "300";
+
+            Assert.Equal("0010-20-6010-300", SLAccoutSegmentformatter.FormatAccount("CC-BU-GL-DEPT", true, true, line));
+        }
+
+        [Fact]
+        public void SegmentFormatter_FromTransaction_DropsCodesWithoutValueAndTheirDashes()
+        {
+            var line = Line("ER7002", "V1001", "6010", 1m);
+            line.TRNCompany = "0020";
+            line.HRDUserCompanyId = "0010";
+            line.TRNProject = "PRJ001";
+            line.TRNProjectTask = "";
+
+            Assert.Equal("0020-0010-PRJ001", SLAccoutSegmentformatter.FormatAccount("-TCC-HCC--HDEPT-PROJ-TASK-CC", false, true, line));
         }
     }
 }
