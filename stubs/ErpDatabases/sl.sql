@@ -183,8 +183,8 @@ END $$;
 
 CREATE FUNCTION SP_Gorilla_SL2015_CreateVoucherAndAdjustmentEntryTrans(cacct bpchar, BatNbr bpchar, CpnyID bpchar, CuryId bpchar,
   CuryTranAmt float8, ExtRefNbr bpchar, LineId int, LineNbr int, ProjectID bpchar, TaskID bpchar, TranAmt float8, TranDate timestamp,
-  TranDesc bpchar, SubAccount bpchar, VendId bpchar, RefNbr bpchar, PC_Flag bpchar, PC_Status bpchar, User5 bpchar, User1 bpchar,
-  User6 bpchar, INOUT ErrorMessage varchar DEFAULT NULL) LANGUAGE sql AS $$
+  TranDesc bpchar, SubAccount bpchar, VendId bpchar, RefNbr bpchar, PC_Flag bpchar, PC_Status bpchar, User5 bpchar DEFAULT NULL,
+  User1 bpchar DEFAULT NULL, User6 bpchar DEFAULT NULL, INOUT ErrorMessage varchar DEFAULT NULL) LANGUAGE sql AS $$
   SELECT t.ErrorMessage FROM SP_Gorilla_CreateVoucherAndAdjustmentEntryTrans(cacct, BatNbr, CpnyID, CuryId, CuryTranAmt, ExtRefNbr,
     LineId, LineNbr, ProjectID, TaskID, TranAmt, TranDate, TranDesc, SubAccount, VendId, RefNbr, PC_Flag, PC_Status,
     User1 => User1, User5 => User5, User6 => User6) t
