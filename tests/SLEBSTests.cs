@@ -249,6 +249,84 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("Expense Line - Project Code", saved.SLCustomFieldVal1);
         }
 
+        /// <summary>
+        /// The SL jobs that read a setting of the expense service halfway through their database
+        /// work, so they run in the "stand-in" collection, on the tables and settings the outer
+        /// class prepares.
+        /// </summary>
+        [Collection("stand-in")]
+        public class WithService
+        {
+            private readonly StandInFixture standIn;
+
+            public WithService(StandInFixture standIn)
+            {
+                new SLEBSTests();
+                this.standIn = standIn;
+                Global.Urlpath = standIn.BaseAddress;
+                Global.Username = StandInFixture.UserName;
+                Global.password = StandInFixture.Password;
+            }
+
+            /// <summary>Runs action with the stand-in's setting key set to value, then puts the old value back.</summary>
+            void WithSetting(string key, string value, Action action)
+            {
+                var row = standIn.Store.Rows("Settings").Single(r => ValdeBexService.Store.Get(r, "SettingKey") == key);
+                string old = ValdeBexService.Store.Get(row, "SettingValue");
+                standIn.Store.Set(row, "SettingValue", value);
+                try { action(); }
+                finally { standIn.Store.Set(row, "SettingValue", old); }
+            }
+
+            [Fact]
+            public void SL2015_PostsVouchersAndAdjustmentWithTheReportPathAsNote()
+            {
+                Save(s => { s.SLVersion = "2015"; s.GPCreatePayablesEntry = true; });
+                var first = new List<ExpenseInfo> { Line("ER8001", "V1001", "6010", 100m), Line("ER8001", "V1001", "6020", 25m), Line("ER8001", "V1001", "6020", 10m, "CORPCARD", true) };
+                var refund = new List<ExpenseInfo> { Line("ER8002", "V1002", "6010", -30m) };
+                first.Concat(refund).ToList().ForEach(l => l.HRDExpenseReportPDFExportPath = "reports/" + l.TRNValdeBexRefNo + ".pdf");
+
+                WithSetting("PDFExportPath", "InvoiceHeaderDescription", () => Assert.Equal(new[] { true, true }, ExportSL(first, refund)));
+
+                Assert.Equal(new[] { "AP|105" }, Rows("sldb", "SELECT Module, CtrlTot FROM Batch"));
+                Assert.Equal(new[] { "ER8001-0|VO|CORPCARD|10|reports/ER8001.pdf", "ER8001-1|VO|V1001|125|reports/ER8001.pdf", "ER8002-0|AD|V1002|30|reports/ER8002.pdf" },
+                    Rows("sldb", "SELECT InvcNbr, DocType, VendId, CuryOrigDocAmt, NoteText FROM APDoc ORDER BY InvcNbr"));
+                Assert.Equal(new[] { "ER8001-0|6020|10", "ER8001-1|6010|100", "ER8001-1|6020|25", "ER8002-0|6010|30" },
+                    Rows("sldb", "SELECT ExtRefNbr, Acct, TranAmt FROM APTran ORDER BY ExtRefNbr, Acct"));
+            }
+
+            [Fact]
+            public void SL2018_OneTimeCardPerApprovedTimesheet_AndAWeekAlreadyInSLIsRefused()
+            {
+                var expense = ServiceHelper.GetExpenseProxy();
+                string company = expense.GetCompanyList(Global.Username, Global.password).Single(c => c.CompanyId == 1).ERPId;
+                IntegrationSettings setting = expense.GetIntegrationSettings(Global.Username, Global.password, "DYNAMICS SL", "Timesheet(s)", 1);
+                var waiting = standIn.Store.Rows("Timesheets").Where(r => ValdeBexService.Store.Get(r, "TimesheetHeaderId") == "502").ToList();
+                waiting.ForEach(r => standIn.Store.Set(r, "StatusId", 12));
+                List<List<GorillaService_Timesheet.vw_ts_TimesheetDataGenericReport>> timesheets;
+                try
+                {
+                    // The seed's employee, project and task codes as the SL stand-in knows them.
+                    timesheets = ServiceHelper.GetTimesheetProxy().GetManagerAllLevelApprovedTimesheetList(Global.Username, Global.password)
+                        .Select(t => { t.ERPId = "E001"; t.ProjectERPId = "PRJ001"; t.ProjectTaskERPId = "T01"; t.CompanyConnectionString = SL; return t; })
+                        .GroupBy(t => t.TimesheetHeaderId).OrderBy(g => g.Key).Select(g => g.ToList()).ToList();
+                }
+                finally
+                {
+                    waiting.ForEach(r => standIn.Store.Set(r, "StatusId", 11));
+                }
+
+                // UploadProcessTimesheets makes a new DynamicsSL2018TimesheetUpload for each timesheet.
+                Assert.Equal(new[] { true, true }, timesheets.Select(t => new DynamicsSL2018TimesheetUpload().ExportManagerApprovedTimesheets(t, setting, company)));
+                Assert.False(new DynamicsSL2018TimesheetUpload().ExportManagerApprovedTimesheets(timesheets[0], setting, company));
+
+                Assert.Equal(new[] { "GT501|E001|JDC|2024-03-10|20", "GT502|E001|JDC|2024-03-17|8" },
+                    Rows("sldb", "SELECT user2, employee, CpnyId_home, to_char(pe_date, 'YYYY-MM-DD'), total_hrs FROM PJLABHDR ORDER BY user2"));
+                Assert.Equal(new[] { "GT501|1|PRJ001|T01|2024-03-04|8|8|N", "GT501|2|PRJ001|T01|2024-03-05|8|8|N", "GT501|3|PRJ001|T01|2024-03-06|4|4|N", "GT502|1|PRJ001|T01|2024-03-11|8|8|N" },
+                    Rows("sldb", "SELECT h.user2, d.linenbr, d.project, d.pjt_entity, to_char(d.task_date, 'YYYY-MM-DD'), d.day1_hr, d.total_hrs, d.billable FROM PJLABDET d JOIN PJLABHDR h USING (docnbr) ORDER BY h.user2, d.linenbr"));
+            }
+        }
+
         [Fact]
         public void SegmentFormatter_FromUserProfile_FillsTheProfileCodes()
         {
