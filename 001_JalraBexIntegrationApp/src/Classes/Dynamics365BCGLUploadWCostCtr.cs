@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
-using winsoft;
-using BDCUtil;
 using System.Net;
 using System.Security;
 using JalraBex.IntegrationApp.Dynamics365GLService;

@@ -9,9 +9,9 @@ using System.Globalization;
 using ACCPAC.Advantage;
 using Microsoft.Identity.Client;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Dynamics.GP.eConnect;
 using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.GorillaService_Timesheet;
+using Dynamics365_Timesheet = JalraBex.IntegrationApp.NAV2018_Timesheet;
 
 namespace JalraBex.IntegrationApp.Classes
 {

@@ -10,17 +10,14 @@ using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System.Diagnostics;
 
 
-using nsoftware.SyvaTro;
 
 using System.ServiceModel;
 
 
-using JalraBex.IntegrationApp.AccpacService;
 
 using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.NAVGLService;
 
-using JalraBex.IntegrationApp.SAPXI_GORILLA_SAP_QUEUE;
 #endregion
 
 namespace JalraBex.IntegrationApp.Classes

@@ -1,8 +1,8 @@
 using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.GorillaService_Login;
-using JalraBex.IntegrationApp.NAVNoSeriesLineService;
+using JalraBex.IntegrationApp.NAVSerNoSeriesLineService;
 using JalraBex.IntegrationApp.NAVPIService;
-using JalraBex.IntegrationApp.NAVVendorService;
+using JalraBex.IntegrationApp.NAVSerVendorService;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System;
 using System.Collections.Generic;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.Dynamics.GP.eConnect;
 using System.Data.SqlClient;
 using System.Data;
-using Microsoft.Dynamics.GP.eConnect.Serialization;
 using JalraBex.IntegrationApp;
 using System.Net;
 using JalraBex;
