@@ -7,7 +7,7 @@ namespace JalraBex.IntegrationApp.NAV2017PIService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:microsoft-dynamics-schemas/page/purchaseinvoiceser2017")]
-    public class PurchaseInvoiceSer2017
+    public partial class PurchaseInvoiceSer2017
     {
         private string keyField;
 
