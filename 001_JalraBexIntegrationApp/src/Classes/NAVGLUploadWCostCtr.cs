@@ -485,7 +485,7 @@ namespace JalraBex.IntegrationApp.Classes
                         DateTime temp = (DateTime)getMethod.Invoke(expense, null);
                         narrative = temp.ToString("dd/MM/yy");
                     }
-                    else if (teklmnm.Equals("TRNExpenseDate"))
+                    else if (item.PropertyField.Equals("TRNExpenseDate"))
                     {
                         DateTime temp = (DateTime)getMethod.Invoke(expense, null);
                         narrative = temp.ToString("MM/dd/yy");
@@ -501,7 +501,7 @@ namespace JalraBex.IntegrationApp.Classes
                         temp = ((DateTime)getMethod.Invoke(expense, null)).ToString("dd/MM/yy");
                         narrative = narrative + " | " + temp;
                     }
-                    else if (teklmnm.Equals("TRNExpenseDate"))
+                    else if (item.PropertyField.Equals("TRNExpenseDate"))
                     {
                         temp = ((DateTime)getMethod.Invoke(expense, null)).ToString("MM/dd/yy");
                         narrative = narrative + " | " + temp;

@@ -55,6 +55,8 @@ namespace JalraBex.IntegrationApp.Classes
 
                 if (setting.NAVLineType != null && setting.NAVLineType.ToString().Trim().Length > 0)
                     linetype = setting.NAVLineType.ToString().Trim();
+                if (setting.NAVTimehseetPostingDate != null && setting.NAVTimehseetPostingDate.Trim().Length > 0)
+                    PostingDate = setting.NAVTimehseetPostingDate.Trim().ToUpper();
 
                 // The URL comes from the configured service setting, or from the first entry's
                 // company connection string when company info is taken from the web.
