@@ -255,18 +255,40 @@ public class NAVTests : IClassFixture<NAVTests.NavServer>, IClassFixture<StandIn
         Assert.Empty(Invoices("NX-"));
     }
 
-    [Fact]
-    public void GroupedByBusinessPurpose_CardInvoiceIsNumberedByThePurpose_AndNotPostedTwice()
+    [Theory]
+    [InlineData("2009-2016", "NB-1")]
+    [InlineData("2017", "NB-2")]
+    public void GroupedByBusinessPurpose_CardInvoiceIsNumberedByThePurpose_NotPostedTwice_AndRolledBack(string version, string refNo)
     {
         GroupBy("BusinessPurpose");
-        List<ExpenseInfo> report = new List<ExpenseInfo> { Line("NB-1", "E0001001", "6300", 12m, "AMEX") };
+        SignedIn();
+        List<ExpenseInfo> report = new List<ExpenseInfo> { Line(refNo, "E0001001", "6300", 12m, "AMEX") };
+        var memo = Memo("TRNVendor");
+        var labels = new List<ConfigurationLabelInfo>();
+        Func<bool> post, postAgain, rollBack;
+        if (version == "2017")
+        {
+            NAV2017PIWCostCtr upload = new NAV2017PIWCostCtr();
+            post = () => upload.NAVProcessSingleExpense(report, memo, labels);
+            postAgain = () => new NAV2017PIWCostCtr().NAVProcessSingleExpense(report, memo, labels);
+            rollBack = () => upload.NAVDeleteSingleExpense(new List<string> { "Client visit" }, "AMEX", refNo);
+        }
+        else
+        {
+            NAVPIWCostCtr upload = new NAVPIWCostCtr();
+            post = () => upload.NAVProcessSingleExpense(report, memo, labels);
+            postAgain = () => new NAVPIWCostCtr().NAVProcessSingleExpense(report, memo, labels);
+            rollBack = () => upload.NAVDeleteSingleExpense(new List<string> { "Client visit" }, "AMEX", refNo);
+        }
 
-        Assert.True(Export(report));
-        Assert.False(Export(report));
+        Assert.True(post());
+        Assert.False(postAgain());
+        XElement invoice = nav.Records("PurchaseHeader").Single(r => (string)r.Element("Posting_Description") == refNo);
+        Assert.Equal("Client visit AMEX", (string)invoice.Element("Vendor_Invoice_No") + " " + (string)invoice.Element("Buy_from_Vendor_No"));
 
-        XElement invoice = nav.Records("PurchaseHeader").Single(r => (string)r.Element("Posting_Description") == "NB-1");
-        Assert.Equal("Client visit", (string)invoice.Element("Vendor_Invoice_No"));
-        Assert.Equal("John Smith", (string)invoice.Element("Cardholder_Name"));
+        // UploadProcess's roll-back when a later group of the report fails.
+        Assert.True(rollBack());
+        Assert.DoesNotContain(nav.Records("PurchaseHeader"), r => (string)r.Element("Posting_Description") == refNo);
     }
 
     [Fact]
