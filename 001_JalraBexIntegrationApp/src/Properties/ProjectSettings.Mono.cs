@@ -1,12 +1,23 @@
-// Under Mono, Reset() on settings whose values were never read leaves the saved values in place.
+// Under Mono, Reset() on settings whose values were never read leaves the saved values in place,
+// and Save() writes an empty value for every setting that was not assigned (losing its default).
 // Reading one value when the settings are made lets the mapping windows' Settings.Reset() clear
-// them before they save, as it does on .NET.
+// them before they save, and Save() writes each setting's value as it reads, as it does on .NET.
 namespace JalraBex.IntegrationApp.Properties {
     
     public sealed partial class ProjectSettings {
         
         public ProjectSettings() {
             object loaded = this["UpgradeRequired"];
+        }
+        
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                object loaded = this[property.Name];
+            }
+            foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues) {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.Save();
         }
     }
 }
