@@ -117,6 +117,9 @@ namespace DynamicsGPWebService
 
         object Call(MethodInfo method, object[] args)
         {
+            // The stand-in keeps no policies: each operation gets an empty one, its defaults.
+            if (method.Name == "GetPolicyByOperation")
+                return Activator.CreateInstance(method.ReturnType);
             Match m = Regex.Match(method.Name, "^(Get|Create)(\\w+?)(ByKey|List)?$");
             string kind = m.Groups[2].Value;
             if (Aliases.ContainsKey(kind))
@@ -139,11 +142,14 @@ namespace DynamicsGPWebService
                     return list;
             }
             object doc = Project(args[0], Kinds[kind]);
-            // A document naming a vendor, customer, project ... that the store does not hold is refused.
-            foreach (PropertyInfo p in doc.GetType().GetProperties().Where(p => p.Name != "Key" && p.Name.EndsWith("Key")))
+            // A document naming a vendor, customer, project ... that the store does not hold is refused,
+            // and so is one whose lines (distributions ...) name a GL account it does not hold.
+            var parts = new[] { doc }.Concat(doc.GetType().GetProperties().Select(p => p.GetValue(doc)).OfType<Array>().SelectMany(a => a.Cast<object>()));
+            foreach (object part in parts)
+            foreach (PropertyInfo p in part.GetType().GetProperties().Where(p => p.Name != "Key" && p.Name.EndsWith("Key")))
             {
                 string refKind = p.Name.Substring(0, p.Name.Length - 3);
-                object key = p.GetValue(doc);
+                object key = p.GetValue(part);
                 if (key != null && Kinds.ContainsKey(refKind) && !store.Any(s => s.Key == refKind && Id(Prop(s.Value, "Key")) == Id(key)))
                     throw new InvalidOperationException(NotFound);
             }
