@@ -3,7 +3,8 @@
 // kinds its store holds (companies, vendors, GL accounts, customers, projects, payables invoices),
 // reading each request into the parameter types of the program's own proxy and writing each reply
 // from them. The store is a plain XML file; what is created is saved there and can be read back.
-// A key that the store does not hold gets the fault "Business object not found.", as GP sends it.
+// A key that the store does not hold gets the fault "Business object not found.", as GP sends it;
+// so does a document naming one. GetPolicyByOperation answers an empty policy (it keeps none).
 using System;
 using System.Collections;
 using System.Collections.Generic;
