@@ -22,8 +22,9 @@ namespace JalraBex.IntegrationApp.Tests
                 dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             string target = Path.Combine(Path.GetTempPath(), "excel-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(target);
-            File.Copy(Path.Combine(dir, "data", "excel", name), Path.Combine(target, name));
-            return Path.Combine(target, name);
+            string copy = Path.Combine(target, Path.GetFileName(name));
+            File.Copy(Path.Combine(dir, "data", "excel", name), copy);
+            return copy;
         }
 
         [Fact]
@@ -88,6 +89,14 @@ namespace JalraBex.IntegrationApp.Tests
         }
 
         [Fact]
+        public void ReadImportOFXAndOFXBank_StopAtTheComponentsLicenceCheck()
+        {
+            string file = Copy("../ofx/cc.qbo");
+            Assert.Throws<System.ComponentModel.LicenseException>(() => new ImportExcel().ReadImportOFX(file));
+            Assert.Throws<System.ComponentModel.LicenseException>(() => new ImportExcel().ReadImportOFXBank(file));
+        }
+
+        [Fact]
         public void ReadBankProfileExcel_TrimsAccountNumber()
         {
             var row = new ImportExcel().ReadBankProfileExcel(Copy("bank_profiles.xlsx")).Single();
@@ -146,6 +155,21 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("320190150012345|-7100412.5001/15/2019STARBUCKSSEATTLEWA", row.TransactionName);
             Assert.Equal("Supplies", row.ExpenseType);
             Assert.Equal("USD", row.OriginalCurrencyCode);
+            Assert.Equal(before.Replace("\r\n", Environment.NewLine), File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void ReadImportVisaCSV_KeepsNegativeMccLinesAndRestoresTheFile()
+        {
+            string file = ImportExcelTests.Copy("visa.csv");
+            string before = File.ReadAllText(file);
+            var row = new ImportExcel().ReadImportVisaCSV(file).Single();
+            Assert.Equal("John Smith", row.EmployeeName);
+            Assert.Equal(12.50m, row.AmountInPostedCurrency);
+            Assert.Equal("STARBUCKS SEATTLE ", row.Comments);
+            Assert.Equal("7450001234567", row.TransactionName);
+            Assert.Equal("TX", row.State);
+            Assert.Equal("Supplies", row.ExpenseType);
             Assert.Equal(before.Replace("\r\n", Environment.NewLine), File.ReadAllText(file));
         }
 
