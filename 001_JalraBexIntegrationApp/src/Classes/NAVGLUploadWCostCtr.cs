@@ -10,17 +10,14 @@ using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System.Diagnostics;
 
 
-using nsoftware.SyvaTro;
 
 using System.ServiceModel;
 
 
-using JalraBex.IntegrationApp.AccpacService;
 
 using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.NAVGLService;
 
-using JalraBex.IntegrationApp.SAPXI_GORILLA_SAP_QUEUE;
 #endregion
 
 namespace JalraBex.IntegrationApp.Classes
@@ -488,7 +485,7 @@ namespace JalraBex.IntegrationApp.Classes
                         DateTime temp = (DateTime)getMethod.Invoke(expense, null);
                         narrative = temp.ToString("dd/MM/yy");
                     }
-                    else if (teklmnm.Equals("TRNExpenseDate"))
+                    else if (item.PropertyField.Equals("TRNExpenseDate"))
                     {
                         DateTime temp = (DateTime)getMethod.Invoke(expense, null);
                         narrative = temp.ToString("MM/dd/yy");
@@ -504,7 +501,7 @@ namespace JalraBex.IntegrationApp.Classes
                         temp = ((DateTime)getMethod.Invoke(expense, null)).ToString("dd/MM/yy");
                         narrative = narrative + " | " + temp;
                     }
-                    else if (teklmnm.Equals("TRNExpenseDate"))
+                    else if (item.PropertyField.Equals("TRNExpenseDate"))
                     {
                         temp = ((DateTime)getMethod.Invoke(expense, null)).ToString("MM/dd/yy");
                         narrative = narrative + " | " + temp;
