@@ -26,6 +26,9 @@ public class CardImportTests
         Global.UserId = 1;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
+        // As in ImportExcelTests: no WinForms context on the test thread, in which Mono's
+        // synchronous WCF calls can wait forever.
+        WindowsFormsSynchronizationContext.AutoInstall = false;
         // The made files' phone line and comment keys, and the merchant description of the empty
         // code (the generic bank layouts leave the category empty).
         if (standIn.Store.Find("Cards", "AccountNumber", "2065550123") != null)
@@ -125,6 +128,7 @@ public class CardImportTests
     [InlineData(typeof(ImportAMEXOpenCSV), "amex_open.csv", "2|2024-02-05|Airfare;3|2024-02-06|Meals")]
     [InlineData(typeof(ImportAmexOpenXls), "amex_open_old.xlsx", "3|2024-02-13|Meals;3|2024-02-14|Airfare")]
     [InlineData(typeof(ImportAmexOpenXls2019andAbove), "amex_open_2019.xlsx", "3|2024-02-10|Meals;3|2024-02-11|Airfare")]
+    [InlineData(typeof(ImportVisaCSV), "visa.csv", "2|2024-02-16|Lodging;2|2024-02-17|Lodging")]
     [InlineData(typeof(ImportVisaVCF), "visa.txt", "2|2024-02-15|Lodging;3|2024-02-15|Meals")]
     [InlineData(typeof(ImportMastercardCDF), "mastercard_cdf.xml", "2|2024-02-17|Meals;3|2024-02-17|Meals")]
     [InlineData(typeof(ImportInvoiceCSV), "invoices.csv", "2|2024-02-20|Supplies;2|2024-02-21|Supplies")]

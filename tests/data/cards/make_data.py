@@ -105,6 +105,13 @@ xlsx('amex_open_old.xlsx', 'Transaction Details', statement([
     ['02/14/2024 08:00:00', '', 'SKY AIR', 'MARY JONES', MARY, 199, '', '', 'SKY AIR', '', '2 AIRPORT WAY\nBOSTON\nMA', '', '', 'Airlines'],
     ['02/15/2024 00:00:00', '', 'ONLINE PAYMENT - THANK YOU', 'MARY JONES', MARY, -100, '', '', '', '', '', '', '', '']]))
 
+# Headerless Visa CSV: only negative amounts whose description holds ?MCC are read. (Its reader
+# joins each row to every employee's mapping of its comment, so the comment is one only John maps.)
+text('visa.csv', [
+    '02/16/2024,-120.00,x,x,Hotels WA ' + JOHN + ' 7450001234567 ?MCC7011',
+    '02/17/2024,-80.00,x,x,Hotels MA ' + JOHN + ' 7450001234568 ?MCC7011',
+    '02/18/2024,-5.00,x,x,Restaurants TX ' + UNKNOWN + ' 7450001234569 ?MCC5812'])
+
 def vcf(acct, ref, mcc, amount, date):
     return [5, acct, '02162024', ref, 1, '', '', '', 'ACME', 'SEATTLE', 'WA', '840', '', amount, amount, '840', mcc, '10', date, '840']
 text('visa.txt', ['\t'.join(str(f) for f in r) for r in [
