@@ -175,4 +175,24 @@ public class CardImportTests
         Assert.Equal(new[] { "", "" }, result.colours);
         Assert.Empty(result.stored);
     }
+
+    /// <summary>The QBO windows stop where the OFX component's licence check refuses: the refusal is logged, nothing is shown or sent.</summary>
+    [Theory]
+    [InlineData(typeof(ImportOFX), "cc.qbo", "Ccstatement")]
+    [InlineData(typeof(ImportOFXBank), "bank.qbo", "Bankstatement")]
+    public void QboFileStopsAtTheLicenceRefusal(Type window, string file, string component)
+    {
+        string log = Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log");
+        long before = File.Exists(log) ? new FileInfo(log).Length : 0;
+
+        var result = Send((Form)Activator.CreateInstance(window), Data("ofx", file), send: "btnImportOFX_Click");
+
+        Assert.Empty(result.colours);
+        Assert.Empty(result.stored);
+        using (FileStream stream = File.OpenRead(log))
+        {
+            stream.Seek(before, SeekOrigin.Begin);
+            Assert.Contains("license of " + component, new StreamReader(stream).ReadToEnd());
+        }
+    }
 }
