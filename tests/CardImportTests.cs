@@ -170,7 +170,7 @@ public class CardImportTests
     [Fact]
     public void WithoutTheSettingsDialogNothingIsSent()
     {
-        var result = Send(new ImportVisaVCF(), LastYear("visa.txt"), settings: false);
+        var result = Send(new ImportVisaCSV(), LastYear("visa.csv"), settings: false);
 
         Assert.Equal(new[] { "", "" }, result.colours);
         Assert.Empty(result.stored);
