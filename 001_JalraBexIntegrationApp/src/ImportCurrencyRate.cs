@@ -1,5 +1,4 @@
 using JalraBex.IntegrationApp.GorillaService_Expense;
-using MigrationAsst.Service;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -7,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Gorilla.ValdeBexIntegration.ProcessRequest;
 using JalraBex.IntegrationApp.Classes;
 using System.ComponentModel;
 

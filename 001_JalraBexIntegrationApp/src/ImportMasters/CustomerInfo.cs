@@ -1,13 +1,5 @@
 #region References
 
-using Gorilla.CommonLibrary;
-using Gorilla.CommonLibrary.ExpenseModule;
-using Gorilla.CommonLibrary.MastersModule;
-using Gorilla.CommonLibrary.Utilities;
-using Gorilla.CommonLibrary.Utilities.eConnect;
-using Gorilla.CommonLibrary.Utilities.eConnect.Serialization;
-using Gorilla.CommonLibrary.Veracity;
-using BrineVia_IntegrationAPP2._0;
 
 #endregion
 

@@ -2,11 +2,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
 {
     using GorillaService_Timesheet;
     using JalraBex.IntegrationApp.Classes;
-    using JalraBex.IntegrationApp.Project_Upload;
-    using JalraBex.IntegrationAppMileage;
-    using GPConnect;
     using Microsoft.Practices.EnterpriseLibrary.Logging;
-    using SL;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
