@@ -49,9 +49,9 @@ namespace JalraBex.IntegrationApp.ImportMasters
             // Contains rather than EndsWith is used, so a folder or name that holds ".csv"
             // anywhere also matches.
             if (FileName.ToLower().Contains(".xlsx"))
-                ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=&quot;Excel 12.0;HDR=Yes;IMEX=1&quot;";
+                ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=1\"";
             else if (FileName.ToLower().Contains(".xls"))
-                ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=&quot;Excel 8.0;HDR=Yes;IMEX=1&quot;";
+                ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=1\"";
             else if (FileName.ToLower().Contains(".csv"))
                 ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='text;HDR=Yes;FMT=Delimited'";
             else if (FileName.ToLower().Contains(".txt"))
