@@ -337,7 +337,7 @@ namespace JalraBex.IntegrationApp
 
                                         item.EmpCreateStatus = "Failed";
                                         dr.Cells[5].Value = "Failed";
-                                        dr.Cells[15].Value = "Create/Update User Failed";
+                                        dr.Cells[27].Value = "Create/Update User Failed";
                                         for (int temp = 0; temp <= 7; temp++)
                                             dr.Cells[temp].ToolTipText = "Create/Update User Failed";
                                     }
@@ -365,7 +365,7 @@ namespace JalraBex.IntegrationApp
 
                                 item.EmpCreateStatus = "Failed";
                                 dr.Cells[5].Value = "Failed";
-                                dr.Cells[15].Value = ex.Message;
+                                dr.Cells[27].Value = ex.Message;
                                 for (int temp = 0; temp <= 7; temp++)
                                     dr.Cells[temp].ToolTipText = ex.Message;
                             }
@@ -928,7 +928,7 @@ namespace JalraBex.IntegrationApp
                                 // EmpCode and Failed Reason. HDR=Yes in the connection string
                                 // makes the first sheet row supply these header names.
                                 OleDbCommand objUpdate = new OleDbCommand("Update [Sheet1$] set [Failed Reason]=? where [ACTION]=? and [EmpCode]=?", objConn);
-                                objUpdate.Parameters.AddWithValue("@FailedReason", dr.Cells[15].Value?.ToString() ?? string.Empty);
+                                objUpdate.Parameters.AddWithValue("@FailedReason", dr.Cells[27].Value?.ToString() ?? string.Empty);
                                 objUpdate.Parameters.AddWithValue("@Action", dr.Cells[1].Value?.ToString() ?? string.Empty);
                                 objUpdate.Parameters.AddWithValue("@EmpCode", dr.Cells[2].Value?.ToString() ?? string.Empty);
                                 objUpdate.ExecuteNonQuery();
