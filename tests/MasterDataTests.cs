@@ -2,23 +2,31 @@
 // connector), ticks them with Select All and sends them through its own worker handler to the
 // expense service stand-in; each file holds a row the stand-in or the code refuses.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using JalraBex.IntegrationApp;
 using JalraBex.IntegrationApp.ImportMasters;
+using JalraBex.IntegrationApp.Properties;
 using ValdeBexService;
 using Xunit;
 
 [Collection("stand-in")]
-public class MasterDataTests
+public class MasterDataTests : IDisposable
 {
     private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
     private readonly StandInFixture standIn;
+    private readonly Dictionary<string, object> savedSettings = new Dictionary<string, object>();
+    private readonly int savedSelection = Global.Selection;
 
     public MasterDataTests(StandInFixture standIn)
     {
@@ -26,6 +34,30 @@ public class MasterDataTests
         Global.Urlpath = standIn.BaseAddress;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
+        ProjectSettings settings = new ProjectSettings();
+        foreach (SettingsProperty property in settings.Properties)
+            savedSettings[property.Name] = settings[property.Name];
+    }
+
+    /// <summary>The windows save the time of their last import in the settings: put back what was there.</summary>
+    public void Dispose()
+    {
+        ProjectSettings settings = new ProjectSettings();
+        foreach (KeyValuePair<string, object> saved in savedSettings)
+            settings[saved.Key] = saved.Value;
+        settings.Save();
+        ProjectSettings.Default.Reload();
+        Global.Selection = savedSelection;
+    }
+
+    /// <summary>The settings' defaults with the given changes (the connector windows read them saved).</summary>
+    private static void Settings(Action<ProjectSettings> set)
+    {
+        ProjectSettings settings = new ProjectSettings();
+        settings.Reset();
+        set(settings);
+        settings.Save();
+        ProjectSettings.Default.Reload();
     }
 
     /// <summary>Copies a workbook of tests/data/master into a folder of its own.</summary>
@@ -40,9 +72,11 @@ public class MasterDataTests
         return Path.Combine(target, name);
     }
 
+    /// <summary>Calls a private method of the window; an event handler called without arguments gets (null, EventArgs.Empty).</summary>
     private static object Call(object form, string method, params object[] args)
     {
-        return form.GetType().GetMethod(method, Any).Invoke(form, args);
+        MethodInfo info = form.GetType().GetMethod(method, Any);
+        return info.Invoke(form, args.Length == 0 && info.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : args);
     }
 
     /// <summary>Shows the window, puts the file where its browse dialog would and loads it with the window's own handler.</summary>
@@ -62,9 +96,9 @@ public class MasterDataTests
     /// </summary>
     private static string[] Send(Form form, DataGridView grid, string button = "btnImportData_Click", int fromEnd = 1)
     {
-        Call(form, "BtnSelectall_Click", null, EventArgs.Empty);
+        Call(form, "BtnSelectall_Click");
         BackgroundWorker worker = (BackgroundWorker)form.GetType().GetField("m_IEAsyncWorker", Any).GetValue(form);
-        Call(form, button, null, EventArgs.Empty);
+        Call(form, button);
         while (worker.IsBusy)
         {
             Application.DoEvents();
@@ -76,7 +110,7 @@ public class MasterDataTests
 
     private DataRow[] Rows(string table, string column, string value)
     {
-        return standIn.Store.Rows(table).Where(r => Store.Get(r, column) == value).ToArray();
+        return standIn.Store.Rows(table).Where(r => Store.Same(Store.Get(r, column), value)).ToArray();
     }
 
     [Fact]
@@ -212,5 +246,133 @@ public class MasterDataTests
             Assert.Contains("User not-an-email does not exist", Convert.ToString(grid.Rows[2].Cells[grid.Columns.Count - 1].Value));
         }
         Assert.Equal(1000m, Store.Dec(Rows("UserRoleMappings", "UserEmailOrCode", "mary.jones@valdebex.local").Single(), "BudgetAmount"));
+    }
+
+    /// <summary>The window set to read through the connector, reloaded (its Reload button) and sent; returns the statuses.</summary>
+    private static string[] Connector(Form form, string button = "btnImportData_Click")
+    {
+        using (form)
+        {
+            (form.GetType().GetProperty("ImportMethodType", Any) ?? form.GetType().GetProperty("ImportEmployeeMethod", Any)).SetValue(form, ImportMethod.WebService);
+            return Send(form, Load(form, null, "BtnReset_Click"), button);
+        }
+    }
+
+    private void AddUser(string email, string code)
+    {
+        if (standIn.Store.Find("Users", "EmpCode", code) == null)
+            standIn.Store.Add("Users", null, "UserId", standIn.Store.NextId("Users", "UserId"), "Email", email, "EmpCode", code);
+    }
+
+    /// <summary>The NAV stand-in's exe (stubs/NAVWebService) on a free port of 127.0.0.1, with a copy of its seed data.</summary>
+    private sealed class NavStandIn : IDisposable
+    {
+        private readonly Process process;
+        private readonly string dataFile = Path.Combine(Path.GetTempPath(), "NAVData-" + Guid.NewGuid().ToString("N") + ".xml");
+
+        public NavStandIn()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = "http://127.0.0.1:" + port + "/";
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NAVData.xml"), dataFile);
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NAVWebService.exe") + "\" " + port + " \"" + dataFile + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    if (new WebClient().DownloadString(Url) == "ready")
+                        break;
+                }
+                catch (WebException) when (i < 100)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+        }
+
+        public string Url { get; }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+            File.Delete(dataFile);
+        }
+    }
+
+    [Theory]
+    [InlineData("2009-2016", 3)]
+    [InlineData("2017", 9)]
+    public void ConnectorImportsFromNAV(string version, int selection)
+    {
+        using (NavStandIn nav = new NavStandIn())
+        {
+            Settings(s =>
+            {
+                s.NAVVersion = version;
+                foreach (SettingsProperty property in s.Properties)
+                    if (property.Name.StartsWith("ValdeBex_NAV"))
+                        s[property.Name] = ((string)s[property.Name]).Replace("http://127.0.0.1:7047/", nav.Url);
+            });
+            Global.Selection = selection;
+            AddUser("alex.moreno@example.com", "E0001001");
+
+            Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportCustomers("Customer")));
+            Assert.Equal(new[] { "Success" }, Connector(new ImportProject("Customer", "Project")));
+            Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProjectTask("Project", "Project Task", "Billing Code")));
+            Assert.Equal(new[] { "Success", "Failed" }, Connector(new ImportProjectManagers("Project")));
+        }
+        Assert.Equal("Contoso Retail", Store.Get(standIn.Store.Find("Customers", "CustomerERPId", "C20000"), "CustomerName"));
+        Assert.Equal("Closed", Store.Get(standIn.Store.Find("Projects", "ProjectERPId", "J0001"), "IsClosed"));
+        Assert.Equal(new[] { "100", "200" }, Rows("ProjectTasks", "ProjectERPId", "J0001").Select(r => Store.Get(r, "ProjectTaskERPId")).OrderBy(c => c));
+        Assert.Equal(new[] { "E0001001" }, Rows("ProjectManagers", "ProjectERPId", "J0001").Select(r => Store.Get(r, "ManagerCode")));
+    }
+
+    [Fact]
+    public void ConnectorImportsFromGPDatabase()
+    {
+        const string gp = "Server=127.0.0.1,5432;Database=gpdb;User ID=erp;Password=erp";
+        Settings(s =>
+        {
+            s.chkGPConnectToDB = s.chkGPConnectToDB_Customer = s.chkGPConnectToDB_Project = s.chkGPConnectToDB_ProjectTask = "True";
+            s.chkGPConnectToDB_ProjectUser = s.chkGPConnectToDB_ProjectManager = s.chkGPConnectToDB_ExpenseType = "True";
+            s.ERPConnectionUrl = s.ERPConnectionUrl_Customer = s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = gp;
+            s.ERPConnectionUrl_ProjectUser = s.ERPConnectionUrl_ProjectManager = s.ERPConnectionUrl_ExpenseType = gp;
+            s.GPCostCategoryType_Project = s.GPCostCategoryType_ProjectTask = s.GPCostCategoryType_ProjectUser = s.GPCostCategoryType_ExpenseType = 2;
+        });
+        Global.Selection = 10;
+        AddUser("e001@example.com", "E001");
+        AddUser("e002@example.com", "E002");
+        AddUser("mgr01@example.com", "MGR01");
+
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportCustomers("Customer")));
+        Assert.Equal(new[] { "Success" }, Connector(new ImportProject("Customer", "Project")));
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProjectTask("Project", "Project Task", "Billing Code")));
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProjectUsers("Project")));
+        Assert.Equal(new[] { "Success" }, Connector(new ImportProjectManagers("Project")));
+        // Cost categories become expense types of the project; TRAVEL is no expense type of the service.
+        Assert.Equal(new[] { "Failed", "Success" }, Connector(new ImportExpenseTypes(), "btnImportExpenseType_Click"));
+
+        Assert.Equal("Contoso Ltd", Store.Get(standIn.Store.Find("Customers", "CustomerERPId", "CUST002"), "CustomerName").Trim());
+        Assert.Superset(new HashSet<string> { "MEALS", "TRAVEL" }, new HashSet<string>(Rows("ProjectTasks", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ProjectTaskERPId").Trim())));
+        Assert.Equal(new[] { "E001", "E002" }, Rows("ProjectUsers", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "UserCode").Trim()).OrderBy(c => c));
+        Assert.Equal("MGR01", Store.Get(Rows("ProjectManagers", "ProjectERPId", "PRJ001").Single(), "ManagerCode").Trim());
+        Assert.Equal(new[] { "MEALS" }, Rows("ProjectExpenseTypeMappings", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ExpenseTypeERPId").Trim()));
+    }
+
+    [Fact]
+    public void ConnectorImportsFromSLDatabase()
+    {
+        const string sl = "Server=127.0.0.1,5432;Database=sldb;User ID=erp;Password=erp";
+        Settings(s => s.ERPConnectionUrl = s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = sl);
+        Global.Selection = 13;
+
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProject("Customer", "Project")));
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProjectTask("Project", "Project Task", "Billing Code")));
+        Assert.NotNull(standIn.Store.Find("Projects", "ProjectERPId", "PRJ002"));
+        Assert.Equal("Execution", Store.Get(Rows("ProjectTasks", "ProjectERPId", "PRJ001").Single(r => Store.Get(r, "ProjectTaskERPId").Trim() == "T02"), "ProjectTask").Trim());
     }
 }

@@ -169,7 +169,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                     }
                     else if (Global.Selection == 4 || Global.Selection == 5 || Global.Selection == 10 || Global.Selection == 11) // For Great Plains
                     {
-                        if (Convert.ToBoolean(_Config.chkGPConnectToDB))
+                        if (Convert.ToBoolean(_Config.chkGPConnectToDB_ProjectManager))
                         {
                             projectManagerInfoList = _ImportMasterData.GetProjectManagerMappingListfromGPWithDB();
                         }

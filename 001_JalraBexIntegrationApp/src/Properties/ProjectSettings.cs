@@ -42,7 +42,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB {
             get {
                 return ((string)(this["chkGPConnectToDB"]));
@@ -54,7 +54,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB_Customer {
             get {
                 return ((string)(this["chkGPConnectToDB_Customer"]));
@@ -66,7 +66,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB_ExpenseType {
             get {
                 return ((string)(this["chkGPConnectToDB_ExpenseType"]));
@@ -78,7 +78,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB_Project {
             get {
                 return ((string)(this["chkGPConnectToDB_Project"]));
@@ -90,7 +90,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB_ProjectManager {
             get {
                 return ((string)(this["chkGPConnectToDB_ProjectManager"]));
@@ -102,7 +102,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB_ProjectTask {
             get {
                 return ((string)(this["chkGPConnectToDB_ProjectTask"]));
@@ -114,7 +114,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkGPConnectToDB_ProjectUser {
             get {
                 return ((string)(this["chkGPConnectToDB_ProjectUser"]));
@@ -126,7 +126,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkIsMapCostCategoryCodeToDesc {
             get {
                 return ((string)(this["chkIsMapCostCategoryCodeToDesc"]));
@@ -138,7 +138,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string chkIsMapProjectCodeToDesc {
             get {
                 return ((string)(this["chkIsMapProjectCodeToDesc"]));
@@ -1062,7 +1062,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string IgnoreCustomersWhileImportingProjects {
             get {
                 return ((string)(this["IgnoreCustomersWhileImportingProjects"]));
@@ -1074,7 +1074,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string IgnoreNAVJobTaskTypeDate {
             get {
                 return ((string)(this["IgnoreNAVJobTaskTypeDate"]));
@@ -1086,7 +1086,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string IgnoreStartEndDateWhileImporting_Project {
             get {
                 return ((string)(this["IgnoreStartEndDateWhileImporting_Project"]));
@@ -1098,7 +1098,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string IgnoreStartEndDateWhileImporting_ProjectTask {
             get {
                 return ((string)(this["IgnoreStartEndDateWhileImporting_ProjectTask"]));
@@ -1110,7 +1110,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string ImportBudgets_Project {
             get {
                 return ((string)(this["ImportBudgets_Project"]));
@@ -1122,7 +1122,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public string ImportBudgets_ProjectTask {
             get {
                 return ((string)(this["ImportBudgets_ProjectTask"]));
