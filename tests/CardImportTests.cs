@@ -1,0 +1,174 @@
+// Card and bank file imports (issue 5): each window loads a small made file through its own
+// handlers (Reload, Select all, Import) and sends its rows to the expense service stand-in.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using JalraBex.IntegrationApp;
+using JalraBex.IntegrationApp.ImportCCCustomCSV;
+using ValdeBexService;
+using Xunit;
+
+[Collection("stand-in")]
+public class CardImportTests
+{
+    private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+    private readonly StandInFixture standIn;
+
+    public CardImportTests(StandInFixture standIn)
+    {
+        this.standIn = standIn;
+        Global.Urlpath = standIn.BaseAddress;
+        Global.UserId = 1;
+        Global.Username = StandInFixture.UserName;
+        Global.password = StandInFixture.Password;
+        // The made files' phone line and comment keys, and the merchant description of the empty
+        // code (the generic bank layouts leave the category empty).
+        if (standIn.Store.Find("Cards", "AccountNumber", "2065550123") != null)
+            return;
+        standIn.Store.Add("Cards", null, "AccountNumber", "2065550123", "UserId", 2);
+        standIn.Store.Add("MCCodes", null, "Code", "", "Source", "CDF", "Description", "Airlines");
+        foreach (var map in new[] { ("Long Distance", 2), ("PV-2001Lumber", 2), ("PV-2002Paint", 3), ("70000101", 2), ("70000202", 3) })
+            standIn.Store.Add("BankCommentMappings", null, "Comment", map.Item1, "UserId", map.Item2, "ExpenseType", "Supplies", "VendorName", "Mapped vendor");
+    }
+
+    /// <summary>
+    /// Sets the file where the window's browse handler puts it, then clicks its load, Select all
+    /// and import handlers, pumping messages until the import worker is done. Returns the grid.
+    /// </summary>
+    private static DataGridView Import(Form form, string file, string load = "BtnReload_Click", string send = "btnImportEmployee_Click", MappingExcel settings = null)
+    {
+        Type type = form.GetType();
+        type.GetProperty("FileName", Any).SetValue(form, file, null);
+        FieldInfo dialog = type.GetField("importExcelFileDialog", Any);
+        if (dialog != null)
+            dialog.SetValue(form, settings);
+        form.Show();
+        foreach (string handler in new[] { load, "BtnSelectall_Click", send })
+            type.GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
+        BackgroundWorker worker = (BackgroundWorker)type.GetField("m_IEAsyncWorker", Any).GetValue(form);
+        for (DateTime until = DateTime.Now.AddMinutes(1); worker.IsBusy && DateTime.Now < until; Thread.Sleep(10))
+            Application.DoEvents();
+        Application.DoEvents();
+        return type.GetFields(Any).Select(f => f.GetValue(form)).OfType<DataGridView>().First();
+    }
+
+    /// <summary>A data file copied into a folder of its own (the text driver reads the folder).</summary>
+    private static string Data(string part, string name)
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(dir, "data", part)))
+            dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+        string target = Path.Combine(Path.GetTempPath(), "cards-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(target);
+        File.Copy(Path.Combine(dir, "data", part, name), Path.Combine(target, name));
+        return Path.Combine(target, name);
+    }
+
+    /// <summary>
+    /// Imports the file through the window and returns the colour of each grid row (Green
+    /// created, Orange duplicate, Red refused, empty untouched) and the rows the stand-in added
+    /// to the table, shown by default as "user|date|expense type".
+    /// </summary>
+    private (string[] colours, string[] stored) Send(Form form, string file, string table = "ExpenseDetails", Func<DataRow, string> show = null,
+        string load = "BtnReload_Click", string send = "btnImportEmployee_Click", bool settings = true)
+    {
+        show = show ?? (r => Store.Get(r, "UserId") + "|" + Store.Get(r, "TransactionDate").Substring(0, 10) + "|" + Store.Get(r, "ExpenseType"));
+        int before = standIn.Store.Rows(table).Count();
+        string[] colours;
+        using (form)
+            colours = Import(form, file, load, send, settings ? new MappingExcel(file, true, null, null) : null).Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells[1].Style.BackColor.IsEmpty ? "" : r.Cells[1].Style.BackColor.Name).ToArray();
+        return (colours, standIn.Store.Rows(table).Skip(before).Select(show).OrderBy(x => x).ToArray());
+    }
+
+    /// <summary>The generic window in each layout that the main window names (the service setting CustomImportCreditCardFileFormat).</summary>
+    [Theory]
+    [InlineData("SiliconValleyMasterCard", "generic_svmc.xlsx", "2|2024-03-01|Airfare;3|2024-03-03|Meals")]
+    [InlineData("CalviRiaAUS", "calviria_aus.csv", "2|2024-03-05|Airfare;3|2024-03-06|Airfare")]
+    [InlineData("CalviRiaNZ", "calviria_nz.csv", "2|2024-03-08|Airfare;3|2024-03-09|Airfare")]
+    public void GenericCardFileStoresTheRowsOfKnownCards(string format, string file, string stored)
+    {
+        var result = Send(new ImportCCGenericCSV { CustomImportCreditCardFileFormat = format }, Data("cards", file), send: "btnImport_Click");
+
+        Assert.Equal(new[] { "Green", "Green" }, result.colours);
+        Assert.Equal(stored, string.Join(";", result.stored));
+    }
+
+    [Fact]
+    public void DefaultTransactionsAreKeptForKnownEmployeesOnly()
+    {
+        var result = Send(new ImportDefaultTransaction { ImportEmployeeMethod = ImportMethod.Excel }, Data("cards", "default_transactions.xlsx"), "DefaultTransactions",
+            r => Store.Get(r, "UserMail") + "|" + Store.Get(r, "DefaultPayMethod") + "|" + Store.Get(r, "DefaultApprover"), "BtnReset_Click");
+
+        Assert.Equal(new[] { "Green", "Red" }, result.colours);
+        Assert.Equal(new[] { "john.smith@valdebex.local|Corporate Card|mary.jones@valdebex.local" }, result.stored);
+    }
+
+    [Fact]
+    public void CardProfilesAreKeptForKnownEmployeesOnly()
+    {
+        var result = Send(new ImportBankProfile { ImportEmployeeMethod = ImportMethod.Excel }, Data("cards", "bank_profiles.xlsx"), "BankProfiles",
+            r => Store.Get(r, "ProfileName") + "|" + Store.Get(r, "UserEmail") + "|" + Store.Get(r, "AccountNumber") + "|" + Store.Get(r, "CreditCardScheme"), "BtnReset_Click");
+
+        Assert.Equal(new[] { "Green", "Red" }, result.colours);
+        Assert.Equal(new[] { "Mary corporate card|mary.jones@valdebex.local|5500000033334444|CDF" }, result.stored);
+    }
+
+    /// <summary>One job per window: two rows of the seed employees are stored, the row of an unknown card (phone line, buyer, receipt) is left out.</summary>
+    [Theory]
+    [InlineData(typeof(ImportAMEXcard), "amex_card.csv", "2|2024-02-01|;3|2024-02-02|")]
+    [InlineData(typeof(ImportAMEXOpenCSV), "amex_open.csv", "2|2024-02-05|Airfare;3|2024-02-06|Meals")]
+    [InlineData(typeof(ImportAmexOpenXls), "amex_open_old.xlsx", "3|2024-02-13|Meals;3|2024-02-14|Airfare")]
+    [InlineData(typeof(ImportAmexOpenXls2019andAbove), "amex_open_2019.xlsx", "3|2024-02-10|Meals;3|2024-02-11|Airfare")]
+    [InlineData(typeof(ImportVisaVCF), "visa.txt", "2|2024-02-15|Lodging;3|2024-02-15|Meals")]
+    [InlineData(typeof(ImportMastercardCDF), "mastercard_cdf.xml", "2|2024-02-17|Meals;3|2024-02-17|Meals")]
+    [InlineData(typeof(ImportInvoiceCSV), "invoices.csv", "2|2024-02-20|Supplies;2|2024-02-21|Supplies")]
+    [InlineData(typeof(ImportPelvevexExcel), "pelvevex.xlsx", "2|2024-02-22|Supplies;3|2024-02-23|Supplies")]
+    [InlineData(typeof(ImportHomeDepotFile), "home_depot.xlsx", "2|2024-02-25|Supplies;3|2024-02-26|Supplies")]
+    public void CardFileStoresTheRowsOfKnownEmployees(Type window, string file, string stored)
+    {
+        var result = Send((Form)Activator.CreateInstance(window), Data("cards", file), load: window == typeof(ImportPelvevexExcel) ? "BtnReset_Click" : "BtnReload_Click");
+
+        Assert.Equal(new[] { "Green", "Green" }, result.colours);
+        Assert.Equal(stored, string.Join(";", result.stored));
+    }
+
+    /// <summary>A made file with its dates moved back a year, so that its rows are new to the store.</summary>
+    private static string LastYear(string name)
+    {
+        string file = Data("cards", name);
+        File.WriteAllText(file, File.ReadAllText(file).Replace("/2024", "/2023"));
+        return file;
+    }
+
+    [Fact]
+    public void SettingsFillTheEmptyCountryAndASecondImportIsMarkedDuplicate()
+    {
+        string file = LastYear("amex_open.csv");
+        MappingExcel settings = new MappingExcel(file, true, null, null);
+        settings.chkcountry.Checked = true;
+        int before = standIn.Store.Rows("ExpenseDetails").Count();
+
+        using (ImportAMEXOpenCSV form = new ImportAMEXOpenCSV())
+            Import(form, file, settings: settings);
+        var again = Send(new ImportAMEXOpenCSV(), file);
+
+        Assert.Equal(new[] { "Default", "Default" }, standIn.Store.Rows("ExpenseDetails").Skip(before).Select(r => Store.Get(r, "Country")));
+        Assert.Equal(new[] { "Orange", "Orange" }, again.colours);
+        Assert.Empty(again.stored);
+    }
+
+    [Fact]
+    public void WithoutTheSettingsDialogNothingIsSent()
+    {
+        var result = Send(new ImportVisaVCF(), LastYear("visa.txt"), settings: false);
+
+        Assert.Equal(new[] { "", "" }, result.colours);
+        Assert.Empty(result.stored);
+    }
+}
