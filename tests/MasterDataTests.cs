@@ -108,6 +108,23 @@ public class MasterDataTests : IDisposable
         return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[grid.Columns.Count - fromEnd].Value)).ToArray();
     }
 
+    /// <summary>Download Failed Records: the copy of the workbook it writes the results into, as the sheet reads back.</summary>
+    private static DataTable Downloaded(Form form, string pattern)
+    {
+        string file = (string)form.GetType().GetProperty("FileName", Any).GetValue(form);
+        Call(form, "btnDownload_Click");
+        Application.OpenForms.OfType<DownloadExcel>().Single().Close();
+        ImportMasterData reader = new ImportMasterData();
+        reader.SetConnectionString(Directory.GetFiles(Path.GetDirectoryName(file), pattern).Single());
+        // The program's own OLE DB types (compiled into it; System.Data has some of the same names).
+        Assembly app = typeof(ImportMasterData).Assembly;
+        object connection = Activator.CreateInstance(app.GetType("System.Data.OleDb.OleDbConnection"), reader.ConnectionString);
+        object adapter = Activator.CreateInstance(app.GetType("System.Data.OleDb.OleDbDataAdapter"), "Select * from [Sheet1$]", connection);
+        DataSet sheet = new DataSet();
+        adapter.GetType().GetMethod("Fill", new[] { typeof(DataSet) }).Invoke(adapter, new object[] { sheet });
+        return sheet.Tables[0];
+    }
+
     private DataRow[] Rows(string table, string column, string value)
     {
         return standIn.Store.Rows(table).Where(r => Store.Same(Store.Get(r, column), value)).ToArray();
@@ -121,6 +138,9 @@ public class MasterDataTests : IDisposable
             DataGridView grid = Load(form, Data("employees.xlsx"), "BindDataGridWithEmployee");
             Assert.Equal(new[] { "Success", "Success", "Failed", "Success" }, Send(form, grid, "btnImportEmployee_Click", 23));
             Assert.Contains("Email is required", Convert.ToString(grid.Rows[2].Cells["FailedReason"].Value));
+            DataTable copy = Downloaded(form, "ValdeBex_Employees_Template_*");
+            Assert.Equal(new[] { "None", "None", "Add", "None" }, copy.Rows.Cast<DataRow>().Select(r => r["ACTION"]));
+            Assert.Contains("Email is required", Convert.ToString(copy.Rows[2]["Failed Reason"]));
 
             Assert.Equal(new[] { "Success", "Success", "Failed", "Failed" }, Send(form, grid, "BtnImportAssignUserMgr_Click", 18));
         }
@@ -244,6 +264,9 @@ public class MasterDataTests : IDisposable
             DataGridView grid = Load(form, Data("role_user_expense_type_mappings.xlsx"), "BindDataGridWithRoleMappings");
             Assert.Equal(new[] { "Success", "Success", "Failed" }, Send(form, grid, "btnImportRoleMappings_Click", 2));
             Assert.Contains("User not-an-email does not exist", Convert.ToString(grid.Rows[2].Cells[grid.Columns.Count - 1].Value));
+            DataTable copy = Downloaded(form, "Sample_Role_Employee_Expense_Type_Mapping_Template_*");
+            Assert.Equal(new[] { "None", "None", "Add Budget" }, copy.Rows.Cast<DataRow>().Select(r => r["ACTION"]));
+            Assert.Contains("User not-an-email does not exist", Convert.ToString(copy.Rows[2]["Failed Reason"]));
         }
         Assert.Equal(1000m, Store.Dec(Rows("UserRoleMappings", "UserEmailOrCode", "mary.jones@valdebex.local").Single(), "BudgetAmount"));
     }

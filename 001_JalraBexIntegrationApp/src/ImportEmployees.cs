@@ -878,7 +878,7 @@ namespace JalraBex.IntegrationApp
         private void btnDownload_Click(object sender, EventArgs e)
         {
 
-            string folderName = FileName.Substring(0, FileName.LastIndexOf(@"\"));
+            string folderName = Path.GetDirectoryName(FileName);
             string Extension = Path.GetExtension(FileName);
             DateTime dateTime = DateTime.Now;
             // "hh" is the 12-hour clock, with "tt" giving AM or PM. In a format string, ':' is the

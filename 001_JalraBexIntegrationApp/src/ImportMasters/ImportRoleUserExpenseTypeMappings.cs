@@ -561,7 +561,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             try
             {
                 //Copy the file in different location
-                var filename = FileName.Substring(0, FileName.LastIndexOf("\\"));
+                var filename = Path.GetDirectoryName(FileName);
                 string extension = Path.GetExtension(FileName);
                 DateTime localDate = DateTime.Now;
                 // The format's ':' is the culture's time separator, which can be '.', so both are

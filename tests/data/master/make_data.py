@@ -33,8 +33,9 @@ def xlsx(name, rows):
 
 
 # Employees (64 columns, as ImportExcel.ReadEmployeeExcel reads them): two new ones managed by a
-# seed manager, one without an e-mail, one whose manager does not exist.
-head = ['Action', 'EmpCode', 'VendorNumber', 'EmpFirstName', 'EmpLastName', 'Email'] + ['C%d' % i for i in range(6, 64)]
+# seed manager, one without an e-mail, one whose manager does not exist; the download writes into
+# the last column.
+head = ['ACTION', 'EmpCode', 'VendorNumber', 'EmpFirstName', 'EmpLastName', 'Email'] + ['C%d' % i for i in range(6, 64)] + ['Failed Reason']
 
 
 def emp(code, first, email, manager):
