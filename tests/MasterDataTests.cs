@@ -155,6 +155,7 @@ public class MasterDataTests : IDisposable
         using (ImportExpenseType form = new ImportExpenseType())
         {
             DataGridView grid = Load(form, Data("expense_types.xlsx"));
+            // Status is the ninth column; Select All leaves the row without a name unticked.
             Assert.Equal(new[] { "Success", "Success", "" }, Send(form, grid, "btnImportEmployee_Click", grid.Columns.Count - 8));
         }
         Assert.Equal("Parking", Store.Get(standIn.Store.Find("ExpenseTypes", "ERPId", "PARK"), "ExpenseType"));
@@ -281,6 +282,7 @@ public class MasterDataTests : IDisposable
         }
     }
 
+    /// <summary>The accounting system's employee as an employee of the expense service too.</summary>
     private void AddUser(string email, string code)
     {
         if (standIn.Store.Find("Users", "EmpCode", code) == null)
@@ -360,7 +362,7 @@ public class MasterDataTests : IDisposable
         const string gp = "Server=127.0.0.1,5432;Database=gpdb;User ID=erp;Password=erp";
         Settings(s =>
         {
-            s.chkGPConnectToDB = s.chkGPConnectToDB_Customer = s.chkGPConnectToDB_Project = s.chkGPConnectToDB_ProjectTask = "True";
+            s.chkGPConnectToDB_Customer = s.chkGPConnectToDB_Project = s.chkGPConnectToDB_ProjectTask = "True";
             s.chkGPConnectToDB_ProjectUser = s.chkGPConnectToDB_ProjectManager = s.chkGPConnectToDB_ExpenseType = "True";
             s.ERPConnectionUrl = s.ERPConnectionUrl_Customer = s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = gp;
             s.ERPConnectionUrl_ProjectUser = s.ERPConnectionUrl_ProjectManager = s.ERPConnectionUrl_ExpenseType = gp;
