@@ -26,9 +26,6 @@ public class CardImportTests
         Global.UserId = 1;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
-        // As in ImportExcelTests: no WinForms context on the test thread, in which Mono's
-        // synchronous WCF calls can wait forever.
-        WindowsFormsSynchronizationContext.AutoInstall = false;
         // The made files' phone line and comment keys, and the merchant description of the empty
         // code (the generic bank layouts leave the category empty).
         if (standIn.Store.Find("Cards", "AccountNumber", "2065550123") != null)

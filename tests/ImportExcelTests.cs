@@ -9,11 +9,6 @@ namespace JalraBex.IntegrationApp.Tests
     /// <summary>Each ImportExcel reader on the small file made for it in tests/data/excel (make_data.py).</summary>
     public class ImportExcelTests
     {
-        static ImportExcelTests()
-        {
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
         /// <summary>Copies a data file into a folder of its own (readers rewrite CSV files, and the text driver reads the folder).</summary>
         internal static string Copy(string name)
         {
@@ -119,9 +114,6 @@ namespace JalraBex.IntegrationApp.Tests
             Global.UserId = 1;
             Global.Username = StandInFixture.UserName;
             Global.password = StandInFixture.Password;
-            // A form made on a test thread (ImportExcel makes one) would install a WinForms context
-            // there, in which Mono's synchronous WCF calls of a later test can wait forever.
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             // The made files' card, phone and comment keys (the seed has John Smith 2 and Mary Jones 3).
             if (standIn.Store.Find("Cards", "AccountNumber", "-71004") != null)
                 return;

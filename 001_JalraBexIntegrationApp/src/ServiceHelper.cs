@@ -1,5 +1,10 @@
 using System;
 using System.Configuration;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Threading;
 namespace JalraBex.IntegrationApp
 {
 	/// <summary>
@@ -41,6 +46,7 @@ namespace JalraBex.IntegrationApp
 				// it.
 				GorillaService_Login.Service_LoginClient ne = new GorillaService_Login.Service_LoginClient
 					(LoginServiceBinding,strEndpoint);
+				ne.Endpoint.EndpointBehaviors.Add(new CallsWithoutSynchronizationContext());
 				return ne;
 			}
 			catch (System.Exception)
@@ -58,6 +64,7 @@ namespace JalraBex.IntegrationApp
 
 				GorillaService_Expense.Service_ExpenseClient client = new GorillaService_Expense.Service_ExpenseClient
 					(ExpenseServiceBinding, strEndpoint);
+				client.Endpoint.EndpointBehaviors.Add(new CallsWithoutSynchronizationContext());
 				return client;
 			}
 			catch (System.Exception)
@@ -74,6 +81,7 @@ namespace JalraBex.IntegrationApp
 
                 GorillaService_Timesheet.Service_TimesheetClient nex = new GorillaService_Timesheet.Service_TimesheetClient
                     (TimesheetServiceBinding, strEndpoint);
+                nex.Endpoint.EndpointBehaviors.Add(new CallsWithoutSynchronizationContext());
                 return nex;
             }
             catch (System.Exception)
@@ -90,11 +98,37 @@ namespace JalraBex.IntegrationApp
 
                 GorillaService_Bank.Service_BankClient bankproxy = new GorillaService_Bank.Service_BankClient
                     (BankServiceBinding, strEndpoint);
+                bankproxy.Endpoint.EndpointBehaviors.Add(new CallsWithoutSynchronizationContext());
                 return bankproxy;
             }
             catch (System.Exception)
             {
                 throw;
+            }
+        }
+        /// <summary>
+        /// The program calls the service synchronously, often on a window's thread. Mono's HTTP
+        /// transport resumes its internal work through the caller's synchronization context, which
+        /// a window's blocked thread never runs, so such a call could wait until its timeout. Each
+        /// request is sent without that context, and the context is put back with the reply.
+        /// </summary>
+        private class CallsWithoutSynchronizationContext : IEndpointBehavior, IClientMessageInspector
+        {
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { clientRuntime.MessageInspectors.Add(this); }
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+            public void Validate(ServiceEndpoint endpoint) { }
+
+            public object BeforeSendRequest(ref Message request, IClientChannel channel)
+            {
+                SynchronizationContext context = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                return context;
+            }
+
+            public void AfterReceiveReply(ref Message reply, object correlationState)
+            {
+                SynchronizationContext.SetSynchronizationContext((SynchronizationContext)correlationState);
             }
         }
     }
