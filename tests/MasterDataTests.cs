@@ -388,6 +388,84 @@ public class MasterDataTests : IDisposable
         Assert.Equal(new[] { "MEALS" }, Rows("ProjectExpenseTypeMappings", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ExpenseTypeERPId").Trim()));
     }
 
+    /// <summary>
+    /// GP read through eConnect (the "connect to DB" settings left off) from the GP database
+    /// stand-in; the service stand-in holds the project PRJ001 (when asked) and not yet the rows
+    /// that the job stores.
+    /// </summary>
+    private void GPeConnect(Action<ProjectSettings> set, bool project, string table, string column, string value)
+    {
+        const string gp = "Server=127.0.0.1,5432;Database=gpdb;User ID=erp;Password=erp";
+        Settings(s =>
+        {
+            s.ERPConnectionUrl_Customer = s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = gp;
+            s.ERPConnectionUrl_ProjectUser = s.ERPConnectionUrl_ProjectManager = s.ERPConnectionUrl_ExpenseType = gp;
+            s.GPCostCategoryType_Project = s.GPCostCategoryType_ProjectTask = s.GPCostCategoryType_ProjectUser = s.GPCostCategoryType_ExpenseType = 2;
+            set(s);
+        });
+        Global.Selection = 10;
+        if (project && standIn.Store.Find("Projects", "ProjectERPId", "PRJ001") == null)
+            standIn.Store.Add("Projects", null, "ProjectId", standIn.Store.NextId("Projects", "ProjectId"), "ProjectERPId", "PRJ001");
+        foreach (DataRow row in Rows(table, column, value))
+            row.Table.Rows.Remove(row);
+    }
+
+    [Fact]
+    public void CustomersThroughGPeConnectModifiedAfterTheCutoff()
+    {
+        GPeConnect(s => s.ImportDataModifiedAfter_Customer = new DateTime(2024, 2, 15), false, "Customers", "CustomerERPId", "CUST002");
+        // CUST001 was last changed before the cutoff.
+        Assert.Equal(new[] { "Success" }, Connector(new ImportCustomers("Customer")));
+        Assert.Equal("Contoso Ltd", Store.Get(standIn.Store.Find("Customers", "CustomerERPId", "CUST002"), "CustomerName"));
+    }
+
+    [Fact]
+    public void ProjectsThroughGPeConnectWithTheirBudgets()
+    {
+        GPeConnect(s => s.ImportBudgets_Project = "True", false, "Projects", "ProjectERPId", "PRJ001");
+        if (standIn.Store.Find("Customers", "CustomerERPId", "CUST001") == null)
+            standIn.Store.Add("Customers", null, "CustomerId", standIn.Store.NextId("Customers", "CustomerId"), "CustomerERPId", "CUST001");
+        // PRJ002 is closed: no open budget rows of cost category type 2.
+        Assert.Equal(new[] { "Success" }, Connector(new ImportProject("Customer", "Project")));
+        Assert.Equal(350m, Store.Dec(standIn.Store.Find("Projects", "ProjectERPId", "PRJ001"), "BudgetAmount"));
+    }
+
+    [Fact]
+    public void ProjectTasksThroughGPeConnect()
+    {
+        GPeConnect(s => { }, true, "ProjectTasks", "ProjectERPId", "PRJ001");
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProjectTask("Project", "Project Task", "Billing Code")));
+        Assert.Equal(new[] { "MEALS", "TRAVEL" }, Rows("ProjectTasks", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ProjectTaskERPId")).OrderBy(c => c));
+    }
+
+    [Fact]
+    public void ProjectUsersThroughGPeConnect()
+    {
+        GPeConnect(s => { }, true, "ProjectUsers", "ProjectERPId", "PRJ001");
+        AddUser("e001@example.com", "E001");
+        AddUser("e002@example.com", "E002");
+        Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProjectUsers("Project")));
+        Assert.Equal(new[] { "E001", "E002" }, Rows("ProjectUsers", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "UserCode")).OrderBy(c => c));
+    }
+
+    [Fact]
+    public void ProjectManagersThroughGPeConnect()
+    {
+        GPeConnect(s => { }, true, "ProjectManagers", "ProjectERPId", "PRJ001");
+        AddUser("mgr01@example.com", "MGR01");
+        Assert.Equal(new[] { "Success" }, Connector(new ImportProjectManagers("Project")));
+        Assert.Equal("MGR01", Store.Get(Rows("ProjectManagers", "ProjectERPId", "PRJ001").Single(), "ManagerCode"));
+    }
+
+    [Fact]
+    public void CostCategoriesThroughGPeConnectBecomeProjectExpenseTypes()
+    {
+        GPeConnect(s => { }, true, "ProjectExpenseTypeMappings", "ProjectERPId", "PRJ001");
+        // TRAVEL is no expense type of the service.
+        Assert.Equal(new[] { "Success", "Failed" }, Connector(new ImportExpenseTypes(), "btnImportExpenseType_Click"));
+        Assert.Equal(new[] { "MEALS" }, Rows("ProjectExpenseTypeMappings", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ExpenseTypeERPId")));
+    }
+
     [Fact]
     public void ConnectorImportsFromSLDatabase()
     {
