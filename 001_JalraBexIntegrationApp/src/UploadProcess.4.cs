@@ -9,7 +9,6 @@ namespace JalraBex.IntegrationApp
     using System.ServiceModel.Description;
     using System.Windows.Forms;
     using JalraBex.IntegrationApp.Classes;
-    using JalraBex.IntegrationApp.GorillaService_Admin;
     using JalraBex.IntegrationApp.GorillaService_Expense;
 
     public partial class UploadProcess : System.Windows.Forms.Form

@@ -1,4 +1,3 @@
-using JalraBex.IntegrationApp.GorillaService_ExpExport;
 using JalraBex.IntegrationApp.Classes;
 using nsoftware.InQB;
 using System;

@@ -7,6 +7,7 @@ namespace JalraBex.IntegrationApp
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+#if false // A repeat of Dispose and InitializeComponent: the build uses those of UploadProcess.6.cs, which wire this form's own handlers.
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -450,6 +451,7 @@ namespace JalraBex.IntegrationApp
         }
 
         #endregion
+#endif
         private System.Windows.Forms.Button BtnUpdateSelected;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button BtnSelectall;
