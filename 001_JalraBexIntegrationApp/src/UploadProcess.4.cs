@@ -532,11 +532,10 @@ namespace JalraBex.IntegrationApp
 
                     foreach (var item in StaticSortedDescriptionListArray)
                     {
-                        // Keys in this branch are mostly the property names themselves, for
-                        // example "TRNComment", "TRNCurrencyID", "TRNExchangeRate", "HRDStartDate"
-                        // and "HRDEndDate". A key saved under the selection 1/2 spellings
-                        // ("TRNComments", "TRNCurrency", "HDRStartDate") matches nothing here and
-                        // is dropped.
+                        // Keys in this branch are the ones the mapping windows save, for example
+                        // "TRNComment", "TRNCurrencyID", "TRNExRate", "HDRStartDate" and
+                        // "HDREndDate". A key saved under the selection 1/2 spellings
+                        // ("TRNComments", "TRNCurrency") matches nothing here and is dropped.
                         if (item.ToString().Trim() == "TRNValdeBexRefNo")
                         {
                             setting = new Settings();
@@ -577,7 +576,7 @@ namespace JalraBex.IntegrationApp
                             setting.PropertyField = "TRNCurrencyID";
                             Listsettings.Add(setting);
                         }
-                        if (item.ToString().Trim() == "TRNExchangeRate")
+                        if (item.ToString().Trim() == "TRNExRate")
                         {
                             setting = new Settings();
                             setting.QuickBookField = "Memo Fields";
@@ -585,7 +584,7 @@ namespace JalraBex.IntegrationApp
                             setting.PropertyField = "TRNExchangeRate";
                             Listsettings.Add(setting);
                         }
-                        if (item.ToString().Trim() == "HRDStartDate")
+                        if (item.ToString().Trim() == "HDRStartDate")
                         {
                             setting = new Settings();
                             setting.QuickBookField = "Memo Fields";
@@ -594,7 +593,7 @@ namespace JalraBex.IntegrationApp
                             Listsettings.Add(setting);
                         }
 
-                        if (item.ToString().Trim() == "HRDEndDate")
+                        if (item.ToString().Trim() == "HDREndDate")
                         {
                             setting = new Settings();
                             setting.QuickBookField = "Memo Fields";

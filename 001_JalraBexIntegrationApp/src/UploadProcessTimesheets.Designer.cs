@@ -328,6 +328,7 @@ namespace JalraBex.IntegrationApp
             // timer1
             // 
             this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // errorProvider1
             // 
@@ -343,6 +344,8 @@ namespace JalraBex.IntegrationApp
             this.Name = "UploadProcessTimesheets";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Update Timesheet(s)";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UploadProcess_FormClosing);
+            this.SizeChanged += new System.EventHandler(this.UploadProcess_SizeChanged);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DgvTimesheetApproved)).EndInit();

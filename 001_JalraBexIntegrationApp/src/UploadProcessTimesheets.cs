@@ -330,7 +330,7 @@ namespace JalraBex.IntegrationApp
                                     // The service status update is sent only after the export
                                     // reports success, so a failed export leaves the timesheet's
                                     // status as it was.
-                                    SvrTimesheet.UpdateTimesheetStatusWEmail(Global.Username, ListTimesheetInfo[0].TimesheetHeaderId, ListTimesheetInfo[0].StatusId, Global.password);
+                                    SvrTimesheet.UpdateTimesheetStatusWEmail(Global.Username, ListTimesheetInfo[0].TimesheetHeaderId, StatusId, Global.password);
                                     dr.Cells["DisplayNewTimesheetStatus"].Value = "DONE";
 
                                     LogEntry log = new LogEntry();

@@ -96,6 +96,7 @@ namespace JalraBex.IntegrationApp
             // The log must be written before View Details is enabled, because that button copies
             // and opens this file.
             WriteValidationLogs();
+            IsAllExpesnesValid = ValidExpeseReports == ExpenseReports.Count;
             // The button's caption changes from Cancel to Done, but its DialogResult stays OK, so
             // clicking it before the run ends closes the dialog without cancelling the worker.
             BtnDone.Text = "Done";
