@@ -64,6 +64,12 @@ namespace JalraBex.IntegrationApp
             this.importQBOBankToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.importGenericCSVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator17 = new System.Windows.Forms.ToolStripSeparator();
+            this.importHomeDepotFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importHomeDepotExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator18 = new System.Windows.Forms.ToolStripSeparator();
+            this.importPelvevexFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importPelvevexExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.importDefaultTransactionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importUsingExcelToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -312,7 +318,11 @@ namespace JalraBex.IntegrationApp
             this.toolStripSeparator7,
             this.importOFXFileToolStripMenuItem,
             this.toolStripSeparator8,
-            this.importGenericCSVToolStripMenuItem});
+            this.importGenericCSVToolStripMenuItem,
+            this.toolStripSeparator17,
+            this.importHomeDepotFileToolStripMenuItem,
+            this.toolStripSeparator18,
+            this.importPelvevexFileToolStripMenuItem});
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Size = new System.Drawing.Size(214, 22);
             this.toolStripMenuItem8.Text = "Import Credit Card File";
@@ -468,6 +478,46 @@ namespace JalraBex.IntegrationApp
             this.importGenericCSVToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.importGenericCSVToolStripMenuItem.Text = "Import Generic Excel/CSV";
             this.importGenericCSVToolStripMenuItem.Click += new System.EventHandler(this.importGenericCSVToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator17
+            // 
+            this.toolStripSeparator17.Name = "toolStripSeparator17";
+            this.toolStripSeparator17.Size = new System.Drawing.Size(206, 6);
+            // 
+            // importHomeDepotFileToolStripMenuItem
+            // 
+            this.importHomeDepotFileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.importHomeDepotExcelToolStripMenuItem});
+            this.importHomeDepotFileToolStripMenuItem.Name = "importHomeDepotFileToolStripMenuItem";
+            this.importHomeDepotFileToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
+            this.importHomeDepotFileToolStripMenuItem.Text = "Import Home Depot File";
+            // 
+            // importHomeDepotExcelToolStripMenuItem
+            // 
+            this.importHomeDepotExcelToolStripMenuItem.Name = "importHomeDepotExcelToolStripMenuItem";
+            this.importHomeDepotExcelToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.importHomeDepotExcelToolStripMenuItem.Text = "Import Excel";
+            this.importHomeDepotExcelToolStripMenuItem.Click += new System.EventHandler(this.importHomeDepotExcelToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator18
+            // 
+            this.toolStripSeparator18.Name = "toolStripSeparator18";
+            this.toolStripSeparator18.Size = new System.Drawing.Size(206, 6);
+            // 
+            // importPelvevexFileToolStripMenuItem
+            // 
+            this.importPelvevexFileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.importPelvevexExcelToolStripMenuItem});
+            this.importPelvevexFileToolStripMenuItem.Name = "importPelvevexFileToolStripMenuItem";
+            this.importPelvevexFileToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
+            this.importPelvevexFileToolStripMenuItem.Text = "Import Pelvevex File";
+            // 
+            // importPelvevexExcelToolStripMenuItem
+            // 
+            this.importPelvevexExcelToolStripMenuItem.Name = "importPelvevexExcelToolStripMenuItem";
+            this.importPelvevexExcelToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.importPelvevexExcelToolStripMenuItem.Text = "Import Excel";
+            this.importPelvevexExcelToolStripMenuItem.Click += new System.EventHandler(this.importPelvevexExcelToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -930,5 +980,11 @@ namespace JalraBex.IntegrationApp
         private System.Windows.Forms.ToolStripMenuItem importUsingExcelToolStripMenuItem5;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator16;
         private System.Windows.Forms.ToolStripMenuItem importExcelUsingNewFormat2019AndAboveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator17;
+        private System.Windows.Forms.ToolStripMenuItem importHomeDepotFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem importHomeDepotExcelToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator18;
+        private System.Windows.Forms.ToolStripMenuItem importPelvevexFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem importPelvevexExcelToolStripMenuItem;
     }
 }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using GorillaComponents;
 using System.Data;
-using JalraBex.IntegrationApp.ReimbursementService;
 
 namespace JalraBex.IntegrationApp
 {
@@ -55,6 +54,24 @@ namespace JalraBex.IntegrationApp
         ImportOFX importOFX = null;
         ImportOFXBank importOFXBank = null;
         ImportInvoiceCSV importInvoiceCSV = null;
+        ImportHomeDepotFile importHomeDepotFile = null;
+        ImportPelvevexExcel importPelvevexExcel = null;
+        ImportCCCustomCSV.ImportCCGenericCSV importcc = null;
+        ImportCCCustomCSV.ImportCCGenericCSV importccAUS = null;
+        ImportCCCustomCSV.ImportCCGenericCSV importccNZ = null;
+        ImportMasters.ImportCustomers customersExcel = null;
+        ImportMasters.ImportCustomers customersConnector = null;
+        ImportMasters.ImportProject projectsExcel = null;
+        ImportMasters.ImportProject projectsConnector = null;
+        ImportMasters.ImportProjectTask tasksExcel = null;
+        ImportMasters.ImportProjectTask tasksConnector = null;
+        ImportMasters.ImportProjectManagers managersExcel = null;
+        ImportMasters.ImportProjectManagers managersConnector = null;
+        ImportMasters.ImportProjectUsers usersExcel = null;
+        ImportMasters.ImportProjectUsers usersConnector = null;
+        ImportMasters.ImportcashAdvance CashAdvance = null;
+        ImportMasters.ImportProjectRoleMappings ProjectMappings = null;
+        ImportMasters.ImportRoleUserExpenseTypeMappings roleMappings = null;
 
         /// <summary>
         /// The status strip shows the signed-in user name from Global.
@@ -637,7 +654,6 @@ namespace JalraBex.IntegrationApp
             switch (creditCardFileFormat)
             {
                 case "SiliconValleyMasterCard":
-                    ImportCCCustomCSV.ImportCCGenericCSV importcc = null;
                     if (importcc != null && !importcc.IsDisposed)
                     {
                         // The format name is set on both branches, so the form always knows which
@@ -656,7 +672,6 @@ namespace JalraBex.IntegrationApp
                     break;
 
                 case "CalviRiaAUS":
-                    ImportCCCustomCSV.ImportCCGenericCSV importccAUS = null;
                     if (importccAUS != null && !importccAUS.IsDisposed)
                     {
                         importccAUS.CustomImportCreditCardFileFormat = "CalviRiaAUS";
@@ -673,7 +688,6 @@ namespace JalraBex.IntegrationApp
                     break;
 
                 case "CalviRiaNZ":
-                    ImportCCCustomCSV.ImportCCGenericCSV importccNZ = null;
                     if (importccNZ != null && !importccNZ.IsDisposed)
                     {
                         importccNZ.CustomImportCreditCardFileFormat = "CalviRiaNZ";
@@ -729,9 +743,7 @@ namespace JalraBex.IntegrationApp
 
         private void importCustomerUsingExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The configured customer term is passed in so the child form shows the same wording
-            // as the menu.
-            ImportMasters.ImportCustomers Customers = new ImportMasters.ImportCustomers(CustomerLabel);
+            ImportMasters.ImportCustomers Customers = customersExcel;
             if (Customers != null && !Customers.IsDisposed)
             {
                 Customers.Show();
@@ -740,7 +752,9 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Customers = new ImportMasters.ImportCustomers(CustomerLabel);
+                // The configured customer term is passed in so the child form shows the same wording
+                // as the menu.
+                Customers = customersExcel = new ImportMasters.ImportCustomers(CustomerLabel);
                 Customers.MdiParent = this;
                 Customers.Show();
             }
@@ -748,9 +762,7 @@ namespace JalraBex.IntegrationApp
 
         private void importCustomerUsingConnectorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportCustomers Customers = new ImportMasters.ImportCustomers(CustomerLabel);
-            // WebService selects the connector import instead of Excel.
-            Customers.ImportMethodType= ImportMethod.WebService;
+            ImportMasters.ImportCustomers Customers = customersConnector;
             if (Customers != null && !Customers.IsDisposed)
             {
                 Customers.ImportMethodType = ImportMethod.WebService;
@@ -760,7 +772,9 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Customers = new ImportMasters.ImportCustomers(CustomerLabel);
+                Customers = customersConnector = new ImportMasters.ImportCustomers(CustomerLabel);
+                // WebService selects the connector import instead of Excel.
+                Customers.ImportMethodType= ImportMethod.WebService;
                 Customers.MdiParent = this;
                 Customers.Show();
             }
@@ -768,7 +782,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectUsingExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProject Projects = null;
+            ImportMasters.ImportProject Projects = projectsExcel;
             if (Projects != null && !Projects.IsDisposed)
             {
                 Projects.Show();
@@ -778,7 +792,7 @@ namespace JalraBex.IntegrationApp
             else
             {
                 // Receives both the customer and project terms.
-                Projects = new ImportMasters.ImportProject(CustomerLabel, ProjectLabel);
+                Projects = projectsExcel = new ImportMasters.ImportProject(CustomerLabel, ProjectLabel);
                 Projects.MdiParent = this;
                 Projects.Show();
             }
@@ -786,7 +800,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectsUsingConnectorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProject Projects = null;
+            ImportMasters.ImportProject Projects = projectsConnector;
             if (Projects != null && !Projects.IsDisposed)
             {
                 Projects.ImportMethodType = ImportMethod.WebService;
@@ -796,7 +810,7 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Projects = new ImportMasters.ImportProject(CustomerLabel, ProjectLabel);
+                Projects = projectsConnector = new ImportMasters.ImportProject(CustomerLabel, ProjectLabel);
                 Projects.ImportMethodType = ImportMethod.WebService;
                 Projects.MdiParent = this;
                 Projects.Show();
@@ -805,7 +819,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectTaskUsingExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectTask Tasks = null;
+            ImportMasters.ImportProjectTask Tasks = tasksExcel;
             if (Tasks != null && !Tasks.IsDisposed)
             {
                 Tasks.Show();
@@ -816,7 +830,7 @@ namespace JalraBex.IntegrationApp
             {
                 // Receives the project, project task and billing code terms. Together these are
                 // the three labels this importer shows.
-                Tasks = new ImportMasters.ImportProjectTask(ProjectLabel, ProjectTaskLabel, BillingCodeLabel);
+                Tasks = tasksExcel = new ImportMasters.ImportProjectTask(ProjectLabel, ProjectTaskLabel, BillingCodeLabel);
                 Tasks.MdiParent = this;
                 Tasks.Show();
             }
@@ -824,7 +838,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectTasksUsingConnectorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectTask Tasks = null;
+            ImportMasters.ImportProjectTask Tasks = tasksConnector;
             if (Tasks != null && !Tasks.IsDisposed)
             {
                 Tasks.ImportMethodType = ImportMethod.WebService;
@@ -834,7 +848,7 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Tasks = new ImportMasters.ImportProjectTask(ProjectLabel, ProjectTaskLabel, BillingCodeLabel);
+                Tasks = tasksConnector = new ImportMasters.ImportProjectTask(ProjectLabel, ProjectTaskLabel, BillingCodeLabel);
                 Tasks.ImportMethodType = ImportMethod.WebService;
                 Tasks.MdiParent = this;
                 Tasks.Show();
@@ -843,7 +857,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectManagersUsingExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectManagers Managers = new ImportMasters.ImportProjectManagers(ProjectLabel);
+            ImportMasters.ImportProjectManagers Managers = managersExcel;
             if (Managers != null && !Managers.IsDisposed)
             {
                 Managers.Show();
@@ -852,7 +866,7 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Managers = new ImportMasters.ImportProjectManagers(ProjectLabel);
+                Managers = managersExcel = new ImportMasters.ImportProjectManagers(ProjectLabel);
                 Managers.MdiParent = this;
                 Managers.Show();
             }
@@ -860,7 +874,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectManagerUsingConnectorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectManagers Managers = new ImportMasters.ImportProjectManagers(ProjectLabel);
+            ImportMasters.ImportProjectManagers Managers = managersConnector;
             if (Managers != null && !Managers.IsDisposed)
             {
                 Managers.ImportMethodType = ImportMethod.WebService;
@@ -870,7 +884,7 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Managers = new ImportMasters.ImportProjectManagers(ProjectLabel);
+                Managers = managersConnector = new ImportMasters.ImportProjectManagers(ProjectLabel);
                 Managers.ImportMethodType = ImportMethod.WebService;
                 Managers.MdiParent = this;
                 Managers.Show();
@@ -879,7 +893,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectUserFromExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectUsers Users = null;
+            ImportMasters.ImportProjectUsers Users = usersExcel;
             if (Users != null && !Users.IsDisposed)
             {
                 Users.Show();
@@ -888,7 +902,7 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Users = new ImportMasters.ImportProjectUsers(ProjectLabel);
+                Users = usersExcel = new ImportMasters.ImportProjectUsers(ProjectLabel);
                 Users.MdiParent = this;
                 Users.Show();
             }
@@ -896,7 +910,7 @@ namespace JalraBex.IntegrationApp
 
         private void importProjectUserFromConnectorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectUsers Users = null;
+            ImportMasters.ImportProjectUsers Users = usersConnector;
             if (Users != null && !Users.IsDisposed)
             {
                 Users.ImportMethodType = ImportMethod.WebService;
@@ -906,7 +920,7 @@ namespace JalraBex.IntegrationApp
             }
             else
             {
-                Users = new ImportMasters.ImportProjectUsers(ProjectLabel);
+                Users = usersConnector = new ImportMasters.ImportProjectUsers(ProjectLabel);
                 Users.ImportMethodType = ImportMethod.WebService;
                 Users.MdiParent = this;
                 Users.Show();
@@ -915,7 +929,6 @@ namespace JalraBex.IntegrationApp
 
         private void importUsingExcelToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportcashAdvance CashAdvance = null;
             if (CashAdvance != null && !CashAdvance.IsDisposed)
             {
                 CashAdvance.Show();
@@ -934,7 +947,6 @@ namespace JalraBex.IntegrationApp
 
         private void importUsingExcelToolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportProjectRoleMappings ProjectMappings = null;
             if (ProjectMappings != null && !ProjectMappings.IsDisposed)
             {
                 ProjectMappings.Show();
@@ -987,7 +999,6 @@ namespace JalraBex.IntegrationApp
 
         private void importUsingExcelToolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            ImportMasters.ImportRoleUserExpenseTypeMappings roleMappings = null;
             if (roleMappings != null && !roleMappings.IsDisposed)
             {
                 roleMappings.Show();
@@ -1025,6 +1036,60 @@ namespace JalraBex.IntegrationApp
                     objimportAMEXOpenXls2019andAbove.MdiParent = this;
 
                     objimportAMEXOpenXls2019andAbove.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        private void importHomeDepotExcelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (importHomeDepotFile != null && !importHomeDepotFile.IsDisposed)
+                {
+                    importHomeDepotFile.Show();
+
+                    importHomeDepotFile.Activate();
+                }
+                else
+                {
+                    importHomeDepotFile = new ImportHomeDepotFile();
+
+                    importHomeDepotFile.ImportEmployeeMethod = ImportMethod.Excel;
+
+                    importHomeDepotFile.MdiParent = this;
+
+                    importHomeDepotFile.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        private void importPelvevexExcelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (importPelvevexExcel != null && !importPelvevexExcel.IsDisposed)
+                {
+                    importPelvevexExcel.Show();
+
+                    importPelvevexExcel.Activate();
+                }
+                else
+                {
+                    importPelvevexExcel = new ImportPelvevexExcel();
+
+                    importPelvevexExcel.ImportEmployeeMethod = ImportMethod.Excel;
+
+                    importPelvevexExcel.MdiParent = this;
+
+                    importPelvevexExcel.Show();
                 }
             }
             catch (Exception ex)

@@ -30,6 +30,7 @@ namespace JalraBex.IntegrationApp
                 if (login.ShowDialog() != DialogResult.OK)
                     return;
             }
+            Application.Run(new FrmMain());
         }
     }
 }
