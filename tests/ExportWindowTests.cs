@@ -7,11 +7,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using JalraBex.IntegrationApp;
+using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.Properties;
 using Npgsql;
 using Xunit;
@@ -20,8 +23,12 @@ using Store = ValdeBexService.Store;
 [Collection("stand-in")]
 public class ExportWindowTests : IDisposable
 {
+    const string GPCompany = "Data Source=127.0.0.1,5432;Initial Catalog=gpdb;User ID=erp;Password=erp";
+    const string SL = "Server=127.0.0.1,5432;Database=SLDB;User ID=erp;Password=erp";
+
     private readonly StandInFixture standIn;
     private readonly List<DataRow> added = new List<DataRow>();
+    private readonly List<Action> restore = new List<Action>();
 
     public ExportWindowTests(StandInFixture standIn)
     {
@@ -29,11 +36,18 @@ public class ExportWindowTests : IDisposable
         Global.Urlpath = standIn.BaseAddress;
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
+        new ProjectSettings().Reset();
+        // Calls to the in-process service stand-in from the window's UI thread can deadlock under
+        // Mono once WinForms has made its context current there; the windows run without it.
+        WindowsFormsSynchronizationContext.AutoInstall = false;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(null);
     }
 
     public void Dispose()
     {
+        WindowsFormsSynchronizationContext.AutoInstall = true;
         added.ForEach(r => r.Table.Rows.Remove(r));
+        restore.ForEach(a => a());
         new ProjectSettings().Reset();
         ProjectSettings.Default.Reload();
     }
@@ -41,27 +55,67 @@ public class ExportWindowTests : IDisposable
     private static void Save(Action<ProjectSettings> change)
     {
         ProjectSettings settings = new ProjectSettings();
-        settings.Reset();
         change(settings);
         settings.Save();
         ProjectSettings.Default.Reload();
     }
 
-    /// <summary>Copies of the seed's approved reports as EXW-0101 (two lines) and EXW-0102, each line as fill leaves it.</summary>
-    private void Reports(Action<DataRow> fill)
+    /// <summary>Sets a setting of the expense service stand-in until the test ends.</summary>
+    private void ServiceSetting(string key, string value)
     {
-        foreach (DataRow seed in standIn.Store.Rows("Expenses").Where(r => Store.Get(r, "HRDExpenseStatusId") == "4").ToList())
+        DataRow row = standIn.Store.Find("Settings", "SettingKey", key);
+        string old = Store.Get(row, "SettingValue");
+        standIn.Store.Set(row, "SettingValue", value);
+        restore.Add(() => standIn.Store.Set(row, "SettingValue", old));
+    }
+
+    /// <summary>Copies of the seed rows that pass which, under ids 1000 higher, as fill leaves them.</summary>
+    private void Copy(string table, string id, Func<DataRow, bool> which, Action<DataRow> fill)
+    {
+        foreach (DataRow seed in standIn.Store.Rows(table).Where(which).ToList())
         {
             DataRow row = seed.Table.NewRow();
             row.ItemArray = seed.ItemArray;
             seed.Table.Rows.Add(row);
-            string refNo = "EXW" + Store.Get(seed, "HRDValdeBexRefNo").Substring(3);
-            standIn.Store.Set(row, "HRDValdeBexRefNo", refNo);
-            standIn.Store.Set(row, "TRNValdeBexRefNo", refNo);
-            standIn.Store.Set(row, "HRDExpenseId", Store.Int(seed, "HRDExpenseId") + 1000);
+            standIn.Store.Set(row, id, Store.Int(seed, id) + 1000);
             fill(row);
             added.Add(row);
         }
+    }
+
+    /// <summary>The seed's approved reports as EXW-0101 (two lines) and EXW-0102, each line as fill leaves it.</summary>
+    private void Reports(Action<DataRow> fill)
+    {
+        Copy("Expenses", "HRDExpenseId", r => Store.Get(r, "HRDExpenseStatusId") == "4", row =>
+        {
+            string refNo = "EXW" + Store.Get(row, "HRDValdeBexRefNo").Substring(3);
+            standIn.Store.Set(row, "HRDValdeBexRefNo", refNo);
+            standIn.Store.Set(row, "TRNValdeBexRefNo", refNo);
+            fill(row);
+        });
+    }
+
+    /// <summary>The seed's timesheets 501 and 502 as approved timesheets 1501 and 1502, each entry as fill leaves it.</summary>
+    private void Timesheets(Action<DataRow> fill)
+    {
+        Copy("Timesheets", "TimesheetHeaderId", r => true, row =>
+        {
+            standIn.Store.Set(row, "StatusId", 12);
+            standIn.Store.Set(row, "TimesheetStatus", "Approved");
+            fill(row);
+        });
+    }
+
+    private void Set(DataRow row, params string[] columnValues)
+    {
+        for (int i = 0; i < columnValues.Length; i += 2)
+            standIn.Store.Set(row, columnValues[i], columnValues[i + 1]);
+    }
+
+    /// <summary>The GP expense account of a seed line: 6010 travel, 6020 meals.</summary>
+    private void GPAccount(DataRow line)
+    {
+        Set(line, "TRNSAPExpenseTypeID", Store.Get(line, "TRNExpenseType") == "Meals" ? "6020" : "6010");
     }
 
     private static T Field<T>(object form, string name)
@@ -69,17 +123,21 @@ public class ExportWindowTests : IDisposable
         return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
     }
 
-    /// <summary>Ticks the rows whose number starts with prefix, chooses the status and clicks the export button; waits for the worker.</summary>
-    private static void Run(Form form, string grid, string number, string prefix, string status, string click)
+    private static void Click(Form form, string handler)
+    {
+        form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+    }
+
+    /// <summary>Ticks the rows whose number starts with prefix, chooses the status, clicks the export button and waits for its worker.</summary>
+    private static void Run(Form form, string grid, string number, string prefix, string click)
     {
         form.Show();
-        DataGridView rows = Field<DataGridView>(form, grid);
-        foreach (DataGridViewRow row in rows.Rows)
+        foreach (DataGridViewRow row in Field<DataGridView>(form, grid).Rows)
             if (Convert.ToString(row.Cells[number].Value).StartsWith(prefix))
                 row.Cells["IsSelected"].Value = true;
-        ComboBox combo = Field<ComboBox>(form, "CmbStatus");
-        combo.SelectedIndex = combo.FindStringExact(status);
-        form.GetType().GetMethod(click, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        ComboBox status = Field<ComboBox>(form, "CmbStatus");
+        status.SelectedIndex = status.FindStringExact("Exported");
+        Click(form, click);
         BackgroundWorker worker = Field<BackgroundWorker>(form, "m_AsyncWorker");
         Button button = Field<Button>(form, "BtnUpdateSelected");
         DateTime until = DateTime.Now.AddMinutes(2);
@@ -87,30 +145,49 @@ public class ExportWindowTests : IDisposable
             Application.DoEvents();
     }
 
-    /// <summary>The back colour of each ticked row and the status the service now holds for each copied report.</summary>
-    private string[] Exported(UploadProcess form)
+    /// <summary>Each ticked row's number, its colour in the grid and the status the service stand-in now holds for it.</summary>
+    private string[] Results(Form form, string grid, string number, string prefix, string table, string key, string status)
     {
-        var colours = Field<DataGridView>(form, "DgvExpenseApproved").Rows.Cast<DataGridViewRow>()
-            .Where(r => Convert.ToString(r.Cells["DisplayExpenseConfirmationNo"].Value).StartsWith("EXW"))
-            .Select(r => r.Cells["DisplayExpenseConfirmationNo"].Value + " " + r.DefaultCellStyle.BackColor.Name);
-        return colours.Select(c => c + " " + Store.Get(added.First(r => c.StartsWith(Store.Get(r, "HRDValdeBexRefNo"))), "HRDExpenseStatus")).ToArray();
+        return Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[number].Value).StartsWith(prefix))
+            .Select(r => r.Cells[number].Value + " " + r.DefaultCellStyle.BackColor.Name + " "
+                + Store.Get(added.First(a => Store.Get(a, "TimesheetHeaderId") != null ? r.Cells[number].Value.Equals("GT" + Store.Get(a, key)) : Store.Get(a, key) == (string)r.Cells[number].Value), status))
+            .ToArray();
     }
 
-    private UploadProcess ExportExpenses(int selection)
+    /// <summary>Exports the ticked EXW reports through UploadProcess for the selection; returns each one's result.</summary>
+    private string[] ExportReports(int selection)
     {
         Global.Selection = selection;
-        UploadProcess form = new UploadProcess();
-        Run(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "Exported", "BtnUpdateSelected_Click");
-        return form;
+        using (UploadProcess form = new UploadProcess())
+        {
+            Run(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "BtnUpdateSelected_Click");
+            return Results(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "Expenses", "HRDValdeBexRefNo", "HRDExpenseStatus");
+        }
     }
 
-    /// <summary>The GP expense account of a seed line: 6010 travel, 6020 meals.</summary>
-    private void GPAccount(DataRow line)
+    static readonly string[] BothExported = { "EXW-0101 Green Exported", "EXW-0102 Green Exported" };
+
+    /// <summary>Exports the approved timesheets 1501 and 1502 through UploadProcessTimesheets; returns each one's result.</summary>
+    private string[] ExportTimesheets(int selection)
     {
-        standIn.Store.Set(line, "TRNSAPExpenseTypeID", Store.Get(line, "TRNExpenseType") == "Meals" ? "6020" : "6010");
+        Global.Selection = selection;
+        using (UploadProcessTimesheets form = new UploadProcessTimesheets())
+        {
+            Run(form, "DgvTimesheetApproved", "DisplayConfirmationNo", "GT15", "BtnUpdateSelected_Click_1");
+            return Results(form, "DgvTimesheetApproved", "DisplayConfirmationNo", "GT15", "Timesheets", "TimesheetHeaderId", "TimesheetStatus");
+        }
     }
 
-    const string GPCompany = "Data Source=127.0.0.1,5432;Initial Catalog=gpdb;User ID=erp;Password=erp";
+    static readonly string[] BothTimesheetsExported = { "GT1501 Green Exported", "GT1502 Green Exported" };
+
+    private static void Exec(string db, string sql)
+    {
+        using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
+        {
+            conn.Open();
+            new NpgsqlCommand(sql, conn).ExecuteNonQuery();
+        }
+    }
 
     private static List<string> Rows(string db, string sql)
     {
@@ -125,20 +202,254 @@ public class ExportWindowTests : IDisposable
         return rows;
     }
 
+    private static int FreePort()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
+    }
+
+    // ---- one export per accounting system
+
     [Fact]
-    public void GPeConnect_ExportsEachTickedReportAsAPayablesInvoice()
+    public void QuickBooks_PostsAJournalEntryPerReport()
+    {
+        new QuickBooksTests();
+        Save(s => { s.HDRPostGL = true; s.TRNPostingAccountReim = "Employee Reimbursements"; s.QBClass = s.QBCustomer = s.QBBillable = s.QBTransactionDate = ""; });
+        Reports(r => Set(r, "TRNSAPExpenseTypeID", Store.Get(r, "TRNExpenseType"), "TRNMethodID", "Employee Reimbursements",
+            "HRDUserERPName", Store.Get(r, "HRDVendorNumber") == "V1001" ? "Alice Moreno" : "Ben Okafor", "HRDUserCompanyId", "", "HRDUserBusinessUnitId", "", "HRDCostCenterCode", "", "HRDProjectNumber", ""));
+
+        Assert.Equal(BothExported, ExportReports(1));
+
+        Assert.Equal(new[] { "JournalEntry EXW-0101-1 310.40", "JournalEntry EXW-0101-2 420.00", "JournalEntry EXW-0102-1 86.25" },
+            QuickBooksStandIn.CompanyFile.Load().Transactions.Select(t => t.Type + " " + t.RefNumber + " " + t.Lines.Last().Amount));
+    }
+
+    [Fact]
+    public void NAV_GroupedByBusinessPurpose_PostsTheCardLinesOfAPurposeApart()
+    {
+        using (NAVTests.NavServer nav = new NAVTests.NavServer())
+        {
+            Save(s =>
+            {
+                s.ValdeBex_NAVGLService_GLEntry_Service = nav.Page("PurchaseInvoiceSer");
+                s.userName = "NAVUSER";
+                s.password = "Nav#2024";
+                s.BatchName = "EXPENSES";
+                s.NAVCreatePurchaseInvoice = true;
+                s.NAVVersion = "2009-2016";
+            });
+            ServiceSetting("IntegrationGroupByField", "BusinessPurpose");
+            Reports(r =>
+            {
+                Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "E0001001" : "E0001002", "TRNSAPExpenseTypeID", "6100", "TRNProject", "NA", "TRNProjectTask", "NA", "TRNCustomer", "NA", "TRNBPPurpose", "Client visit");
+                if (Store.Get(r, "TRNExpenseType") == "Lodging")
+                    Set(r, "TRNNotReimbursable", "true", "TRNMethodID", "AMEX");
+            });
+
+            Assert.Equal(BothExported, ExportReports(3));
+
+            Assert.Equal(new[] { "Client visit AMEX 310.40", "EXW-0101-0 E0001001 420.00", "EXW-0102-0 E0001002 86.25" },
+                nav.Records("PurchaseHeader").Select(i => (string)i.Element("Vendor_Invoice_No") + " " + (string)i.Element("Buy_from_Vendor_No") + " "
+                    + (string)i.Element("PurchLines").Elements().Single().Element("Direct_Unit_Cost")).OrderBy(i => i));
+        }
+    }
+
+    [Fact]
+    public void GPWebServices_PostsAPayablesInvoicePerReport()
+    {
+        string store = Path.GetTempFileName();
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gpstore.xml"), store, true);
+        int port = FreePort();
+        DynamicsGPWebService.GPStandIn gp = new DynamicsGPWebService.GPStandIn(port, store);
+        gp.Start();
+        try
+        {
+            string url = "http://127.0.0.1:" + port + "/DynamicsGPWebServices/DynamicsGPService.asmx";
+            Save(s => { s.ValdeBex_DynamicsGPService_DynamicsGP = url; s.GPCompanyID = "1"; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; });
+            Reports(GPAccount);
+
+            Assert.Equal(BothExported, ExportReports(4));
+
+            var context = new JalraBex.IntegrationApp.DynamicsGPService.Context { OrganizationKey = new JalraBex.IntegrationApp.DynamicsGPService.CompanyKey { Id = 1 } };
+            Assert.Equal(new[] { "V1001 730.40", "V1002 86.25" }, new[] { "EXW-0101-0", "EXW-0102-0" }.Select(id =>
+            {
+                var invoice = new JalraBex.IntegrationApp.DynamicsGPService.DynamicsGP { Url = url }.GetPayablesInvoiceByKey(new JalraBex.IntegrationApp.DynamicsGPService.PayablesDocumentKey { Id = id }, context);
+                return invoice.VendorKey.Id + " " + invoice.PurchasesAmount.Value;
+            }));
+        }
+        finally
+        {
+            gp.Stop();
+            File.Delete(store);
+        }
+    }
+
+    [Fact]
+    public void EBS_WritesAnOpenInterfaceInvoicePerReport()
+    {
+        new JalraBex.IntegrationApp.Tests.SLEBSTests();
+        Save(s => { s.serverName = "127.0.0.1:5432/EBSDB"; s.userName = "erp"; s.password = "erp"; s.source = "VALDEBEX"; });
+        Reports(r => Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "501-11" : "502", "TRNSAPExpenseTypeID", "13001", "HRDUserBusinessUnitId", "204"));
+
+        Assert.Equal(BothExported, ExportReports(6));
+
+        Assert.Equal(new[] { "EXW-0101--1|501|730.40", "EXW-0102--1|502|86.25" }, Rows("ebsdb", "SELECT invoice_num, vendor_id, invoice_amount FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
+    }
+
+    [Fact]
+    public void GPeConnect_PostsAPayablesInvoicePerReport_AndLogsEachResult()
     {
         Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; });
         Reports(r =>
         {
             GPAccount(r);
-            standIn.Store.Set(r, "TRNCustomer", "C100|EXT");
-            foreach (string field in new[] { "TRNBusinessUnit", "TRNStateErp", "TRNCostCenter", "HRDUserGroup", "HRDUserTeam", "TRNBillableCode", "TRNBusinessActivityCode" })
-                standIn.Store.Set(r, field, "NA");
+            Set(r, "TRNCustomer", "C100|EXT", "TRNBusinessUnit", "NA", "TRNStateErp", "NA", "TRNCostCenter", "NA", "HRDUserGroup", "NA", "HRDUserTeam", "NA", "TRNBillableCode", "NA", "TRNBusinessActivityCode", "NA");
         });
 
-        using (UploadProcess form = ExportExpenses(10))
-            Assert.Equal(new[] { "EXW-0101 Green Exported", "EXW-0102 Green Exported" }, Exported(form));
-        Assert.Equal(new[] { "EXW-0101-0|V1001", "EXW-0102-1|V1002" }, Rows("gpdb", "SELECT DOCNUMBR, (xpath('//VENDORID/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%' ORDER BY DOCNUMBR"));
+        Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%'");
+
+        Assert.Equal(BothExported, ExportReports(10));
+
+        Assert.Equal(new[] { "EXW-0101-0|V1001", "EXW-0102-0|V1002" }, Rows("gpdb", "SELECT DOCNUMBR, (xpath('//VENDORID/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%' ORDER BY DOCNUMBR"));
+        Assert.Contains("(Update Successful) success: ExpenseId = 1102 ExpenseNo = EXW-0102", File.ReadAllText(Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log")));
+    }
+
+    [Fact]
+    public void SL_PostsAVoucherPerReport()
+    {
+        new JalraBex.IntegrationApp.Tests.SLEBSTests();
+        Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
+        Reports(r =>
+        {
+            GPAccount(r);
+            Set(r, "HRDUserCompanyId", "0010", "TRNCompany", "0010", "HRDUserCompanyConnectionString", SL, "TRNCompanyConnectionString", SL, "TRNCostCenter", "01-000-00", "TRNCompanyMiscField1", "", "TRNProject", "NA", "TRNProjectTask", "NA");
+            foreach (PropertyInfo p in typeof(ExpenseInfo).GetProperties().Where(p => p.PropertyType == typeof(string) && Store.Get(r, p.Name) == null))
+                Set(r, p.Name, "NA");
+        });
+
+        Assert.Equal(BothExported, ExportReports(13));
+
+        Assert.Equal(new[] { "EXW-0101-0|VO|V1001|730.4", "EXW-0102-0|VO|V1002|86.25" }, Rows("sldb", "SELECT InvcNbr, DocType, VendId, CuryOrigDocAmt FROM APDoc ORDER BY InvcNbr"));
+    }
+
+    [Fact]
+    public void Sage300_PostsABatchOfInvoicesPerReport()
+    {
+        new JalraBex.IntegrationApp.Tests.Sage300Tests();
+        Reports(r => Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "EMP001" : "EMP002", "TRNSAPExpenseTypeID", "6100-100",
+            "HRDUserCompanyAdditionalId", "SAMLTD", "TRNCompany", "SAMLTD", "TRNCompanyAdditionalId", "SAMLTD", "TRNCompanyConnectionString", ""));
+
+        Assert.Equal(BothExported, ExportReports(14));
+
+        Assert.Equal(new[] { "EMP001 730.40", "EMP002 86.25" }, Sage300StandIn.CompanyFile.Load().Company("SAMLTD").Batches.SelectMany(b => b.Invoices).Select(i => i.Vendor + " " + i.Total));
+    }
+
+    // ---- one export per timesheet target
+
+    [Theory]
+    [InlineData("2009-2017")]
+    [InlineData("2018")]
+    [InlineData("Dynamics 365")]
+    public void NAVTimesheets_BecomeJobJournalLines(string version)
+    {
+        using (NAVTests.NavServer nav = new NAVTests.NavServer())
+        {
+            Save(s =>
+            {
+                s.ValdeBex_NAVTimesheet_Timesheet_Service = s.ValdeBex_NAV2018_Timesheet_JobJournal_Service = s.ValdeBex_Dynamics365_Timesheet_JobJournal_Service = nav.Page("JobJournal");
+                s.NAVTimesheetUserName = "NAVUSER";
+                s.NAVTimesheetPassword = "Nav#2024";
+                s.NAVTimesheetBatchName = "TIMESHEETS";
+                s.NAVTimesheetVersion = version;
+                s.NAVTimehseetPostingDate = "TimesheetDate";
+            });
+            Timesheets(r => Set(r, "ERPId", "E0001001", "ProjectERPId", "J0001", "ProjectTaskERPId", "100"));
+
+            Assert.Equal(BothTimesheetsExported, ExportTimesheets(3));
+
+            Assert.Equal(new[] { "GT1501 8", "GT1501 8", "GT1501 4", "GT1502 8" },
+                nav.Records("JobJournalLine").Select(l => (string)l.Element("Document_No") + " " + decimal.Parse((string)l.Element("Quantity"), System.Globalization.CultureInfo.InvariantCulture)));
+        }
+    }
+
+    [Fact]
+    public void GP2013Timesheets_BecomeProjectTimesheets()
+    {
+        Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.GpTimesheetBatchName = "TIME"; s.TimesheetReportingPeriod = "Weekly"; });
+        Timesheets(r => { });
+        Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'GT15%'");
+
+        Assert.Equal(BothTimesheetsExported, ExportTimesheets(10));
+
+        Assert.Equal(new[] { "GT1501|TIME", "GT1502|TIME" }, Rows("gpdb", "SELECT DOCNUMBR, (xpath('//BACHNUMB/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'GT15%' ORDER BY DOCNUMBR"));
+    }
+
+    [Fact]
+    public void SL2018Timesheets_BecomeTimeCards()
+    {
+        new JalraBex.IntegrationApp.Tests.SLEBSTests();
+        Timesheets(r => Set(r, "ERPId", "E001", "ProjectERPId", "PRJ001", "ProjectTaskERPId", "T01", "CompanyConnectionString", SL));
+
+        Assert.Equal(BothTimesheetsExported, ExportTimesheets(13));
+
+        Assert.Equal(new[] { "GT1501|20", "GT1502|8" }, Rows("sldb", "SELECT user2, total_hrs FROM PJLABHDR ORDER BY user2"));
+    }
+
+    [Fact]
+    public void QuickBooksTimesheets_AreMarkedExported()
+    {
+        Timesheets(r => { });
+
+        Assert.Equal(BothTimesheetsExported, ExportTimesheets(1));
+    }
+
+    // ---- validation
+
+    [Fact]
+    public void AReportThatFailsValidation_StaysUnexported_AndTheValidationLogSaysWhy()
+    {
+        Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; });
+        Reports(r =>
+        {
+            GPAccount(r);
+            Set(r, "TRNCustomer", "C100|EXT", "TRNBusinessUnit", "NA", "TRNStateErp", "NA", "TRNCostCenter", "NA", "HRDUserGroup", "NA", "HRDUserTeam", "NA", "TRNBillableCode", "NA", "TRNBusinessActivityCode", "NA");
+            if (Store.Get(r, "HRDValdeBexRefNo") == "EXW-0102")
+                Set(r, "HRDVendorNumber", "V9999");
+        });
+        // The window validates every report it lists: the seed's own reports are kept out of it.
+        foreach (DataRow seed in standIn.Store.Rows("Expenses").Where(r => Store.Get(r, "HRDValdeBexRefNo").StartsWith("EXP")))
+        {
+            string status = Store.Get(seed, "HRDExpenseStatusId");
+            standIn.Store.Set(seed, "HRDExpenseStatusId", 1);
+            restore.Add(() => standIn.Store.Set(seed, "HRDExpenseStatusId", status));
+        }
+        Global.Selection = 10;
+        using (UploadProcess form = new UploadProcess())
+        {
+            form.Show();
+            // The validation window is modal: a timer clicks Done once its worker has finished.
+            System.Windows.Forms.Timer done = new System.Windows.Forms.Timer { Interval = 200 };
+            string counts = null;
+            done.Tick += (sender, e) =>
+            {
+                Form validation = Application.OpenForms.OfType<ValidateExpenseReports>().FirstOrDefault();
+                if (validation != null && Field<Button>(validation, "BtnViewDetails").Enabled)
+                {
+                    done.Stop();
+                    counts = Field<Label>(validation, "lblSuccessCount").Text + " " + Field<Label>(validation, "lblFailCount").Text;
+                    Field<Button>(validation, "BtnDone").PerformClick();
+                }
+            };
+            done.Start();
+            Click(form, "BtnValidate_Click");
+            Assert.Equal("1 1", counts);
+            Assert.False(Field<bool>(form, "IsAllExpesnesValid"));
+            Assert.Contains("EXW-0102-0\tV9999", File.ReadAllText(Global.GetDefaultLogDirectoryPath() + @"\IntegrationApp_ExpenseReportValidationLogs.log"));
+        }
+
+        Assert.Equal(new[] { "EXW-0101 Green Exported", "EXW-0102 Red Manager Approved" }, ExportReports(10));
     }
 }

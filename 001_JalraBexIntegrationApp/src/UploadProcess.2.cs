@@ -177,7 +177,7 @@ namespace JalraBex.IntegrationApp
                                             {
 
                                                 TransactionsWithSameBPPurposeCount = TransactionsWithSameBPPurposeCount + 1;
-                                                List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
+                                                List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNNotReimbursable == true && c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
                                                 Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
                                                 // The first business-purpose group to fail has
                                                 // nothing earlier to undo, so it just stops the
@@ -292,7 +292,7 @@ namespace JalraBex.IntegrationApp
                                             {
 
                                                 TransactionsWithSameBPPurposeCount = TransactionsWithSameBPPurposeCount + 1;
-                                                List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
+                                                List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNNotReimbursable == true && c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
                                                 Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
                                                 if (Result == false && TransactionsWithSameBPPurposeCount > 1)
                                                 {
@@ -377,7 +377,7 @@ namespace JalraBex.IntegrationApp
 
                                                 foreach (var BPPurposeData in listBPPurpose)
                                                 {
-                                                    List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
+                                                    List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNNotReimbursable == true && c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
                                                     Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
 
                                                 }
