@@ -57,18 +57,6 @@ public class CardImportTests
         return type.GetFields(Any).Select(f => f.GetValue(form)).OfType<DataGridView>().First();
     }
 
-    /// <summary>A data file copied into a folder of its own (the text driver reads the folder).</summary>
-    private static string Data(string part, string name)
-    {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(dir, "data", part)))
-            dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-        string target = Path.Combine(Path.GetTempPath(), "cards-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(target);
-        File.Copy(Path.Combine(dir, "data", part, name), Path.Combine(target, name));
-        return Path.Combine(target, name);
-    }
-
     /// <summary>
     /// Imports the file through the window and returns the colour of each grid row (Green
     /// created, Orange duplicate, Red refused, empty untouched) and the rows the stand-in added
@@ -93,7 +81,7 @@ public class CardImportTests
     [InlineData("CalviRiaNZ", "calviria_nz.csv", "2|2024-03-08|Airfare;3|2024-03-09|Airfare")]
     public void GenericCardFileStoresTheRowsOfKnownCards(string format, string file, string stored)
     {
-        var result = Send(new ImportCCGenericCSV { CustomImportCreditCardFileFormat = format }, Data("cards", file), send: "btnImport_Click");
+        var result = Send(new ImportCCGenericCSV { CustomImportCreditCardFileFormat = format }, TestAssembly.Data("cards", file), send: "btnImport_Click");
 
         Assert.Equal(new[] { "Green", "Green" }, result.colours);
         Assert.Equal(stored, string.Join(";", result.stored));
@@ -102,7 +90,7 @@ public class CardImportTests
     [Fact]
     public void DefaultTransactionsAreKeptForKnownEmployeesOnly()
     {
-        var result = Send(new ImportDefaultTransaction { ImportEmployeeMethod = ImportMethod.Excel }, Data("cards", "default_transactions.xlsx"), "DefaultTransactions",
+        var result = Send(new ImportDefaultTransaction { ImportEmployeeMethod = ImportMethod.Excel }, TestAssembly.Data("cards", "default_transactions.xlsx"), "DefaultTransactions",
             r => Store.Get(r, "UserMail") + "|" + Store.Get(r, "DefaultPayMethod") + "|" + Store.Get(r, "DefaultApprover"), "BtnReset_Click");
 
         Assert.Equal(new[] { "Green", "Red" }, result.colours);
@@ -112,7 +100,7 @@ public class CardImportTests
     [Fact]
     public void CardProfilesAreKeptForKnownEmployeesOnly()
     {
-        var result = Send(new ImportBankProfile { ImportEmployeeMethod = ImportMethod.Excel }, Data("cards", "bank_profiles.xlsx"), "BankProfiles",
+        var result = Send(new ImportBankProfile { ImportEmployeeMethod = ImportMethod.Excel }, TestAssembly.Data("cards", "bank_profiles.xlsx"), "BankProfiles",
             r => Store.Get(r, "ProfileName") + "|" + Store.Get(r, "UserEmail") + "|" + Store.Get(r, "AccountNumber") + "|" + Store.Get(r, "CreditCardScheme"), "BtnReset_Click");
 
         Assert.Equal(new[] { "Green", "Red" }, result.colours);
@@ -133,7 +121,7 @@ public class CardImportTests
     [InlineData(typeof(ImportHomeDepotFile), "home_depot.xlsx", "2|2024-02-25|Supplies;3|2024-02-26|Supplies")]
     public void CardFileStoresTheRowsOfKnownEmployees(Type window, string file, string stored)
     {
-        var result = Send((Form)Activator.CreateInstance(window), Data("cards", file), load: window == typeof(ImportPelvevexExcel) ? "BtnReset_Click" : "BtnReload_Click");
+        var result = Send((Form)Activator.CreateInstance(window), TestAssembly.Data("cards", file), load: window == typeof(ImportPelvevexExcel) ? "BtnReset_Click" : "BtnReload_Click");
 
         Assert.Equal(new[] { "Green", "Green" }, result.colours);
         Assert.Equal(stored, string.Join(";", result.stored));
@@ -142,7 +130,7 @@ public class CardImportTests
     /// <summary>A made file with its dates moved back a year, so that its rows are new to the store.</summary>
     private static string LastYear(string name)
     {
-        string file = Data("cards", name);
+        string file = TestAssembly.Data("cards", name);
         File.WriteAllText(file, File.ReadAllText(file).Replace("/2024", "/2023"));
         return file;
     }
@@ -182,7 +170,7 @@ public class CardImportTests
         string log = Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log");
         long before = File.Exists(log) ? new FileInfo(log).Length : 0;
 
-        var result = Send((Form)Activator.CreateInstance(window), Data("ofx", file), send: "btnImportOFX_Click");
+        var result = Send((Form)Activator.CreateInstance(window), TestAssembly.Data("ofx", file), send: "btnImportOFX_Click");
 
         Assert.Empty(result.colours);
         Assert.Empty(result.stored);

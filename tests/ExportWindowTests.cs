@@ -8,15 +8,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using JalraBex.IntegrationApp;
 using JalraBex.IntegrationApp.GorillaService_Expense;
 using JalraBex.IntegrationApp.Properties;
-using Npgsql;
+using JalraBex.IntegrationApp.Tests;
 using Xunit;
 using Store = ValdeBexService.Store;
 
@@ -180,37 +178,6 @@ public class ExportWindowTests : IDisposable
 
     static readonly string[] BothTimesheetsExported = { "GT1501 Green Exported", "GT1502 Green Exported" };
 
-    private static void Exec(string db, string sql)
-    {
-        using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
-        {
-            conn.Open();
-            new NpgsqlCommand(sql, conn).ExecuteNonQuery();
-        }
-    }
-
-    private static List<string> Rows(string db, string sql)
-    {
-        var rows = new List<string>();
-        using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
-        {
-            conn.Open();
-            using (var reader = new NpgsqlCommand(sql, conn).ExecuteReader())
-                while (reader.Read())
-                    rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader[i], System.Globalization.CultureInfo.InvariantCulture).Trim())));
-        }
-        return rows;
-    }
-
-    private static int FreePort()
-    {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        return port;
-    }
-
     // ---- one export per accounting system
 
     [Fact]
@@ -262,7 +229,7 @@ public class ExportWindowTests : IDisposable
     {
         string store = Path.GetTempFileName();
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gpstore.xml"), store, true);
-        int port = FreePort();
+        int port = StandInFixture.FreePort();
         DynamicsGPWebService.GPStandIn gp = new DynamicsGPWebService.GPStandIn(port, store);
         gp.Start();
         try
@@ -290,13 +257,13 @@ public class ExportWindowTests : IDisposable
     [Fact]
     public void EBS_WritesAnOpenInterfaceInvoicePerReport()
     {
-        new JalraBex.IntegrationApp.Tests.SLEBSTests();
+        new SLEBSTests();
         Save(s => { s.serverName = "127.0.0.1:5432/EBSDB"; s.userName = "erp"; s.password = "erp"; s.source = "VALDEBEX"; });
         Reports(r => Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "501-11" : "502", "TRNSAPExpenseTypeID", "13001", "HRDUserBusinessUnitId", "204"));
 
         Assert.Equal(BothExported, ExportReports(6));
 
-        Assert.Equal(new[] { "EXW-0101--1|501|730.40", "EXW-0102--1|502|86.25" }, Rows("ebsdb", "SELECT invoice_num, vendor_id, invoice_amount FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
+        Assert.Equal(new[] { "EXW-0101--1|501|730.40", "EXW-0102--1|502|86.25" }, SLEBSTests.Rows("ebsdb", "SELECT invoice_num, vendor_id, invoice_amount FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
     }
 
     [Fact]
@@ -309,18 +276,18 @@ public class ExportWindowTests : IDisposable
             Set(r, "TRNCustomer", "C100|EXT", "TRNBusinessUnit", "NA", "TRNStateErp", "NA", "TRNCostCenter", "NA", "HRDUserGroup", "NA", "HRDUserTeam", "NA", "TRNBillableCode", "NA", "TRNBusinessActivityCode", "NA");
         });
 
-        Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%'");
+        SLEBSTests.Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%'");
 
         Assert.Equal(BothExported, ExportReports(10));
 
-        Assert.Equal(new[] { "EXW-0101-0|V1001", "EXW-0102-0|V1002" }, Rows("gpdb", "SELECT DOCNUMBR, (xpath('//VENDORID/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%' ORDER BY DOCNUMBR"));
+        Assert.Equal(new[] { "EXW-0101-0|V1001", "EXW-0102-0|V1002" }, SLEBSTests.Rows("gpdb", "SELECT DOCNUMBR, (xpath('//VENDORID/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%' ORDER BY DOCNUMBR"));
         Assert.Contains("(Update Successful) success: ExpenseId = 1102 ExpenseNo = EXW-0102", File.ReadAllText(Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log")));
     }
 
     [Fact]
     public void SL_PostsAVoucherPerReport()
     {
-        new JalraBex.IntegrationApp.Tests.SLEBSTests();
+        new SLEBSTests();
         Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
         Reports(r =>
         {
@@ -332,13 +299,13 @@ public class ExportWindowTests : IDisposable
 
         Assert.Equal(BothExported, ExportReports(13));
 
-        Assert.Equal(new[] { "EXW-0101-0|VO|V1001|730.4", "EXW-0102-0|VO|V1002|86.25" }, Rows("sldb", "SELECT InvcNbr, DocType, VendId, CuryOrigDocAmt FROM APDoc ORDER BY InvcNbr"));
+        Assert.Equal(new[] { "EXW-0101-0|VO|V1001|730.4", "EXW-0102-0|VO|V1002|86.25" }, SLEBSTests.Rows("sldb", "SELECT InvcNbr, DocType, VendId, CuryOrigDocAmt FROM APDoc ORDER BY InvcNbr"));
     }
 
     [Fact]
     public void Sage300_PostsABatchOfInvoicesPerReport()
     {
-        new JalraBex.IntegrationApp.Tests.Sage300Tests();
+        new Sage300Tests();
         Reports(r => Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "EMP001" : "EMP002", "TRNSAPExpenseTypeID", "6100-100",
             "HRDUserCompanyAdditionalId", "SAMLTD", "TRNCompany", "SAMLTD", "TRNCompanyAdditionalId", "SAMLTD", "TRNCompanyConnectionString", ""));
 
@@ -380,22 +347,22 @@ public class ExportWindowTests : IDisposable
     {
         Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.GpTimesheetBatchName = "TIME"; s.TimesheetReportingPeriod = "Weekly"; });
         Timesheets(r => { });
-        Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'GT15%'");
+        SLEBSTests.Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'GT15%'");
 
         Assert.Equal(BothTimesheetsExported, ExportTimesheets(10));
 
-        Assert.Equal(new[] { "GT1501|TIME", "GT1502|TIME" }, Rows("gpdb", "SELECT DOCNUMBR, (xpath('//BACHNUMB/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'GT15%' ORDER BY DOCNUMBR"));
+        Assert.Equal(new[] { "GT1501|TIME", "GT1502|TIME" }, SLEBSTests.Rows("gpdb", "SELECT DOCNUMBR, (xpath('//BACHNUMB/text()', DOCXML::xml))[1]::text FROM eConnect_Document WHERE DOCNUMBR LIKE 'GT15%' ORDER BY DOCNUMBR"));
     }
 
     [Fact]
     public void SL2018Timesheets_BecomeTimeCards()
     {
-        new JalraBex.IntegrationApp.Tests.SLEBSTests();
+        new SLEBSTests();
         Timesheets(r => Set(r, "ERPId", "E001", "ProjectERPId", "PRJ001", "ProjectTaskERPId", "T01", "CompanyConnectionString", SL));
 
         Assert.Equal(BothTimesheetsExported, ExportTimesheets(13));
 
-        Assert.Equal(new[] { "GT1501|20", "GT1502|8" }, Rows("sldb", "SELECT user2, total_hrs FROM PJLABHDR ORDER BY user2"));
+        Assert.Equal(new[] { "GT1501|20", "GT1502|8" }, SLEBSTests.Rows("sldb", "SELECT user2, total_hrs FROM PJLABHDR ORDER BY user2"));
     }
 
     [Fact]

@@ -32,10 +32,7 @@ public class GPWebServiceTests : IDisposable
         Global.Username = StandInFixture.UserName;
         Global.password = StandInFixture.Password;
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gpstore.xml"), store, true);
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = StandInFixture.FreePort();
         host = new GPStandIn(port, store);
         host.Start();
         url = "http://127.0.0.1:" + port + "/DynamicsGPWebServices/DynamicsGPService.asmx";

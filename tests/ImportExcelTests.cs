@@ -9,18 +9,7 @@ namespace JalraBex.IntegrationApp.Tests
     /// <summary>Each ImportExcel reader on the small file made for it in tests/data/excel (make_data.py).</summary>
     public class ImportExcelTests
     {
-        /// <summary>Copies a data file into a folder of its own (readers rewrite CSV files, and the text driver reads the folder).</summary>
-        internal static string Copy(string name)
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "data", "excel")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            string target = Path.Combine(Path.GetTempPath(), "excel-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(target);
-            string copy = Path.Combine(target, Path.GetFileName(name));
-            File.Copy(Path.Combine(dir, "data", "excel", name), copy);
-            return copy;
-        }
+        internal static string Copy(string name) => TestAssembly.Data("excel", name);
 
         [Fact]
         public void ReadEmployeeExcel_MapsColumnsAndManagerLevels()

@@ -4,14 +4,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using JalraBex.IntegrationApp;
@@ -60,17 +57,7 @@ public class MasterDataTests : IDisposable
         ProjectSettings.Default.Reload();
     }
 
-    /// <summary>Copies a workbook of tests/data/master into a folder of its own.</summary>
-    private static string Data(string name)
-    {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(dir, "data", "master")))
-            dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-        string target = Path.Combine(Path.GetTempPath(), "master-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(target);
-        File.Copy(Path.Combine(dir, "data", "master", name), Path.Combine(target, name));
-        return Path.Combine(target, name);
-    }
+    private static string Data(string name) => TestAssembly.Data("master", name);
 
     /// <summary>Calls a private method of the window; an event handler called without arguments gets (null, EventArgs.Empty).</summary>
     private static object Call(object form, string method, params object[] args)
@@ -289,51 +276,12 @@ public class MasterDataTests : IDisposable
             standIn.Store.Add("Users", null, "UserId", standIn.Store.NextId("Users", "UserId"), "Email", email, "EmpCode", code);
     }
 
-    /// <summary>The NAV stand-in's exe (stubs/NAVWebService) on a free port of 127.0.0.1, with a copy of its seed data.</summary>
-    private sealed class NavStandIn : IDisposable
-    {
-        private readonly Process process;
-        private readonly string dataFile = Path.Combine(Path.GetTempPath(), "NAVData-" + Guid.NewGuid().ToString("N") + ".xml");
-
-        public NavStandIn()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/";
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NAVData.xml"), dataFile);
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NAVWebService.exe") + "\" " + port + " \"" + dataFile + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    if (new WebClient().DownloadString(Url) == "ready")
-                        break;
-                }
-                catch (WebException) when (i < 100)
-                {
-                    System.Threading.Thread.Sleep(100);
-                }
-            }
-        }
-
-        public string Url { get; }
-
-        public void Dispose()
-        {
-            process.Kill();
-            process.WaitForExit();
-            File.Delete(dataFile);
-        }
-    }
-
     [Theory]
     [InlineData("2009-2016", 3)]
     [InlineData("2017", 9)]
     public void ConnectorImportsFromNAV(string version, int selection)
     {
-        using (NavStandIn nav = new NavStandIn())
+        using (NAVTests.NavServer nav = new NAVTests.NavServer())
         {
             Settings(s =>
             {

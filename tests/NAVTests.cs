@@ -31,10 +31,7 @@ public class NAVTests : IClassFixture<NAVTests.NavServer>, IClassFixture<StandIn
 
         public NavServer()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = StandInFixture.FreePort();
             Url = "http://127.0.0.1:" + port + "/";
             DataFile = Path.Combine(Path.GetTempPath(), "NAVData-" + Guid.NewGuid().ToString("N") + ".xml");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NAVData.xml"), DataFile);

@@ -38,7 +38,7 @@ namespace JalraBex.IntegrationApp.Tests
             settings.Save();
         }
 
-        static void Exec(string db, string sql)
+        internal static void Exec(string db, string sql)
         {
             using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
             {
@@ -47,7 +47,7 @@ namespace JalraBex.IntegrationApp.Tests
             }
         }
 
-        static List<string> Rows(string db, string sql)
+        internal static List<string> Rows(string db, string sql)
         {
             var rows = new List<string>();
             using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))

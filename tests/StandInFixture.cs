@@ -19,10 +19,7 @@ public class StandInFixture : IDisposable
 
     public StandInFixture()
     {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = FreePort();
         BaseAddress = "http://127.0.0.1:" + port + "/ValdeBex";
 
         DataFile = Path.Combine(Path.GetTempPath(), "ValdeBexData-" + Guid.NewGuid().ToString("N") + ".xml");
@@ -34,6 +31,16 @@ public class StandInFixture : IDisposable
         string message = SignIn(BaseAddress, UserName, Password, 1);
         if (Global.UserId <= 0)
             throw new InvalidOperationException("The seed user could not sign in: " + message);
+    }
+
+    /// <summary>A port of 127.0.0.1 that nothing listens on now.</summary>
+    public static int FreePort()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
     }
 
     public ValdeBexServiceHost Host { get; }

@@ -1,4 +1,6 @@
+using System;
 using System.Configuration;
+using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
@@ -14,6 +16,19 @@ namespace System.Runtime.CompilerServices
 
 internal static class TestAssembly
 {
+    /// <summary>A file of tests/data/part copied into a folder of its own (readers rewrite CSV files, and the text driver reads the folder).</summary>
+    internal static string Data(string part, string name)
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(dir, "data", part)))
+            dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+        string target = Path.Combine(Path.GetTempPath(), part + "-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(target);
+        string copy = Path.Combine(target, Path.GetFileName(name));
+        File.Copy(Path.Combine(dir, "data", part, name), copy);
+        return copy;
+    }
+
     /// <summary>
     /// Under Mono, the first SOAP client made in the test host's application domain (which has no
     /// entry assembly) swaps the configuration system for System.Web's, which then finds no
