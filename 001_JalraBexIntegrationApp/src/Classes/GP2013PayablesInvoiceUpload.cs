@@ -39,6 +39,7 @@ namespace JalraBex.IntegrationApp.Classes
                 CompanyKey companyKey = new CompanyKey();
                 companyKey.Id = Convert.ToInt32(companyID);
                 context.OrganizationKey = companyKey;
+                Policy policy = null;
 
                 foreach (var vendorLines in ListExpenseInfo.GroupBy(s => s.TRNNotReimbursable == true ? s.TRNMethodID : s.HRDVendorNumber).ToList())
                 {
@@ -82,7 +83,7 @@ namespace JalraBex.IntegrationApp.Classes
                     }
                     else
                     {
-                        Policy policy = gpService.GetPolicyByOperation("CreatePayablesInvoice", context);
+                        policy = policy ?? gpService.GetPolicyByOperation("CreatePayablesInvoice", context);
                         gpService.CreatePayablesInvoice(invoice, context, policy);
                     }
                 }

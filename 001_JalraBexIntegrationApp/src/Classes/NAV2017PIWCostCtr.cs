@@ -28,6 +28,7 @@ namespace JalraBex.IntegrationApp.Classes
         bool success = true;
         string dynamicsWebServiceURL = "";
         ConfigurationLabelInfo configLabel1 = null;
+        string showBusinessPurpose = null;
 
         public bool NAVProcessSingleExpense(List<ExpenseInfo> ListExpenseInfo, List<Settings> Listsettings, List<ConfigurationLabelInfo> ListConfigLabelInfo)
         {
@@ -36,6 +37,8 @@ namespace JalraBex.IntegrationApp.Classes
                 var memoFlds = Listsettings.FindAll(p => p.QuickBookField == "Memo Fields");
                 // Other amount 1 is split off only when its label is not multiplied by amount.
                 configLabel1 = ListConfigLabelInfo.Where(q1 => q1.USRIsMultipledByAmount != true && q1.USRConfigLabelId == 1).FirstOrDefault();
+                var metadataSetting = ServiceHelper.GetExpenseProxy().GetSettings(Global.Username, Global.password);
+                showBusinessPurpose = metadataSetting.Where(p => p.SettingKey == "IntegrationGroupByField").Select(p => p.SettingValue.ToString()).FirstOrDefault();
 
                 if (setting.GPGetCompanyInfoFromWeb == false)
                     dynamicsWebServiceURL = setting.ValdeBex_NAVGLService_GLEntry_Service;
@@ -93,8 +96,6 @@ namespace JalraBex.IntegrationApp.Classes
                 agl.Document_DateSpecified = true;
             }
 
-            var metadataSetting = ServiceHelper.GetExpenseProxy().GetSettings(Global.Username, Global.password);
-            var showBusinessPurpose = metadataSetting.Where(p => p.SettingKey == "IntegrationGroupByField").Select(p => p.SettingValue.ToString()).FirstOrDefault();
             agl.Vendor_Invoice_No = showBusinessPurpose == "BusinessPurpose" && exp[0].TRNNotReimbursable == true ? exp[0].TRNBPPurpose : Vendor_Invoice_No;
             if (showBusinessPurpose == "BusinessPurpose")
                 agl.Posting_Description = exp[0].TRNValdeBexRefNo;

@@ -145,7 +145,7 @@ namespace JalraBex.IntegrationApp.Classes
                 List<Tuple<string, decimal, string>> lines = new List<Tuple<string, decimal, string>>();
                 foreach (ExpenseInfo es in exp)
                 {
-                    string memo = MemoString(es, memoFlds);
+                    string memo = Helper.getMemoField(memoFlds, es, true);
                     decimal amount = Convert.ToDecimal(es.TRNUSDAMount);
                     decimal?[] otherAmount = { es.TRNOtherAmount1, es.TRNOtherAmount2, es.TRNOtherAmount3, es.TRNOtherAmount4 };
                     string[] taxAccount = setting.Sage300GLAccountForTaxFromTaxRateMaster
@@ -239,19 +239,6 @@ namespace JalraBex.IntegrationApp.Classes
             if (DateTime.TryParse(value, out date))
                 return date;
             return DateTime.Today;
-        }
-
-        /// <summary>The mapped description fields of a line, upper-cased and joined with " | ".</summary>
-        private string MemoString(ExpenseInfo es, List<Settings> memoFlds)
-        {
-            List<string> memo = new List<string>();
-            foreach (var format in memoFlds)
-            {
-                System.Reflection.PropertyInfo property = typeof(ExpenseInfo).GetProperty(format.PropertyField);
-                if (property != null)
-                    memo.Add(Convert.ToString(property.GetValue(es, null)));
-            }
-            return string.Join(" | ", memo).ToUpper();
         }
     }
 }

@@ -7,7 +7,10 @@ namespace JalraBex.IntegrationApp.Classes
     /// The description fields chosen in a mapping window, in the order chosen, shared by the
     /// mapping windows and the export windows while the program runs. Each field is held once.
     /// </summary>
-    public static class StaticSortedDescriptionList
+    public sealed class StaticSortedDescriptionList : StaticSortedList<StaticSortedDescriptionList> { }
+
+    /// <summary>A list of field names held while the program runs, each once, in the order added; each TList has a list of its own.</summary>
+    public abstract class StaticSortedList<TList> where TList : StaticSortedList<TList>
     {
         private static readonly List<string> values = new List<string>();
 
