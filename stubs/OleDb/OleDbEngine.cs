@@ -132,12 +132,19 @@ namespace System.Data.OleDb
                     throw NotFound(table);
                 return ReadDelimited(File.ReadAllText(file));
             }
-            Match sheet = Regex.Match(table, @"^(?:'(.*)\$'|([^']*)\$)$");
-            string sheetName = sheet.Groups[1].Success ? sheet.Groups[1].Value.Replace("''", "'") : sheet.Groups[2].Value;
+            bool isSheet = IsSheet(table, out string sheetName);
             Dictionary<string, List<object[]>> workbook = ReadWorkbook(sheetName);
-            if (!sheet.Success || !workbook.TryGetValue(sheetName, out List<object[]> rows))
+            if (!isSheet || !workbook.TryGetValue(sheetName, out List<object[]> rows))
                 throw NotFound(table);
             return rows;
+        }
+
+        /// <summary>The sheet that a table name such as Sheet1$ or 'My sheet$' names; false when it names none.</summary>
+        private static bool IsSheet(string table, out string sheetName)
+        {
+            Match sheet = Regex.Match(table, @"^(?:'(.*)\$'|([^']*)\$)$");
+            sheetName = sheet.Groups[1].Success ? sheet.Groups[1].Value.Replace("''", "'") : sheet.Groups[2].Value;
+            return sheet.Success;
         }
 
         /// <summary>Sheet names with their rows; only the rows of the sheet named (when one is).</summary>
@@ -379,12 +386,11 @@ namespace System.Data.OleDb
         /// </summary>
         private int UpdateXlsx(Statement statement)
         {
-            Match sheet = Regex.Match(statement.Table, @"^(?:'(.*)\$'|([^']*)\$)$");
-            string sheetName = sheet.Groups[1].Success ? sheet.Groups[1].Value.Replace("''", "'") : sheet.Groups[2].Value;
+            bool isSheet = IsSheet(statement.Table, out string sheetName);
             using (ZipArchive zip = new ZipArchive(File.Open(dataSource, FileMode.Open, FileAccess.ReadWrite), ZipArchiveMode.Update))
             {
                 XElement sheetEntry = Load(zip, "xl/workbook.xml").Descendants(Main + "sheet")
-                    .FirstOrDefault(s => sheet.Success && string.Equals((string)s.Attribute("name"), sheetName, StringComparison.OrdinalIgnoreCase));
+                    .FirstOrDefault(s => isSheet && string.Equals((string)s.Attribute("name"), sheetName, StringComparison.OrdinalIgnoreCase));
                 if (sheetEntry == null)
                     throw NotFound(statement.Table);
                 string target = (string)Load(zip, "xl/_rels/workbook.xml.rels").Elements(PackageRel + "Relationship")

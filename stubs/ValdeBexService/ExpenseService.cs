@@ -46,9 +46,7 @@ namespace ValdeBexService
         {
             return Run(username, password, user =>
             {
-                HashSet<string> approved = new HashSet<string>(Store.Rows("Statuses")
-                    .Where(r => Store.Same(Store.Get(r, "Category"), "Manager") && Store.Same(Store.Get(r, "IsFinalStatus"), "true"))
-                    .Select(r => Store.Get(r, "StatusId")));
+                HashSet<string> approved = FinalStatusIds("Manager");
                 return Store.Rows("Expenses").Where(r => approved.Contains(Store.Get(r, "HRDExpenseStatusId"))).Select(Store.To<ExpenseInfo>).ToArray();
             });
         }
@@ -261,18 +259,12 @@ namespace ValdeBexService
         public void SendExpenseReminders(string username, string password) { throw NotCalled(); }
         public void SendReportSchedularMail(string username, string password) { throw NotCalled(); }
 
-        private static NotSupportedException NotCalled()
-        {
-            return new NotSupportedException("The program does not call this operation.");
-        }
-
-        /// <summary>The config labels that apply to a user: those of the user's company and those without a company.</summary>
         private IEnumerable<DataRow> Labels(int userId)
         {
             DataRow owner = Store.Find("Users", "UserId", userId.ToString());
             if (owner == null)
                 throw new FaultException("User " + userId + " does not exist.");
-            return Store.Rows("ConfigLabels").Where(r => string.IsNullOrEmpty(Store.Get(r, "CompanyId")) || Store.Get(r, "CompanyId") == Store.Get(owner, "CompanyId"));
+            return Labels(owner);
         }
     }
 }

@@ -37,6 +37,25 @@ namespace ValdeBexService
         {
             return (Store.Get(user, "EmpFirstName") + " " + Store.Get(user, "EmpLastName")).Trim();
         }
+
+        /// <summary>The config labels that apply to a user: those of the user's company and those without a company.</summary>
+        protected IEnumerable<DataRow> Labels(DataRow user)
+        {
+            return Store.Rows("ConfigLabels").Where(r => string.IsNullOrEmpty(Store.Get(r, "CompanyId")) || Store.Get(r, "CompanyId") == Store.Get(user, "CompanyId"));
+        }
+
+        /// <summary>The ids of the final statuses of a status category.</summary>
+        protected HashSet<string> FinalStatusIds(string category)
+        {
+            return new HashSet<string>(Store.Rows("Statuses")
+                .Where(r => Store.Same(Store.Get(r, "Category"), category) && Store.Same(Store.Get(r, "IsFinalStatus"), "true"))
+                .Select(r => Store.Get(r, "StatusId")));
+        }
+
+        protected static NotSupportedException NotCalled()
+        {
+            return new NotSupportedException("The program does not call this operation.");
+        }
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
@@ -111,8 +130,7 @@ namespace ValdeBexService
                 {
                     if (link == null)
                         return false;
-                    link.Delete();
-                    link.Table.AcceptChanges();
+                    Store.Remove(link);
                     return true;
                 }
                 if (link == null)

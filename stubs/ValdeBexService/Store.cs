@@ -98,6 +98,12 @@ namespace ValdeBexService
             return row;
         }
 
+        public void Remove(DataRow row)
+        {
+            row.Delete();
+            row.Table.AcceptChanges();
+        }
+
         /// <summary>A contract object filled from the row's columns of the same names.</summary>
         public static T To<T>(DataRow row) where T : new()
         {

@@ -24,8 +24,7 @@ namespace ValdeBexService
         /// <summary>The signed-in user's config labels (those of the user's company and of every company).</summary>
         public vw_ts_TimesheetConfigLabels[] GetTimesheetConfigLabels(string username, string password)
         {
-            return Run(username, password, user => Store.Rows("ConfigLabels")
-                .Where(r => string.IsNullOrEmpty(Store.Get(r, "CompanyId")) || Store.Get(r, "CompanyId") == Store.Get(user, "CompanyId"))
+            return Run(username, password, user => Labels(user)
                 .Select(r => new vw_ts_TimesheetConfigLabels { ConfigLblId = Store.Int(r, "ConfigLabelId"), ConfigurationLabelKey = Store.Get(r, "ConfigLabelKey"), ConfigurationLabelValue = Store.Get(r, "ConfigLabel"), IsEnabled = true })
                 .ToArray());
         }
@@ -35,9 +34,7 @@ namespace ValdeBexService
         {
             return Run(username, password, user =>
             {
-                HashSet<string> approved = new HashSet<string>(Store.Rows("Statuses")
-                    .Where(r => Store.Same(Store.Get(r, "Category"), "TimesheetManager") && Store.Same(Store.Get(r, "IsFinalStatus"), "true"))
-                    .Select(r => Store.Get(r, "StatusId")));
+                HashSet<string> approved = FinalStatusIds("TimesheetManager");
                 return Store.Rows("Timesheets").Where(r => approved.Contains(Store.Get(r, "StatusId"))).Select(Store.To<vw_ts_TimesheetDataGenericReport>).ToArray();
             });
         }
@@ -187,10 +184,7 @@ namespace ValdeBexService
                 if (action == "update budget")
                     Store.Set(mapping, m);
                 else
-                {
-                    mapping.Delete();
-                    mapping.Table.AcceptChanges();
-                }
+                    Store.Remove(mapping);
                 return "User-ExpenseType-Mapping-Success";
             });
         }
@@ -200,11 +194,6 @@ namespace ValdeBexService
         public bool AssignManagersToProject(string username, ProjectManagerInfo ProjectManagerInfo, string password) { throw NotCalled(); }
         public void SendTimesheetReminders(string username, string password) { throw NotCalled(); }
 
-        private static NotSupportedException NotCalled()
-        {
-            return new NotSupportedException("The program does not call this operation.");
-        }
-
         private bool AssignOrRemove(string table, string projectERPId, string code, string codeColumn, string isEnabled, object info)
         {
             if (Store.Find("Projects", "ProjectERPId", projectERPId) == null || User(code) == null)
@@ -213,10 +202,7 @@ namespace ValdeBexService
             if (Store.Same(isEnabled, "YES"))
                 Store.Set(link ?? Store.Add(table, null), info);
             else if (link != null)
-            {
-                link.Delete();
-                link.Table.AcceptChanges();
-            }
+                Store.Remove(link);
             return true;
         }
 

@@ -34,37 +34,37 @@ namespace Microsoft.Dynamics.GP.eConnect
         };
 
         /// <summary>
-        /// A list that GetEntity serves: the element of each record, its query and the columns it
-        /// returns, the columns a WhereClause may name, and (OUTPUTTYPE 2) the detail rows of each
-        /// record, found by the record's column DetailKey.
+        /// A list that GetEntity serves: the element of each record, the tables it is read from and
+        /// the columns it returns, the columns a WhereClause may name, and (OUTPUTTYPE 2) the detail
+        /// rows of each record, found by the record's column DetailKey.
         /// </summary>
         private sealed class Entity
         {
-            public string Element, Select, DetailElement, DetailSelect;
+            public string Element, From, DetailElement, DetailFrom;
             public string[] Columns, Filters, DetailColumns;
             public int DetailKey;
         }
 
         private static readonly Dictionary<string, Entity> Entities = new Dictionary<string, Entity>
         {
-            { "Vendor", new Entity { Element = "Vendor", Select = "SELECT VENDORID, VENDNAME, VENDSTTS FROM PM00200",
+            { "Vendor", new Entity { Element = "Vendor", From = "PM00200",
                 Columns = new[] { "VENDORID", "VENDNAME", "VENDSTTS" }, Filters = new[] { "VENDORID" } } },
-            { "GL_Accounts", new Entity { Element = "GL_Accounts", Select = "SELECT ACTNUMST, ACTINDX FROM GL00105 JOIN GL00100 USING (ACTINDX)",
+            { "GL_Accounts", new Entity { Element = "GL_Accounts", From = "GL00105 JOIN GL00100 USING (ACTINDX)",
                 Columns = new[] { "ACTNUMST", "ACTINDX" }, Filters = new[] { "ACTNUMST" },
-                DetailElement = "Details", DetailKey = 1, DetailSelect = "SELECT PSTNGTYP, ACTIVE FROM GL00100 WHERE ACTINDX = @key",
+                DetailElement = "Details", DetailKey = 1, DetailFrom = "GL00100 WHERE ACTINDX = @key",
                 DetailColumns = new[] { "PSTNGTYP", "ACTIVE" } } },
-            { "Customer", new Entity { Element = "Customer", Select = "SELECT CUSTNMBR, CUSTNAME FROM RM00101",
+            { "Customer", new Entity { Element = "Customer", From = "RM00101",
                 Columns = new[] { "CUSTNMBR", "CUSTNAME" }, Filters = new[] { "MODIFDT" } } },
             { "Project_Acct_Project", new Entity { Element = "PA_Project",
-                Select = "SELECT PAPROJNUMBER, PAprojname, CUSTNMBR, PASTAT, PAFBeginDate, PAFEndDate, PABTotalCost, PAprojmngrid FROM PA01201",
+                From = "PA01201",
                 Columns = new[] { "PAPROJNUMBER", "PAprojname", "CUSTNMBR", "PASTAT", "PAFBeginDate", "PAFEndDate", "PABTotalCost", "PAprojmngrid" },
                 Filters = new[] { "PAPROJNUMBER", "PAProjectType", "PASTAT", "PAFEndDate" },
                 DetailElement = "Budget", DetailKey = 0,
-                DetailSelect = "SELECT PAPROJNUMBER, PACOSTCATID, PATU, PAFBeginDate, PAFEndDate, PAbllngtype, PABTotalCost FROM PA01301 WHERE PAPROJNUMBER = @key ORDER BY PACOSTCATID",
+                DetailFrom = "PA01301 WHERE PAPROJNUMBER = @key ORDER BY PACOSTCATID",
                 DetailColumns = new[] { "PAPROJNUMBER", "PACOSTCATID", "PATU", "PAFBeginDate", "PAFEndDate", "PAbllngtype", "PABTotalCost" } } },
-            { "Project_Acct_Project_Access", new Entity { Element = "Proj_Access_List", Select = "SELECT PAPROJNUMBER, EMPLOYID FROM PA01408",
+            { "Project_Acct_Project_Access", new Entity { Element = "Proj_Access_List", From = "PA01408",
                 Columns = new[] { "PAPROJNUMBER", "EMPLOYID" }, Filters = new[] { "PAPROJNUMBER" } } },
-            { "Project_Acct_Cost_Category", new Entity { Element = "Cost_Category", Select = "SELECT PACOSTCATID, PACOSTCATNME FROM PA01001",
+            { "Project_Acct_Cost_Category", new Entity { Element = "Cost_Category", From = "PA01001",
                 Columns = new[] { "PACOSTCATID", "PACOSTCATNME" }, Filters = new string[0] } },
         };
 
@@ -78,7 +78,8 @@ namespace Microsoft.Dynamics.GP.eConnect
             using (SqlConnection connection = new SqlConnection(ConnectionString))
             {
                 connection.Open();
-                foreach (XmlElement field in xml.DocumentElement.SelectNodes("//*"))
+                // Each name and value once: a voucher's lines repeat the same vendor and accounts.
+                foreach (var field in xml.DocumentElement.SelectNodes("//*").Cast<XmlElement>().Select(f => new { f.LocalName, f.InnerText }).Distinct())
                 {
                     string query;
                     if (MasterRecords.TryGetValue(field.LocalName, out query) && Convert.ToInt32(Scalar(connection, query, field.InnerText)) == 0)
@@ -118,14 +119,14 @@ namespace Microsoft.Dynamics.GP.eConnect
                     Entity entity;
                     if (!Entities.TryGetValue(docType, out entity))
                         throw new eConnectException("DOCTYPE '" + docType + "' is not served.");
-                    SqlCommand select = new SqlCommand(entity.Select, connection);
+                    SqlCommand select = new SqlCommand("SELECT " + string.Join(", ", entity.Columns) + " FROM " + entity.From, connection);
                     select.CommandText += Where(entity, Text(rq, "WhereClause"), docType, select) + " ORDER BY 1, 2";
                     foreach (object[] row in Read(select, entity.Columns.Length))
                     {
                         XmlElement record = Append(answer.DocumentElement, entity.Element, entity.Columns, row);
                         if (Text(rq, "OUTPUTTYPE") != "2" || entity.DetailElement == null)
                             continue;
-                        SqlCommand details = new SqlCommand(entity.DetailSelect, connection);
+                        SqlCommand details = new SqlCommand("SELECT " + string.Join(", ", entity.DetailColumns) + " FROM " + entity.DetailFrom, connection);
                         details.Parameters.AddWithValue("@key", row[entity.DetailKey]);
                         foreach (object[] detail in Read(details, entity.DetailColumns.Length))
                             Append(record, entity.DetailElement, entity.DetailColumns, detail);
