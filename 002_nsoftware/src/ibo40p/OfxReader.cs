@@ -192,15 +192,16 @@ namespace ibo40p
 
 				int next = text.IndexOf('<', pos);
 				string value = (next < 0 ? text.Substring(pos) : text.Substring(pos, next - pos)).Trim();
+				// The element's own end tag follows (XML, or SGML written with end tags).
+				bool endTag = next >= 0 && string.Compare(text, next, "</" + element.Name + ">", 0, element.Name.Length + 3, StringComparison.OrdinalIgnoreCase) == 0;
 				if (value.Length > 0)
 				{
 					element.Value = Unescape(value);
 					pos = next < 0 ? text.Length : next;
-					// The field's own end tag, when present (XML, or SGML written with end tags).
-					if (next >= 0 && string.Compare(text, next, "</" + element.Name + ">", 0, element.Name.Length + 3, StringComparison.OrdinalIgnoreCase) == 0)
+					if (endTag)
 						pos = next + element.Name.Length + 3;
 				}
-				else if (next >= 0 && string.Compare(text, next, "</" + element.Name + ">", 0, element.Name.Length + 3, StringComparison.OrdinalIgnoreCase) == 0)
+				else if (endTag)
 				{
 					element.Value = "";
 					pos = next + element.Name.Length + 3;

@@ -49,12 +49,8 @@ namespace ibo40p
 
 		protected internal override void Read(OfxElement response)
 		{
-			OfxElement messages = response.Child("LOANMSGSRSV1");
-			CheckStatus(messages);
-			OfxElement statement = messages == null ? null : messages.Find("LOANSTMTRS");
-			OfxElement closingInfo = messages == null ? null : messages.Find("LOANSTMTENDRS");
-			if (statement == null && closingInfo == null)
-				throw new ft(611, "The OFX data holds no LOANSTMTRS statement.");
+			OfxElement statement, closingInfo;
+			Statement(response, "LOANMSGSRSV1", "LOANSTMTRS", "LOANSTMTENDRS", out statement, out closingInfo);
 			OfxElement account = (statement ?? closingInfo).Child("LOANACCTFROM");
 			if (account != null)
 			{
@@ -92,15 +88,15 @@ namespace ibo40p
 		public new void QA()
 		{
 			OfxElement include = Agg("INCTRAN", Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)), Field("INCLUDE", "Y"));
-			Send(Request(Agg("LOANMSGSRQV1", Agg("LOANSTMTTRNRQ", Field("TRNUID", NextTransactionId()),
-				Agg("LOANSTMTRQ", AccountFrom(), include, ((tf)this).QA() ? Field("INCTRANIMG", "Y") : null)))));
+			SendTransaction("LOANMSGSRQV1", "LOANSTMTTRNRQ",
+				Agg("LOANSTMTRQ", AccountFrom(), include, ((tf)this).QA() ? Field("INCTRANIMG", "Y") : null));
 		}
 
 		/// <summary>Asks the institution for the loan's closing information between StartDate and EndDate.</summary>
 		public void QI()
 		{
-			Send(Request(Agg("LOANMSGSRQV1", Agg("LOANSTMTENDTRNRQ", Field("TRNUID", NextTransactionId()),
-				Agg("LOANSTMTENDRQ", AccountFrom(), Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)))))));
+			SendTransaction("LOANMSGSRQV1", "LOANSTMTENDTRNRQ",
+				Agg("LOANSTMTENDRQ", AccountFrom(), Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate))));
 		}
 	}
 }

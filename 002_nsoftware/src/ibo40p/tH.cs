@@ -57,15 +57,11 @@ namespace ibo40p
 		/// </summary>
 		protected internal override void Read(OfxElement response)
 		{
-			OfxElement messages = response.Child(responseSet);
-			CheckStatus(messages);
-			OfxElement statement = messages == null ? null : messages.Find(statementRs);
-			OfxElement closingInfo = messages == null ? null : messages.Find(closingRs);
-			if (statement == null && closingInfo == null)
-				throw new ft(611, "The OFX data holds no " + statementRs + " statement.");
+			OfxElement statement, closingInfo;
+			Statement(response, responseSet, statementRs, closingRs, out statement, out closingInfo);
+			ReadAccount((statement ?? closingInfo).Child(accountFrom));
 			if (statement != null)
 			{
-				ReadAccount(statement.Child(accountFrom));
 				currencyCode = statement.Text("CURDEF");
 				OfxElement list = statement.Child("BANKTRANLIST");
 				if (list != null)
@@ -78,11 +74,8 @@ namespace ibo40p
 				availableBalance = Balance(statement, "AVAILBAL", out availableBalanceDate);
 			}
 			if (closingInfo != null)
-			{
-				if (statement == null) ReadAccount(closingInfo.Child(accountFrom));
 				foreach (OfxElement item in closingInfo.Children)
 					if (ibo40p.fs.U(item.Name, closing)) closings.I(item);
-			}
 		}
 
 		void ReadAccount(OfxElement account)
@@ -106,15 +99,15 @@ namespace ibo40p
 		public void Qv()
 		{
 			OfxElement include = Agg("INCTRAN", Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)), Field("INCLUDE", "Y"));
-			Send(Request(Agg(requestSet, Agg(statementRq.Replace("RQ", "TRNRQ"), Field("TRNUID", NextTransactionId()),
-				Agg(statementRq, AccountFrom(), include, ((tf)this).QA() ? Field("INCTRANIMG", "Y") : null)))));
+			SendTransaction(requestSet, statementRq.Replace("RQ", "TRNRQ"),
+				Agg(statementRq, AccountFrom(), include, ((tf)this).QA() ? Field("INCTRANIMG", "Y") : null));
 		}
 
 		/// <summary>Asks the institution for the account's closing information between StartDate and EndDate.</summary>
 		public new void QA()
 		{
-			Send(Request(Agg(requestSet, Agg(closingRq.Replace("RQ", "TRNRQ"), Field("TRNUID", NextTransactionId()),
-				Agg(closingRq, AccountFrom(), Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)))))));
+			SendTransaction(requestSet, closingRq.Replace("RQ", "TRNRQ"),
+				Agg(closingRq, AccountFrom(), Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate))));
 		}
 	}
 

@@ -64,12 +64,8 @@ namespace ibo40p
 
 		protected internal override void Read(OfxElement response)
 		{
-			OfxElement messages = response.Child("INVSTMTMSGSRSV1");
-			CheckStatus(messages);
-			OfxElement statement = messages == null ? null : messages.Find("INVSTMTRS");
-			OfxElement closingInfo = messages == null ? null : messages.Find("INVSTMTENDRS");
-			if (statement == null && closingInfo == null)
-				throw new ft(611, "The OFX data holds no INVSTMTRS statement.");
+			OfxElement statement, closingInfo;
+			Statement(response, "INVSTMTMSGSRSV1", "INVSTMTRS", "INVSTMTENDRS", out statement, out closingInfo);
 			OfxElement account = (statement ?? closingInfo).Child("INVACCTFROM");
 			if (account != null)
 			{
@@ -118,20 +114,20 @@ namespace ibo40p
 		/// <summary>Asks the broker for the statement, with the parts the Include settings select.</summary>
 		public void Qr()
 		{
-			Send(Request(Agg("INVSTMTMSGSRQV1", Agg("INVSTMTTRNRQ", Field("TRNUID", NextTransactionId()),
+			SendTransaction("INVSTMTMSGSRQV1", "INVSTMTTRNRQ",
 				Agg("INVSTMTRQ", AccountFrom(),
 					Agg("INCTRAN", Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)), Field("INCLUDE", YesNo(includeTransactions))),
 					Field("INCOO", YesNo(includeOpenOrders)),
 					Agg("INCPOS", Field("DTASOF", OfxReader.ToOfx(asOfDate)), Field("INCLUDE", YesNo(includePositions))),
 					Field("INCBAL", YesNo(includeBalances)),
-					((tf)this).QA() ? Field("INCTRANIMG", "Y") : null)))));
+					((tf)this).QA() ? Field("INCTRANIMG", "Y") : null));
 		}
 
 		/// <summary>Asks the broker for the account's closing information between StartDate and EndDate.</summary>
 		public void QC()
 		{
-			Send(Request(Agg("INVSTMTMSGSRQV1", Agg("INVSTMTENDTRNRQ", Field("TRNUID", NextTransactionId()),
-				Agg("INVSTMTENDRQ", AccountFrom(), Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)))))));
+			SendTransaction("INVSTMTMSGSRQV1", "INVSTMTENDTRNRQ",
+				Agg("INVSTMTENDRQ", AccountFrom(), Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate))));
 		}
 	}
 }

@@ -87,6 +87,20 @@ namespace ibo40p
 			throw new ft(code, "The server reported error " + status.Text("CODE") + (message.Length > 0 ? ": " + message : "."));
 		}
 
+		/// <summary>
+		/// The statement and the closing information in a response's message set, after the set's
+		/// status is checked; error 611 when it holds neither.
+		/// </summary>
+		protected internal static void Statement(OfxElement response, string set, string statementRs, string closingRs, out OfxElement statement, out OfxElement closingInfo)
+		{
+			OfxElement messages = response.Child(set);
+			CheckStatus(messages);
+			statement = messages == null ? null : messages.Find(statementRs);
+			closingInfo = messages == null ? null : messages.Find(closingRs);
+			if (statement == null && closingInfo == null)
+				throw new ft(611, "The OFX data holds no " + statementRs + " statement.");
+		}
+
 		/// <summary>The BALAMT of a balance aggregate of the statement, and its DTASOF as a date.</summary>
 		protected internal static string Balance(OfxElement statement, string name, out string date)
 		{
@@ -198,6 +212,12 @@ namespace ibo40p
 			all.AddRange(messageSets);
 			text.Append(Agg("OFX", all.ToArray()).ToText(xml));
 			return text.ToString();
+		}
+
+		/// <summary>Sends one transaction of a message set: the request in its wrapper, with a new TRNUID.</summary>
+		protected internal void SendTransaction(string set, string wrapper, OfxElement request)
+		{
+			Send(Request(Agg(set, Agg(wrapper, Field("TRNUID", NextTransactionId()), request))));
 		}
 
 		/// <summary>Posts a request to FIUrl and reads the institution's response.</summary>

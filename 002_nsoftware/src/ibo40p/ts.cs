@@ -5,7 +5,6 @@ namespace ibo40p
 	/// <summary>A payee (the OFX PAYEE aggregate, with its PAYEELSTID and PAYACCT when known).</summary>
 	internal class tC : OfxElement
 	{
-		internal tC() : base("PAYEE") { }
 		internal tC(OfxElement source) : base("PAYEE")
 		{
 			if (source != null) Children.AddRange(source.Children);
@@ -15,7 +14,6 @@ namespace ibo40p
 	/// <summary>A payment (the OFX PMTINFO aggregate, with its SRVRTID and status when known).</summary>
 	internal class tZ : OfxElement
 	{
-		internal tZ() : base("PMTINFO") { }
 		internal tZ(OfxElement source) : base("PMTINFO")
 		{
 			if (source != null) Children.AddRange(source.Children);
@@ -86,7 +84,7 @@ namespace ibo40p
 		/// <summary>Sends one bill payment transaction and returns its response aggregate.</summary>
 		OfxElement Transaction(string wrapper, OfxElement body, string responseName)
 		{
-			Send(Request(Agg("BILLPAYMSGSRQV1", Agg(wrapper, Field("TRNUID", NextTransactionId()), body))));
+			SendTransaction("BILLPAYMSGSRQV1", wrapper, body);
 			OfxElement found = ofx.Find(responseName);
 			if (found == null) throw new ft(616, "The response holds no " + responseName + ".");
 			return found;
