@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using JalraBex.IntegrationApp;
 using JalraBex.IntegrationApp.ImportCCCustomCSV;
+using JalraBex.IntegrationApp.ImportMasters;
 using Xunit;
 
 [Collection("stand-in")]
@@ -55,6 +56,18 @@ public class MainWindowTests
         ImportCCGenericCSV child = Assert.Single(main.MdiChildren.OfType<ImportCCGenericCSV>());
         Assert.Same(main, child.MdiParent);
         Assert.Equal("SiliconValleyMasterCard", child.CustomImportCreditCardFileFormat);
+        main.Hide();
+    }
+
+    [Fact]
+    public void ExpenseTypeConnectorItemOpensItsWindowForGP()
+    {
+        FrmMain main = SignInAndShow();
+        Global.Selection = 10;
+        Item(main, "importUsingConnectorsToolStripMenuItem1").PerformClick();
+        Application.DoEvents();
+        ImportExpenseTypes child = Assert.Single(main.MdiChildren.OfType<ImportExpenseTypes>());
+        Assert.Equal(ImportMethod.WebService, child.ImportEmployeeMethod);
         main.Hide();
     }
 }

@@ -128,8 +128,13 @@ public class MasterDataTests : IDisposable
             DataTable copy = Downloaded(form, "ValdeBex_Employees_Template_*");
             Assert.Equal(new[] { "None", "None", "Add", "None" }, copy.Rows.Cast<DataRow>().Select(r => r["ACTION"]));
             Assert.Contains("Email is required", Convert.ToString(copy.Rows[2]["Failed Reason"]));
-
+        }
+        // Managers assigned from a fresh load: the copy marks the rows whose only job succeeded done.
+        using (ImportEmployees form = new ImportEmployees())
+        {
+            DataGridView grid = Load(form, Data("employees.xlsx"), "BindDataGridWithEmployee");
             Assert.Equal(new[] { "Success", "Success", "Failed", "Failed" }, Send(form, grid, "BtnImportAssignUserMgr_Click", 18));
+            Assert.Equal(new[] { "None", "None", "Add", "Add" }, Downloaded(form, "ValdeBex_Employees_Template_*").Rows.Cast<DataRow>().Select(r => r["ACTION"]));
         }
         Assert.Equal("Nora", Store.Get(standIn.Store.Find("Users", "Email", "nora@valdebex.local"), "EmpFirstName"));
         Assert.Equal(new[] { "mary.jones@valdebex.local" }, Rows("Managers", "UserEmail", "omar@valdebex.local").Select(r => Store.Get(r, "ManagerEmail")));
@@ -157,7 +162,9 @@ public class MasterDataTests : IDisposable
             DataGridView grid = Load(form, Data("currency_rates.xlsx"));
             Assert.Equal(new[] { "Sucess", "Sucess", "" }, Send(form, grid, "btnImportEmployee_Click"));
         }
-        Assert.Equal(1.27m, Store.Dec(Rows("CurrencyRates", "FromCurrencyERPID", "GBP").Single(), "CurrencyRate"));
+        DataRow gbp = Rows("CurrencyRates", "FromCurrencyERPID", "GBP").Single();
+        Assert.Equal(1.27m, Store.Dec(gbp, "CurrencyRate"));
+        Assert.NotEqual(0, Store.Int(gbp, "CurrencyRateId"));
         Assert.Single(Rows("CurrencyRates", "FromCurrencyERPID", "CAD"));
     }
 
@@ -315,6 +322,8 @@ public class MasterDataTests : IDisposable
             s.ERPConnectionUrl = s.ERPConnectionUrl_Customer = s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = gp;
             s.ERPConnectionUrl_ProjectUser = s.ERPConnectionUrl_ProjectManager = s.ERPConnectionUrl_ExpenseType = gp;
             s.GPCostCategoryType_Project = s.GPCostCategoryType_ProjectTask = s.GPCostCategoryType_ProjectUser = s.GPCostCategoryType_ExpenseType = 2;
+            s.ImportBudgets_Project = s.ImportBudgets_ProjectTask = "True";
+            s.GPBudgetType_Project = s.GPBudgetType_ProjectTask = "User";
         });
         Global.Selection = 10;
         AddUser("e001@example.com", "E001");
@@ -330,7 +339,8 @@ public class MasterDataTests : IDisposable
         Assert.Equal(new[] { "Failed", "Success" }, Connector(new ImportExpenseTypes(), "btnImportExpenseType_Click"));
 
         Assert.Equal("Contoso Ltd", Store.Get(standIn.Store.Find("Customers", "CustomerERPId", "CUST002"), "CustomerName").Trim());
-        Assert.Superset(new HashSet<string> { "MEALS", "TRAVEL" }, new HashSet<string>(Rows("ProjectTasks", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ProjectTaskERPId").Trim())));
+        Assert.Equal("User", Store.Get(standIn.Store.Find("Projects", "ProjectERPId", "PRJ001"), "BudgetType"));
+        Assert.Superset(new HashSet<string> { "MEALS User", "TRAVEL User" }, new HashSet<string>(Rows("ProjectTasks", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ProjectTaskERPId").Trim() + " " + Store.Get(r, "BudgetType"))));
         Assert.Equal(new[] { "E001", "E002" }, Rows("ProjectUsers", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "UserCode").Trim()).OrderBy(c => c));
         Assert.Equal("MGR01", Store.Get(Rows("ProjectManagers", "ProjectERPId", "PRJ001").Single(), "ManagerCode").Trim());
         Assert.Equal(new[] { "MEALS" }, Rows("ProjectExpenseTypeMappings", "ProjectERPId", "PRJ001").Select(r => Store.Get(r, "ExpenseTypeERPId").Trim()));
@@ -370,12 +380,13 @@ public class MasterDataTests : IDisposable
     [Fact]
     public void ProjectsThroughGPeConnectWithTheirBudgets()
     {
-        GPeConnect(s => s.ImportBudgets_Project = "True", false, "Projects", "ProjectERPId", "PRJ001");
+        GPeConnect(s => { s.ImportBudgets_Project = "True"; s.GPBudgetType_Project = "User"; }, false, "Projects", "ProjectERPId", "PRJ001");
         if (standIn.Store.Find("Customers", "CustomerERPId", "CUST001") == null)
             standIn.Store.Add("Customers", null, "CustomerId", standIn.Store.NextId("Customers", "CustomerId"), "CustomerERPId", "CUST001");
         // PRJ002 is closed: no open budget rows of cost category type 2.
         Assert.Equal(new[] { "Success" }, Connector(new ImportProject("Customer", "Project")));
         Assert.Equal(350m, Store.Dec(standIn.Store.Find("Projects", "ProjectERPId", "PRJ001"), "BudgetAmount"));
+        Assert.Equal("User", Store.Get(standIn.Store.Find("Projects", "ProjectERPId", "PRJ001"), "BudgetType"));
     }
 
     [Fact]
@@ -418,7 +429,8 @@ public class MasterDataTests : IDisposable
     public void ConnectorImportsFromSLDatabase()
     {
         const string sl = "Server=127.0.0.1,5432;Database=sldb;User ID=erp;Password=erp";
-        Settings(s => s.ERPConnectionUrl = s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = sl);
+        // The keys the Settings window writes for SL.
+        Settings(s => s.ERPConnectionUrl_Project = s.ERPConnectionUrl_ProjectTask = sl);
         Global.Selection = 13;
 
         Assert.Equal(new[] { "Success", "Success" }, Connector(new ImportProject("Customer", "Project")));

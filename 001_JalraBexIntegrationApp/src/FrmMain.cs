@@ -963,14 +963,15 @@ namespace JalraBex.IntegrationApp
         }
 
         /// <summary>
-        /// The connector import of expense types only opens when Global.Selection is one of the
-        /// four iS values listed. For any other value the click does nothing and shows no message.
+        /// The connector import of expense types opens for the GP selections (whose cost categories
+        /// it imports) and the four iS values listed. For any other value the click does nothing
+        /// and shows no message.
         /// </summary>
         private void importUsingConnectorsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             try
             {
-                if (Global.Selection==(int)iS.Concur || Global.Selection == (int)iS.Oracle || Global.Selection == (int)iS.SAGEIntacct || Global.Selection == (int)iS.Sap)
+                if (Enum.IsDefined(typeof(ImportMasters.ERPSystem), Global.Selection) || Global.Selection==(int)iS.Concur || Global.Selection == (int)iS.Oracle || Global.Selection == (int)iS.SAGEIntacct || Global.Selection == (int)iS.Sap)
                 {
                     if (importExpenseTypes != null && !importExpenseTypes.IsDisposed)
                     {

@@ -905,8 +905,9 @@ namespace JalraBex.IntegrationApp
                         objConn.Open();
                         foreach (DataGridViewRow dr in DgvEmployeeImport.Rows)
                         {
-                            // Cell 5 is the CreateStatus column set by the employee import.
-                            if (Convert.ToString(dr.Cells[5].Value) == "Success" || Convert.ToString(dr.Cells[9].Value) == "Success")
+                            // Cell 5 is the CreateStatus column set by the employee import, cell
+                            // 10 the MgrAssignStatus set by the level-1 manager assignment.
+                            if (Convert.ToString(dr.Cells[5].Value) == "Success" || Convert.ToString(dr.Cells[10].Value) == "Success")
                             {
                                 // Rows that succeeded get ACTION rewritten to 'None' in the copy.
                                 // Both import routines skip rows whose Action is "None", so

@@ -139,8 +139,12 @@ namespace ValdeBexService
                 Store.Refuse(errors);
                 DataRow rate = Store.Rows("CurrencyRates").FirstOrDefault(r => Store.Same(Store.Get(r, "FromCurrencyERPID"), currencyrateToCreate.FromCurrencyERPID)
                     && Store.Same(Store.Get(r, "ToCurrencyERPID"), currencyrateToCreate.ToCurrencyERPID)
-                    && Store.To<TblCurrencyRateData>(r).FromDate == currencyrateToCreate.FromDate);
-                Store.Set(rate ?? Store.Add("CurrencyRates", null, "CurrencyRateId", Store.NextId("CurrencyRates", "CurrencyRateId")), currencyrateToCreate);
+                    && Store.To<TblCurrencyRateData>(r).FromDate == currencyrateToCreate.FromDate)
+                    ?? Store.Add("CurrencyRates", null, "CurrencyRateId", Store.NextId("CurrencyRates", "CurrencyRateId"));
+                // The row keeps the id the store gave it, not the one the program sends.
+                string id = Store.Get(rate, "CurrencyRateId");
+                Store.Set(rate, currencyrateToCreate);
+                Store.Set(rate, "CurrencyRateId", id);
                 return true;
             });
         }

@@ -1225,7 +1225,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             Proj.BudgetCurrencyRate = 1;
                             Proj.BudgetAmount = ProjectBudget;
                             Proj.BudgetConvertedAmount = ProjectBudget;
-                            Proj.BudgetType = psObj.GPBudgetType;
+                            Proj.BudgetType = psObj.GPBudgetType_Project;
                             if (Convert.ToBoolean(psObj.IgnoreStartEndDateWhileImporting_Project))
                             {
                                 Proj.BudgetPeriodStartDate = null;
@@ -2136,7 +2136,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             Proj.BudgetCurrencyRate = 1;
                             Proj.BudgetAmount = Convert.ToDecimal(!string.IsNullOrEmpty(myReader[6].ToString()) ? Convert.ToString(myReader[6].ToString()) : "");
                             Proj.BudgetConvertedAmount = Convert.ToDecimal(!string.IsNullOrEmpty(myReader[6].ToString()) ? Convert.ToString(myReader[6].ToString()) : "");
-                            Proj.BudgetType = psObj.GPBudgetType;
+                            Proj.BudgetType = psObj.GPBudgetType_Project;
                             if (Convert.ToBoolean(psObj.IgnoreStartEndDateWhileImporting_Project))
                             {
                                 Proj.BudgetPeriodStartDate = null;
@@ -2262,7 +2262,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 ProjectsTaskToCreate.BudgetCurrencyRate = 1;
                                 ProjectsTaskToCreate.BudgetAmount = Convert.ToDecimal(!string.IsNullOrEmpty(myReader[8].ToString()) ? Convert.ToString(myReader[8].ToString()) : "");
                                 ProjectsTaskToCreate.BudgetConvertedAmount = Convert.ToDecimal(!string.IsNullOrEmpty(myReader[8].ToString()) ? Convert.ToString(myReader[8].ToString()) : "");
-                                ProjectsTaskToCreate.BudgetType = psObj.GPBudgetType;
+                                ProjectsTaskToCreate.BudgetType = psObj.GPBudgetType_ProjectTask;
                                 if (Convert.ToBoolean(psObj.IgnoreStartEndDateWhileImporting_ProjectTask))
                                 {
                                     ProjectsTaskToCreate.BudgetPeriodStartDate = null;

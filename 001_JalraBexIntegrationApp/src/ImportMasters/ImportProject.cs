@@ -84,8 +84,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
 
         /// <summary>
         /// For web service imports, FileName is set to the source URL only so the non-empty check
-        /// in BindProjectsList passes. Selections that are neither NAV nor GP fall back to
-        /// ERPConnectionUrl.
+        /// in BindProjectsList passes. Selections that are neither NAV nor GP, SL included,
+        /// read ERPConnectionUrl_Project, which the Settings window writes for SL.
         /// </summary>
         private void BtnReset_Click(object sender, EventArgs e)
         {
@@ -108,7 +108,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                     FileName = objProjectSettings.ERPConnectionUrl_Project;
                 }
                 else
-                    FileName = objProjectSettings.ERPConnectionUrl;
+                    FileName = objProjectSettings.ERPConnectionUrl_Project;
                 BindProjectsList();
             }
 

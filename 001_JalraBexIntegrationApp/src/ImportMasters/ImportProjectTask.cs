@@ -151,8 +151,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
 
         /// <summary>
         /// In web-service mode, FileName must end up non-empty, or BindProjectsTasksList loads
-        /// nothing. Any selection outside the NAV and GP groups, SL included, falls back to
-        /// ERPConnectionUrl.
+        /// nothing. Any selection outside the NAV and GP groups, SL included, reads
+        /// ERPConnectionUrl_ProjectTask, which the Settings window writes for SL.
         /// </summary>
         private void BtnReset_Click(object sender, EventArgs e)
         {
@@ -176,7 +176,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                     FileName = _projectSettings.ERPConnectionUrl_ProjectTask;
                 }
                 else
-                    FileName = _projectSettings.ERPConnectionUrl;
+                    FileName = _projectSettings.ERPConnectionUrl_ProjectTask;
                 BindProjectsTasksList();
             }
         }
