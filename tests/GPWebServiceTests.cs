@@ -5,6 +5,7 @@
 // of its seed store; the invoices are then read back through the proxy.
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -122,6 +123,24 @@ public class GPWebServiceTests : IDisposable
         Assert.Equal(2, gp.GetPayablesInvoiceList(criteria, new GP2013.Context { OrganizationKey = new GP2013.CompanyKey { Id = 1 } }).Length);
         GP2013.PayablesInvoice second = gp.GetPayablesInvoiceByKey(new GP2013.PayablesDocumentKey { Id = "EXP-0102-0" }, new GP2013.Context { OrganizationKey = new GP2013.CompanyKey { Id = 1 } });
         Assert.Equal("V1002 86.25 000-6020-00", second.VendorKey.Id + " " + second.PurchasesAmount.Value + " " + second.Distributions[0].GLAccountKey.Id);
+    }
+
+    [Fact]
+    public void GP2013WebServices_TakeTheirAddressFromTheProgramsConfig()
+    {
+        // The tests' config is the program's App.config: its userSettings value is changed as a user changes it in JalraBex.IntegrationApp.exe.config.
+        System.Xml.XmlNode value = ((ClientSettingsSection)ConfigurationManager.GetSection("userSettings/" + typeof(ProjectSettings).FullName)).Settings.Get("ValdeBex_DynamicsGPService2013Legacy_DynamicsGP").Value.ValueXml;
+        value.InnerText = url;
+        try
+        {
+            new ProjectSettings().Reset();
+            ProjectSettings.Default.Reload();
+            Assert.Empty(new GP2013.DynamicsGP().GetPayablesInvoiceList(new GP2013.PayablesInvoiceCriteria { VendorId = new GP2013.LikeRestrictionOfString { Like = "V%" } }, new GP2013.Context { OrganizationKey = new GP2013.CompanyKey { Id = 1 } }));
+        }
+        finally
+        {
+            value.InnerText = "";
+        }
     }
 
     [Fact]
