@@ -152,12 +152,17 @@ public class ExportWindowTests : IDisposable
             .ToArray();
     }
 
-    /// <summary>Exports the ticked EXW reports through UploadProcess for the selection; returns each one's result.</summary>
-    private string[] ExportReports(int selection)
+    /// <summary>Exports the ticked EXW reports through UploadProcess for the selection, after a Reload if asked; returns each one's result.</summary>
+    private string[] ExportReports(int selection, bool reload = false)
     {
         Global.Selection = selection;
         using (UploadProcess form = new UploadProcess())
         {
+            if (reload)
+            {
+                form.Show();
+                Click(form, "BtnReset_Click");
+            }
             Run(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "BtnUpdateSelected_Click");
             return Results(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "Expenses", "HRDValdeBexRefNo", "HRDExpenseStatus");
         }
@@ -178,17 +183,44 @@ public class ExportWindowTests : IDisposable
 
     static readonly string[] BothTimesheetsExported = { "GT1501 Green Exported", "GT1502 Green Exported" };
 
+    /// <summary>GP eConnect settings and the EXW reports with GP accounts, each line then as fill leaves it.</summary>
+    private void GPeConnectReports(Action<DataRow> fill)
+    {
+        Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; });
+        Reports(r =>
+        {
+            GPAccount(r);
+            Set(r, "TRNCustomer", "C100|EXT", "TRNBusinessUnit", "NA", "TRNStateErp", "NA", "TRNCostCenter", "NA", "HRDUserGroup", "NA", "HRDUserTeam", "NA", "TRNBillableCode", "NA", "TRNBusinessActivityCode", "NA");
+            fill(r);
+        });
+    }
+
+    /// <summary>SL settings as a new user has them after a Reset (SL version and doc date left at their defaults) and the EXW reports in SL company 0010, each line then as fill leaves it.</summary>
+    private void SLReports(Action<DataRow> fill)
+    {
+        new SLEBSTests();
+        Save(s => s.GPCreatePayablesEntry = true);
+        Reports(r =>
+        {
+            GPAccount(r);
+            Set(r, "HRDUserCompanyId", "0010", "TRNCompany", "0010", "HRDUserCompanyConnectionString", SL, "TRNCompanyConnectionString", SL, "TRNCostCenter", "01-000-00", "TRNCompanyMiscField1", "", "TRNProject", "NA", "TRNProjectTask", "NA");
+            foreach (PropertyInfo p in typeof(ExpenseInfo).GetProperties().Where(p => p.PropertyType == typeof(string) && Store.Get(r, p.Name) == null))
+                Set(r, p.Name, "NA");
+            fill(r);
+        });
+    }
+
     // ---- one export per accounting system
 
     [Fact]
-    public void QuickBooks_PostsAJournalEntryPerReport()
+    public void QuickBooks_PostsAJournalEntryPerReport_AfterAReload()
     {
         new QuickBooksTests();
         Save(s => { s.HDRPostGL = true; s.TRNPostingAccountReim = "Employee Reimbursements"; s.QBClass = s.QBCustomer = s.QBBillable = s.QBTransactionDate = ""; });
         Reports(r => Set(r, "TRNSAPExpenseTypeID", Store.Get(r, "TRNExpenseType"), "TRNMethodID", "Employee Reimbursements",
             "HRDUserERPName", Store.Get(r, "HRDVendorNumber") == "V1001" ? "Alice Moreno" : "Ben Okafor", "HRDUserCompanyId", "", "HRDUserBusinessUnitId", "", "HRDCostCenterCode", "", "HRDProjectNumber", ""));
 
-        Assert.Equal(BothExported, ExportReports(1));
+        Assert.Equal(BothExported, ExportReports(1, true));
 
         Assert.Equal(new[] { "JournalEntry EXW-0101-1 310.40", "JournalEntry EXW-0101-2 420.00", "JournalEntry EXW-0102-1 86.25" },
             QuickBooksStandIn.CompanyFile.Load().Transactions.Select(t => t.Type + " " + t.RefNumber + " " + t.Lines.Last().Amount));
@@ -258,24 +290,24 @@ public class ExportWindowTests : IDisposable
     public void EBS_WritesAnOpenInterfaceInvoicePerReport()
     {
         new SLEBSTests();
-        Save(s => { s.serverName = "127.0.0.1:5432/EBSDB"; s.userName = "erp"; s.password = "erp"; s.source = "VALDEBEX"; });
+        Save(s => { s.serverName = "127.0.0.1:5432/EBSDB"; s.userName = "erp"; s.password = "erp"; });
+        using (MappingsEBS window = new MappingsEBS())
+        {
+            window.Show();
+            window.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.Equals("source")).Cells[1].Value = "VALDEBEX";
+            window.Controls.OfType<Button>().Single(b => b.Name == "BtnSave").PerformClick();
+        }
         Reports(r => Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "501-11" : "502", "TRNSAPExpenseTypeID", "13001", "HRDUserBusinessUnitId", "204"));
 
         Assert.Equal(BothExported, ExportReports(6));
 
-        Assert.Equal(new[] { "EXW-0101--1|501|730.40", "EXW-0102--1|502|86.25" }, SLEBSTests.Rows("ebsdb", "SELECT invoice_num, vendor_id, invoice_amount FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
+        Assert.Equal(new[] { "EXW-0101--1|501|730.40|VALDEBEX", "EXW-0102--1|502|86.25|VALDEBEX" }, SLEBSTests.Rows("ebsdb", "SELECT invoice_num, vendor_id, invoice_amount, source FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
     }
 
     [Fact]
     public void GPeConnect_PostsAPayablesInvoicePerReport_AndLogsEachResult()
     {
-        Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; });
-        Reports(r =>
-        {
-            GPAccount(r);
-            Set(r, "TRNCustomer", "C100|EXT", "TRNBusinessUnit", "NA", "TRNStateErp", "NA", "TRNCostCenter", "NA", "HRDUserGroup", "NA", "HRDUserTeam", "NA", "TRNBillableCode", "NA", "TRNBusinessActivityCode", "NA");
-        });
-
+        GPeConnectReports(r => { });
         SLEBSTests.Exec("gpdb", "DELETE FROM eConnect_Document WHERE DOCNUMBR LIKE 'EXW%'");
 
         Assert.Equal(BothExported, ExportReports(10));
@@ -287,15 +319,7 @@ public class ExportWindowTests : IDisposable
     [Fact]
     public void SL_PostsAVoucherPerReport()
     {
-        new SLEBSTests();
-        Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
-        Reports(r =>
-        {
-            GPAccount(r);
-            Set(r, "HRDUserCompanyId", "0010", "TRNCompany", "0010", "HRDUserCompanyConnectionString", SL, "TRNCompanyConnectionString", SL, "TRNCostCenter", "01-000-00", "TRNCompanyMiscField1", "", "TRNProject", "NA", "TRNProjectTask", "NA");
-            foreach (PropertyInfo p in typeof(ExpenseInfo).GetProperties().Where(p => p.PropertyType == typeof(string) && Store.Get(r, p.Name) == null))
-                Set(r, p.Name, "NA");
-        });
+        SLReports(r => { });
 
         Assert.Equal(BothExported, ExportReports(13));
 
@@ -375,17 +399,20 @@ public class ExportWindowTests : IDisposable
 
     // ---- validation
 
-    [Fact]
-    public void AReportThatFailsValidation_StaysUnexported_AndTheValidationLogSaysWhy()
+    [Theory]
+    [InlineData(10, "EXW-0102-0\tV9999")]
+    [InlineData(13, "EXW-0102 - Invalid vendor V9999")]
+    public void AReportThatFailsValidation_StaysUnexported_AndTheValidationLogSaysWhy(int selection, string logged)
     {
-        Save(s => { s.ERPConnectionUrl = s.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = GPCompany; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; });
-        Reports(r =>
+        Action<DataRow> unknownVendor = r =>
         {
-            GPAccount(r);
-            Set(r, "TRNCustomer", "C100|EXT", "TRNBusinessUnit", "NA", "TRNStateErp", "NA", "TRNCostCenter", "NA", "HRDUserGroup", "NA", "HRDUserTeam", "NA", "TRNBillableCode", "NA", "TRNBusinessActivityCode", "NA");
             if (Store.Get(r, "HRDValdeBexRefNo") == "EXW-0102")
                 Set(r, "HRDVendorNumber", "V9999");
-        });
+        };
+        if (selection == 10)
+            GPeConnectReports(unknownVendor);
+        else
+            SLReports(unknownVendor);
         // The window validates every report it lists: the seed's own reports are kept out of it.
         foreach (DataRow seed in standIn.Store.Rows("Expenses").Where(r => Store.Get(r, "HRDValdeBexRefNo").StartsWith("EXP")))
         {
@@ -393,7 +420,7 @@ public class ExportWindowTests : IDisposable
             standIn.Store.Set(seed, "HRDExpenseStatusId", 1);
             restore.Add(() => standIn.Store.Set(seed, "HRDExpenseStatusId", status));
         }
-        Global.Selection = 10;
+        Global.Selection = selection;
         using (UploadProcess form = new UploadProcess())
         {
             form.Show();
@@ -414,9 +441,9 @@ public class ExportWindowTests : IDisposable
             Click(form, "BtnValidate_Click");
             Assert.Equal("1 1", counts);
             Assert.False(Field<bool>(form, "IsAllExpesnesValid"));
-            Assert.Contains("EXW-0102-0\tV9999", File.ReadAllText(Global.GetDefaultLogDirectoryPath() + @"\IntegrationApp_ExpenseReportValidationLogs.log"));
+            Assert.Contains(logged, File.ReadAllText(Global.GetDefaultLogDirectoryPath() + @"\IntegrationApp_ExpenseReportValidationLogs.log"));
         }
 
-        Assert.Equal(new[] { "EXW-0101 Green Exported", "EXW-0102 Red Manager Approved" }, ExportReports(10));
+        Assert.Equal(new[] { "EXW-0101 Green Exported", "EXW-0102 Red Manager Approved" }, ExportReports(selection));
     }
 }

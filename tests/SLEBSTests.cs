@@ -28,7 +28,6 @@ namespace JalraBex.IntegrationApp.Tests
             Exec("ebsdb", "TRUNCATE AP_INVOICE_LINES_INTERFACE, AP_INVOICES_INTERFACE");
             ProjectSettings settings = new ProjectSettings();
             settings.Reset();
-            settings.docDate = "Default";
             settings.SLBatchLedgerId = "0000000000";
             settings.SLBatchGLPostOpt = "D";
             settings.SLBatchNbrCycle = "0";
@@ -147,7 +146,7 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.False(unknown.DynamicsSLProcessSingleExpense(new List<ExpenseInfo> { Line("ER3001", "V9999", "6010", 10m) }, Memo, true));
             Assert.True(known.DynamicsSLProcessSingleExpense(new List<ExpenseInfo> { Line("ER3002", "V1001", "6010", 10m) }, Memo, true));
 
-            Assert.Equal("ER3001 - Vendor V9999 does not exist or is not active.", unknown.ValidationErrors.Single());
+            Assert.Equal("ER3001 - Invalid vendor V9999: does not exist or is not active.", unknown.ValidationErrors.Single());
             Assert.Empty(known.ValidationErrors);
             Assert.Empty(Rows("sldb", "SELECT 1 FROM APDoc"));
         }

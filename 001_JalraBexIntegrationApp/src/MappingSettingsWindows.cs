@@ -153,7 +153,7 @@ namespace JalraBex.IntegrationApp
     /// <summary>Oracle EBS open interface (selection 6).</summary>
     public class MappingsEBS : MappingSettingsWindow
     {
-        public MappingsEBS() : base("EBS Settings", "serverName", "userName", "password", "SortedDescriptionList")
+        public MappingsEBS() : base("EBS Settings", "serverName", "userName", "password", "source", "SortedDescriptionList")
         {
         }
     }

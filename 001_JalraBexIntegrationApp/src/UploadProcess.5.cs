@@ -286,11 +286,11 @@ namespace JalraBex.IntegrationApp
                     lstexp.Add(exp);
                 }
 
-                // Columns are generated when DataSource is set, before AutoGenerateColumns is
-                // turned off. Every name looked up below must match an existing column. A missing
-                // one returns null, and the next access throws into the general handler.
+                // Columns are generated each time DataSource is set, Reload included. Every name
+                // looked up below must match an existing column. A missing one returns null, and
+                // the next access throws into the general handler.
+                DgvExpenseApproved.AutoGenerateColumns = true;
                 DgvExpenseApproved.DataSource = lstexp.ToList();
-                DgvExpenseApproved.AutoGenerateColumns = false;
                 // Hide every generated column first, then show only the ones listed below.
                 foreach (DataGridViewColumn col in DgvExpenseApproved.Columns)
                 {

@@ -46,25 +46,26 @@ CREATE TABLE PJLABDET (docnbr char(10) NOT NULL REFERENCES PJLABHDR, linenbr int
   day4_hr numeric, day5_hr numeric, day6_hr numeric, day7_hr numeric, total_hrs numeric, billable char(1), ld_note varchar(254),
   pe_date timestamp, PRIMARY KEY (docnbr, linenbr));
 
--- Checks of the validation procedures; returns '' when every value is known and active.
+-- Checks of the validation procedures; returns '' when every value is known and active, else each
+-- problem as "Invalid ...", the word the validation log lists a record by.
 CREATE FUNCTION sl_check_inputs(p_ref varchar, p_vend bpchar, p_acct bpchar, p_proj bpchar, p_task bpchar, p_sub bpchar)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE msg varchar := '';
 BEGIN
   IF p_vend IS NOT NULL AND NOT EXISTS (SELECT 1 FROM Vendor v WHERE v.VendId = p_vend AND v.Status = 'A') THEN
-    msg := msg || 'Vendor ' || trim(p_vend) || ' does not exist or is not active. ';
+    msg := msg || 'Invalid vendor ' || trim(p_vend) || ': does not exist or is not active. ';
   END IF;
   IF NOT EXISTS (SELECT 1 FROM Account a WHERE a.Acct = p_acct AND a.Active = 1) THEN
-    msg := msg || 'Account ' || coalesce(trim(p_acct), '') || ' does not exist or is not active. ';
+    msg := msg || 'Invalid account ' || coalesce(trim(p_acct), '') || ': does not exist or is not active. ';
   END IF;
   IF trim(p_proj) <> '' AND NOT EXISTS (SELECT 1 FROM PJPROJ p WHERE p.project = p_proj AND p.status_pa = 'A') THEN
-    msg := msg || 'Project ' || trim(p_proj) || ' does not exist or is not active. ';
+    msg := msg || 'Invalid project ' || trim(p_proj) || ': does not exist or is not active. ';
   END IF;
   IF trim(p_task) <> '' AND NOT EXISTS (SELECT 1 FROM PJPENT t WHERE t.project = p_proj AND t.pjt_entity = p_task AND t.status_pa = 'A') THEN
-    msg := msg || 'Task ' || trim(p_task) || ' does not exist or is not active on project ' || coalesce(trim(p_proj), '') || '. ';
+    msg := msg || 'Invalid task ' || trim(p_task) || ': does not exist or is not active on project ' || coalesce(trim(p_proj), '') || '. ';
   END IF;
   IF trim(p_sub) <> '' AND NOT EXISTS (SELECT 1 FROM SubAcct s WHERE s.Sub = p_sub AND s.Active = 1) THEN
-    msg := msg || 'Subaccount ' || trim(p_sub) || ' does not exist or is not active. ';
+    msg := msg || 'Invalid subaccount ' || trim(p_sub) || ': does not exist or is not active. ';
   END IF;
   RETURN CASE WHEN msg = '' THEN '' ELSE coalesce(p_ref, '') || ' - ' || trim(msg) END;
 END $$;

@@ -186,7 +186,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Default")]
         public string docDate {
             get {
                 return ((string)(this["docDate"]));
@@ -2694,7 +2694,7 @@ namespace JalraBex.IntegrationApp.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("2011")]
         public string SLVersion {
             get {
                 return ((string)(this["SLVersion"]));
