@@ -18,7 +18,7 @@ using ValdeBexService;
 using Xunit;
 
 [Collection("stand-in")]
-public class MasterDataTests : IDisposable
+public partial class MasterDataTests : IDisposable
 {
     private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
     private readonly StandInFixture standIn;

@@ -165,7 +165,7 @@ namespace JalraBex.IntegrationApp
                             // date therefore leaves the picker on its default.
                             if (Settings.ImportDataModifiedAfter_Customer != DateTime.MinValue)
                             {
-                                dtDateModifiedAfter.Text = Convert.ToString(Settings.ImportDataModifiedAfter_Customer);
+                                dtDateModifiedAfter.Value = Settings.ImportDataModifiedAfter_Customer;
                             }
                             if (Settings.ImportCustomerUserName.ToString() != null && Settings.ImportCustomerUserName.ToString().Trim().Length > 0) connectionUserName.Text = Settings.ImportCustomerUserName.ToString();
                             if (Settings.ImportCustomerPassword.ToString() != null && Settings.ImportCustomerPassword.ToString().Trim().Length > 0) connectionPassword.Text = Settings.ImportCustomerPassword.ToString();
@@ -174,7 +174,7 @@ namespace JalraBex.IntegrationApp
                         case "Project":
                             if (Settings.ImportDataModifiedAfter_Project != DateTime.MinValue)
                             {
-                                dtDateModifiedAfter.Text = Convert.ToString(Settings.ImportDataModifiedAfter_Project);
+                                dtDateModifiedAfter.Value = Settings.ImportDataModifiedAfter_Project;
                             }
                             if (Settings.ImportProjectUserName.ToString() != null && Settings.ImportProjectUserName.ToString().Trim().Length > 0) connectionUserName.Text = Settings.ImportProjectUserName.ToString();
                             if (Settings.ImportProjectPassword.ToString() != null && Settings.ImportProjectPassword.ToString().Trim().Length > 0) connectionPassword.Text = Settings.ImportProjectPassword.ToString();
@@ -185,7 +185,7 @@ namespace JalraBex.IntegrationApp
                         case "Project Task":
                             if (Settings.ImportDataModifiedAfter_ProjectTask != DateTime.MinValue)
                             {
-                                dtDateModifiedAfter.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ProjectTask);
+                                dtDateModifiedAfter.Value = Settings.ImportDataModifiedAfter_ProjectTask;
                             }
                             if (Settings.ImportProjectTaskUserName.ToString() != null && Settings.ImportProjectTaskUserName.ToString().Trim().Length > 0) connectionUserName.Text = Settings.ImportProjectTaskUserName.ToString();
                             if (Settings.ImportProjectTaskPassword.ToString() != null && Settings.ImportProjectTaskPassword.ToString().Trim().Length > 0) connectionPassword.Text = Settings.ImportProjectTaskPassword.ToString();
@@ -201,7 +201,7 @@ namespace JalraBex.IntegrationApp
                         case "Project Manager":
                             if (Settings.ImportDataModifiedAfter_ProjectManager != DateTime.MinValue)
                             {
-                                dtDateModifiedAfter.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ProjectManager);
+                                dtDateModifiedAfter.Value = Settings.ImportDataModifiedAfter_ProjectManager;
                             }
                             if (Settings.ImportProjectManagerUserName.ToString() != null && Settings.ImportProjectManagerUserName.ToString().Trim().Length > 0) connectionUserName.Text = Settings.ImportProjectManagerUserName.ToString();
                             if (Settings.ImportProjectManagerPassword.ToString() != null && Settings.ImportProjectManagerPassword.ToString().Trim().Length > 0) connectionPassword.Text = Settings.ImportProjectManagerPassword.ToString();
@@ -292,7 +292,7 @@ namespace JalraBex.IntegrationApp
                         case "Customer":
                             if (Settings.ImportDataModifiedAfter_Customer != DateTime.MinValue)
                             {
-                                dtDateModifiedAfterGP.Text = Convert.ToString(Settings.ImportDataModifiedAfter_Customer);
+                                dtDateModifiedAfterGP.Value = Settings.ImportDataModifiedAfter_Customer;
                             }
                             if (Convert.ToBoolean(Settings.chkGPConnectToDB_Customer)) chkGPConnectToDB.Checked = true; else chkGPConnectToDB.Checked = false;
                             break;
@@ -303,17 +303,12 @@ namespace JalraBex.IntegrationApp
                             cmbConcatenateProjectCodeToDescription.Visible = true;
                             if (Settings.ImportDataModifiedAfter_Project != DateTime.MinValue)
                             {
-                                dtDateModifiedAfterGP.Text = Convert.ToString(Settings.ImportDataModifiedAfter_Project);
+                                dtDateModifiedAfterGP.Value = Settings.ImportDataModifiedAfter_Project;
                             }
                             if (Convert.ToBoolean(Settings.chkGPConnectToDB_Project)) chkGPConnectToDB.Checked = true; else chkGPConnectToDB.Checked = false;
                             if (Settings.ConcatenateJobCodeToJobDescription.ToString() != null && Settings.ConcatenateJobCodeToJobDescription.ToString().Trim().Length > 0) cmbConcatenateProjectCodeToDescription.Text = Settings.ConcatenateJobCodeToJobDescription.ToString();
                             if (Convert.ToBoolean(Settings.ImportBudgets_Project)) ImportBudgets.Checked = true; else ImportBudgets.Checked = false;
                             if (Settings.GPBudgetType_Project.ToString() != null && Settings.GPBudgetType_Project.ToString().Trim().Length > 0) cmbBudgetType.Text = Settings.GPBudgetType_Project.ToString();
-                            if (Settings.GPBudgetType_Project != null)
-                            {
-                                cmbBudgetType.SelectedItem = Settings.GPBudgetType_Project;
-                            }
-                            if (Settings.GPCostCategoryType_Project.ToString() != null && Settings.GPCostCategoryType_Project.ToString().Trim().Length > 0) cmbCostCategoryType.SelectedItem = Settings.GPCostCategoryType_Project.ToString();
                             if (Convert.ToBoolean(Settings.IgnoreStartEndDateWhileImporting_Project)) chkIsIgnoreDateGP.Checked = true; else chkIsIgnoreDateGP.Checked = false;
                             if (Convert.ToBoolean(Settings.IgnoreCustomersWhileImportingProjects)) chkIsIgnoreCustomers.Checked = true; else chkIsIgnoreCustomers.Checked = false;
                             if (Convert.ToBoolean(Settings.chkIsMapProjectCodeToDesc)) chkIsMapProjectCodeToDescGP.Checked = true; else chkIsMapProjectCodeToDescGP.Checked = false;
@@ -336,17 +331,12 @@ namespace JalraBex.IntegrationApp
                             chkIsMapCostCategoryIdToDescGP.Location = new System.Drawing.Point(358, 144);
                             if (Settings.ImportDataModifiedAfter_ProjectTask != DateTime.MinValue)
                             {
-                                dtDateModifiedAfterGP.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ProjectTask);
+                                dtDateModifiedAfterGP.Value = Settings.ImportDataModifiedAfter_ProjectTask;
                             }
                             if (Convert.ToBoolean(Settings.chkGPConnectToDB_ProjectTask)) chkGPConnectToDB.Checked = true; else chkGPConnectToDB.Checked = false;
                             if (Settings.ConcatenateJobTaskCodeToJobTaskDescription.ToString() != null && Settings.ConcatenateJobTaskCodeToJobTaskDescription.ToString().Trim().Length > 0) cmbConcatenateProjectTaskCodeToDescription.Text = Settings.ConcatenateJobTaskCodeToJobTaskDescription.ToString();
                             if (Convert.ToBoolean(Settings.ImportBudgets_ProjectTask)) ImportBudgets.Checked = true; else ImportBudgets.Checked = false;
                             if (Settings.GPBudgetType_ProjectTask.ToString() != null && Settings.GPBudgetType_ProjectTask.ToString().Trim().Length > 0) cmbBudgetType.Text = Settings.GPBudgetType_ProjectTask.ToString();
-                            if (Settings.GPCostCategoryType_ProjectTask != 0)
-                            {
-                                cmbBudgetType.SelectedItem = Settings.GPCostCategoryType_ProjectTask;
-                            }
-                            if (Settings.GPCostCategoryType_ProjectTask.ToString() != null && Settings.GPCostCategoryType_ProjectTask.ToString().Trim().Length > 0) cmbCostCategoryType.SelectedItem = Settings.GPCostCategoryType_ProjectTask.ToString();
                             if (Convert.ToBoolean(Settings.IgnoreStartEndDateWhileImporting_ProjectTask)) chkIsIgnoreDateGP.Checked = true; else chkIsIgnoreDateGP.Checked = false;
                             if (Convert.ToBoolean(Settings.chkIsMapCostCategoryCodeToDesc)) chkIsMapCostCategoryIdToDescGP.Checked = true; else chkIsMapCostCategoryIdToDescGP.Checked = false;
                             if (Settings.GPCostCategoryType_ProjectTask != 0)
@@ -357,10 +347,9 @@ namespace JalraBex.IntegrationApp
                         case "Project User":
                             if (Settings.ImportDataModifiedAfter_ProjectUser != DateTime.MinValue)
                             {
-                                dtDateModifiedAfterGP.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ProjectUser);
+                                dtDateModifiedAfterGP.Value = Settings.ImportDataModifiedAfter_ProjectUser;
                             }
                             if (Convert.ToBoolean(Settings.chkGPConnectToDB_ProjectUser)) chkGPConnectToDB.Checked = true; else chkGPConnectToDB.Checked = false;
-                            if (Settings.GPCostCategoryType_ProjectUser.ToString() != null && Settings.GPCostCategoryType_ProjectUser.ToString().Trim().Length > 0) cmbCostCategoryType.SelectedItem = Settings.GPCostCategoryType_ProjectUser.ToString();
                             if (Settings.GPCostCategoryType_ProjectUser != 0)
                             {
                                 cmbCostCategoryType.SelectedValue = Settings.GPCostCategoryType_ProjectUser;
@@ -369,17 +358,16 @@ namespace JalraBex.IntegrationApp
                         case "Project Manager":
                             if (Settings.ImportDataModifiedAfter_ProjectManager != DateTime.MinValue)
                             {
-                                dtDateModifiedAfterGP.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ProjectManager);
+                                dtDateModifiedAfterGP.Value = Settings.ImportDataModifiedAfter_ProjectManager;
                             }
                             if (Convert.ToBoolean(Settings.chkGPConnectToDB_ProjectManager)) chkGPConnectToDB.Checked = true; else chkGPConnectToDB.Checked = false;
                             break;
                         case "Expense Type":
                             if (Settings.ImportDataModifiedAfter_ExpenseType != DateTime.MinValue)
                             {
-                                dtDateModifiedAfterGP.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ExpenseType);
+                                dtDateModifiedAfterGP.Value = Settings.ImportDataModifiedAfter_ExpenseType;
                             }
                             if (Convert.ToBoolean(Settings.chkGPConnectToDB_ExpenseType)) chkGPConnectToDB.Checked = true; else chkGPConnectToDB.Checked = false;
-                            if (Settings.GPCostCategoryType_ExpenseType.ToString() != null && Settings.GPCostCategoryType_ExpenseType.ToString().Trim().Length > 0) cmbCostCategoryType.SelectedItem = Settings.GPCostCategoryType_ExpenseType.ToString();
                             if (Settings.GPCostCategoryType_ExpenseType != 0)
                             {
                                 cmbCostCategoryType.SelectedValue = Settings.GPCostCategoryType_ExpenseType;
@@ -437,7 +425,7 @@ namespace JalraBex.IntegrationApp
                         if (Convert.ToBoolean(Settings.IgnoreStartEndDateWhileImporting_Project)) chkIsIgnoreDateSL.Checked = true; else chkIsIgnoreDateSL.Checked = false;
                         if (Settings.ImportDataModifiedAfter_Project != DateTime.MinValue)
                         {
-                            dtDateModifiedAfterSL.Text = Convert.ToString(Settings.ImportDataModifiedAfter_Project);
+                            dtDateModifiedAfterSL.Value = Settings.ImportDataModifiedAfter_Project;
                         }
                         lblConcatenateProjectCodeToDescriptionSL.Visible = true;
                         cmbConcatenateProjectCodeToDescriptionSL.Visible = true;
@@ -448,7 +436,7 @@ namespace JalraBex.IntegrationApp
                         if (Convert.ToBoolean(Settings.IgnoreStartEndDateWhileImporting_ProjectTask)) chkIsIgnoreDateSL.Checked = true; else chkIsIgnoreDateSL.Checked = false;
                         if (Settings.ImportDataModifiedAfter_ProjectTask != DateTime.MinValue)
                         {
-                            dtDateModifiedAfterSL.Text = Convert.ToString(Settings.ImportDataModifiedAfter_ProjectTask);
+                            dtDateModifiedAfterSL.Value = Settings.ImportDataModifiedAfter_ProjectTask;
                         }
                         lblConcatenateProjectTaskCodeToDescriptionSL.Visible = true;
                         cmbConcatenateProjectTaskCodeToDescriptionSL.Visible = true;
