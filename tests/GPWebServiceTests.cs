@@ -128,9 +128,11 @@ public class GPWebServiceTests : IDisposable
     [Fact]
     public void GP2013WebServices_TakeTheirAddressFromTheProgramsConfig()
     {
-        // The tests' config is the program's App.config: its userSettings value is changed as a user changes it in JalraBex.IntegrationApp.exe.config.
-        System.Xml.XmlNode value = ((ClientSettingsSection)ConfigurationManager.GetSection("userSettings/" + typeof(ProjectSettings).FullName)).Settings.Get("ValdeBex_DynamicsGPService2013Legacy_DynamicsGP").Value.ValueXml;
-        value.InnerText = url;
+        // The tests' config is the program's App.config: its userSettings value is changed in the file, as a user changes it in JalraBex.IntegrationApp.exe.config.
+        string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, saved = File.ReadAllText(file);
+        System.Xml.Linq.XDocument config = System.Xml.Linq.XDocument.Parse(saved);
+        config.Descendants("setting").Single(s => (string)s.Attribute("name") == "ValdeBex_DynamicsGPService2013Legacy_DynamicsGP").Element("value").Value = url;
+        config.Save(file);
         try
         {
             new ProjectSettings().Reset();
@@ -139,7 +141,7 @@ public class GPWebServiceTests : IDisposable
         }
         finally
         {
-            value.InnerText = "";
+            File.WriteAllText(file, saved);
         }
     }
 

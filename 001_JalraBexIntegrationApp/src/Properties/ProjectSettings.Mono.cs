@@ -3,13 +3,15 @@
 // Reading one value when the settings are made lets the mapping windows' Settings.Reset() clear
 // them before they save, and Save() writes each setting's value as it reads, as it does on .NET.
 // Mono passes the program's config userSettings on to the user level without their values, so its
-// provider reads the coded default there: the program's config values are made the defaults first.
+// provider reads the coded default there: the program's config values are made the defaults first,
+// read from the config file itself (once a SOAP proxy is made, Mono's ConfigurationManager.GetSection
+// goes through System.Web, which cannot map a settings section).
 namespace JalraBex.IntegrationApp.Properties {
     
     public sealed partial class ProjectSettings {
         
         public ProjectSettings() {
-            global::System.Configuration.ClientSettingsSection config = (global::System.Configuration.ClientSettingsSection)global::System.Configuration.ConfigurationManager.GetSection("userSettings/" + this.GetType().FullName);
+            global::System.Configuration.ClientSettingsSection config = (global::System.Configuration.ClientSettingsSection)global::System.Configuration.ConfigurationManager.OpenExeConfiguration(global::System.Configuration.ConfigurationUserLevel.None).GetSection("userSettings/" + this.GetType().FullName);
             foreach (global::System.Configuration.SettingElement element in config.Settings) {
                 this.Properties[element.Name].DefaultValue = element.Value.ValueXml.InnerText;
             }
