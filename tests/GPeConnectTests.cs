@@ -3,7 +3,6 @@
 // reports and timesheets of the expense service stand-in; the documents are then read back from
 // the GP database stand-in (gpdb, table eConnect_Document, kept by stubs/eConnect).
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Xml.Linq;
 using JalraBex.IntegrationApp;
@@ -64,10 +63,7 @@ public class GPeConnectTests
     /// <summary>The GP database stand-in, on the server that the ErpDatabaseServer setting names.</summary>
     static NpgsqlConnection Gp()
     {
-        string[] server = ConfigurationManager.AppSettings["ErpDatabaseServer"].Split(',');
-        NpgsqlConnection connection = new NpgsqlConnection("Host=" + server[0] + ";Port=" + server[1] + ";Database=gpdb;Username=erp;Password=erp");
-        connection.Open();
-        return connection;
+        return JalraBex.IntegrationApp.Tests.SLEBSTests.Open("gpdb");
     }
 
     static int LastDocument()

@@ -306,7 +306,9 @@ public class QuickBooksTests
     public void AReportWithAnAccountTheCompanyLacksIsNotExported(string uploadClass)
     {
         ExpenseInfo[] bad = { Line("EXP-3001", "Alice Moreno", "2024-03-07", 75.00m, "Entertainment", "Employee Reimbursements", false, "Blue Note") };
-        long logged = new FileInfo(Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log")).Length;
+        // A log that no earlier test has written yet holds nothing.
+        FileInfo file = new FileInfo(Path.Combine(Global.GetDefaultLogDirectoryPath(), "IntegrationAppLogs.log"));
+        long logged = file.Exists ? file.Length : 0;
 
         Assert.Equal(new[] { true, false }, Export(uploadClass, Setting(s => { }), Fields, Ben, bad));
 

@@ -38,25 +38,28 @@ namespace JalraBex.IntegrationApp.Tests
             settings.Save();
         }
 
+        /// <summary>An ERP database stand-in, on the server that the ErpDatabaseServer setting names (as the program's SQL runs).</summary>
+        internal static NpgsqlConnection Open(string db)
+        {
+            string[] server = System.Configuration.ConfigurationManager.AppSettings["ErpDatabaseServer"].Split(',');
+            var conn = new NpgsqlConnection("Host=" + server[0] + ";Port=" + server[1] + ";Username=erp;Password=erp;Database=" + db);
+            conn.Open();
+            return conn;
+        }
+
         internal static void Exec(string db, string sql)
         {
-            using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
-            {
-                conn.Open();
+            using (var conn = Open(db))
                 new NpgsqlCommand(sql, conn).ExecuteNonQuery();
-            }
         }
 
         internal static List<string> Rows(string db, string sql)
         {
             var rows = new List<string>();
-            using (var conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Username=erp;Password=erp;Database=" + db))
-            {
-                conn.Open();
-                using (var reader = new NpgsqlCommand(sql, conn).ExecuteReader())
-                    while (reader.Read())
-                        rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader[i], System.Globalization.CultureInfo.InvariantCulture).Trim())));
-            }
+            using (var conn = Open(db))
+            using (var reader = new NpgsqlCommand(sql, conn).ExecuteReader())
+                while (reader.Read())
+                    rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader[i], System.Globalization.CultureInfo.InvariantCulture).Trim())));
             return rows;
         }
 
