@@ -243,15 +243,15 @@ public class ExportWindowTests : IDisposable
             ServiceSetting("IntegrationGroupByField", "BusinessPurpose");
             Reports(r =>
             {
-                Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "E0001001" : "E0001002", "TRNProject", "NA", "TRNProjectTask", "NA", "TRNCustomer", "NA", "TRNBPPurpose", "Client visit");
+                Set(r, "TRNProject", "NA", "TRNProjectTask", "NA", "TRNCustomer", "NA", "TRNBPPurpose", "Client visit");
                 if (Store.Get(r, "TRNExpenseType") == "Lodging")
                     Set(r, "TRNNotReimbursable", "true", "TRNMethodID", "AMEX");
             });
 
             Assert.Equal(BothExported, ExportReports(3));
 
-            // The lines keep the seed's expense-type ERP ids as their G/L accounts.
-            Assert.Equal(new[] { "Client visit AMEX HOTEL 310.40", "EXW-0101-0 E0001001 AIR 420.00", "EXW-0102-0 E0001002 MEALS 86.25" },
+            // The seed's vendors, and its expense-type ERP ids as the lines' G/L accounts.
+            Assert.Equal(new[] { "Client visit AMEX HOTEL 310.40", "EXW-0101-0 V1001 AIR 420.00", "EXW-0102-0 V1002 MEALS 86.25" },
                 (from i in nav.Records("PurchaseHeader") let line = i.Element("PurchLines").Elements().Single()
                  select (string)i.Element("Vendor_Invoice_No") + " " + (string)i.Element("Buy_from_Vendor_No") + " " + (string)line.Element("No") + " " + (string)line.Element("Direct_Unit_Cost")).OrderBy(i => i));
         }
