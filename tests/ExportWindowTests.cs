@@ -216,7 +216,7 @@ public class ExportWindowTests : IDisposable
     public void QuickBooks_PostsAJournalEntryPerReport_AfterAReload()
     {
         new QuickBooksTests();
-        Save(s => { s.TRNPostingAccountReim = "Employee Reimbursements"; s.QBClass = s.QBCustomer = s.QBBillable = s.QBTransactionDate = ""; });
+        Save(s => s.TRNPostingAccountReim = "Employee Reimbursements");
         Reports(r => Set(r, "TRNSAPExpenseTypeID", Store.Get(r, "TRNExpenseType"), "TRNMethodID", "Employee Reimbursements",
             "HRDUserERPName", Store.Get(r, "HRDVendorNumber") == "V1001" ? "Alice Moreno" : "Ben Okafor", "HRDUserCompanyId", "", "HRDUserBusinessUnitId", "", "HRDCostCenterCode", "", "HRDProjectNumber", ""));
 
