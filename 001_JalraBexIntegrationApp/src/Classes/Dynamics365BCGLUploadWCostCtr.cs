@@ -388,8 +388,7 @@ namespace JalraBex.IntegrationApp.Classes
             string memoFields = null;
 
             // When any other amount is enabled, amount 1 is left in the line amount if its label
-            // is missing or multiplied by amount. Amounts 2 to 4 are always deducted. When none
-            // are enabled, all four are deducted, but only if at least one is positive.
+            // is missing or multiplied by amount. Amounts 2 to 4 are deducted when enabled.
             if (NAVEnableOtherAmt1 || NAVEnableOtherAmt2 || NAVEnableOtherAmt3 || NAVEnableOtherAmt4)
             {
                 if (configLabel1 != null && (configLabel1.USRIsMultipledByAmount == null || configLabel1.USRIsMultipledByAmount == false))
@@ -399,26 +398,16 @@ namespace JalraBex.IntegrationApp.Classes
                     // is subtracted. Example: other amount 10 at rate 1.2345 gives 12.345, which
                     // rounds to 12.34 under the default to-even rounding.
                     if (expense.TRNIsMileage != null && expense.TRNIsMileage == true)
-                        transAmount = transAmount - (decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount1), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4), 2));
+                        transAmount = transAmount - ((NAVEnableOtherAmt1 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount1), 2) : 0m) + (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2), 2) : 0m) + (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3), 2) : 0m) + (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4), 2) : 0m));
                     else
-                        transAmount = transAmount - (decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount1 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4 * expense.TRNExchangeRate), 2));
+                        transAmount = transAmount - ((NAVEnableOtherAmt1 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount1 * expense.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2 * expense.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3 * expense.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4 * expense.TRNExchangeRate), 2) : 0m));
                 }
                 else
                 {
                     if (expense.TRNIsMileage != null && expense.TRNIsMileage == true)
-                        transAmount = transAmount - (decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4), 2));
+                        transAmount = transAmount - ((NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2), 2) : 0m) + (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3), 2) : 0m) + (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4), 2) : 0m));
                     else
-                        transAmount = transAmount - (decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4 * expense.TRNExchangeRate), 2));
-                }
-            }
-            else
-            {
-                if (expense.TRNOtherAmount1 > 0 || expense.TRNOtherAmount2 > 0 || expense.TRNOtherAmount3 > 0 || expense.TRNOtherAmount4 > 0)
-                {
-                    if (expense.TRNIsMileage != null && expense.TRNIsMileage == true)
-                        transAmount = transAmount - (decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount1), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4), 2));
-                    else
-                        transAmount = transAmount - (decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount1 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3 * expense.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4 * expense.TRNExchangeRate), 2));
+                        transAmount = transAmount - ((NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount2 * expense.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount3 * expense.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expense.TRNOtherAmount4 * expense.TRNExchangeRate), 2) : 0m));
                 }
             }
             string CostCenterCode = "";
@@ -1112,7 +1101,7 @@ namespace JalraBex.IntegrationApp.Classes
                 }
                 else
                 {
-                    if (expense.TRNMethodID.Equals("NA") &&(string.IsNullOrEmpty(setting.DYN365BalAcctType) && !string.IsNullOrEmpty(setting.DYN365BalAcctNo)))
+                    if (expense.TRNMethodID.Equals("NA") &&(!string.IsNullOrEmpty(setting.DYN365BalAcctType) && !string.IsNullOrEmpty(setting.DYN365BalAcctNo)))
                     {
                         switch (setting.DYN365BalAcctType)
                         {
