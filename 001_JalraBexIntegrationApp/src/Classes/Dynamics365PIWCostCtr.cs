@@ -83,6 +83,7 @@ namespace JalraBex.IntegrationApp.Classes
         {
             try
             {
+                success = true;
                 //get the List of fields for which its Memo needed to build
                 var memoFlds = Listsettings.FindAll(p => p.QuickBookField == "Memo Fields");
 
@@ -336,7 +337,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 // rate. Each split amount is rounded to 2 places before it is
                                 // subtracted, so the expense line and the tax lines add back up to
                                 // the USD amount.
-                                amount = amount - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount1), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4), 2));
+                                amount = amount - (NAVEnableOtherAmt1 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount1), 2) : 0m) - (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2), 2) : 0m) - (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3), 2) : 0m) - (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4), 2) : 0m);
                                 OtherAmount1 += Convert.ToDecimal(expItem.TRNOtherAmount1);
                                 OtherAmount2 += Convert.ToDecimal(expItem.TRNOtherAmount2);
                                 OtherAmount3 += Convert.ToDecimal(expItem.TRNOtherAmount3);
@@ -347,7 +348,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 // Non-mileage other amounts are converted with the item's exchange
                                 // rate. For example, 10.00 at rate 1.25 gives 12.50. That amount
                                 // is taken off the expense line and becomes the tax line.
-                                amount = amount - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount1) * Convert.ToDecimal(expItem.TRNExchangeRate), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2) * Convert.ToDecimal(expItem.TRNExchangeRate), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3) * Convert.ToDecimal(expItem.TRNExchangeRate), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4) * Convert.ToDecimal(expItem.TRNExchangeRate), 2));
+                                amount = amount - (NAVEnableOtherAmt1 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount1) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m) - (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m) - (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m) - (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m);
                                 OtherAmount1 += decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount1) * Convert.ToDecimal(expItem.TRNExchangeRate), 2);
                                 OtherAmount2 += decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2) * Convert.ToDecimal(expItem.TRNExchangeRate), 2);
                                 OtherAmount3 += decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3) * Convert.ToDecimal(expItem.TRNExchangeRate), 2);
@@ -385,14 +386,14 @@ namespace JalraBex.IntegrationApp.Classes
                         {
                             if (expItem.TRNIsMileage == true)
                             {
-                                amount = amount - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4), 2));
+                                amount = amount - (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2), 2) : 0m) - (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3), 2) : 0m) - (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4), 2) : 0m);
                                 OtherAmount2 += Convert.ToDecimal(expItem.TRNOtherAmount2);
                                 OtherAmount3 += Convert.ToDecimal(expItem.TRNOtherAmount3);
                                 OtherAmount4 += Convert.ToDecimal(expItem.TRNOtherAmount4);
                             }
                             else
                             {
-                                amount = amount - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2) * Convert.ToDecimal(expItem.TRNExchangeRate), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3) * Convert.ToDecimal(expItem.TRNExchangeRate), 2)) - (decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4) * Convert.ToDecimal(expItem.TRNExchangeRate), 2));
+                                amount = amount - (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m) - (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m) - (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4) * Convert.ToDecimal(expItem.TRNExchangeRate), 2) : 0m);
                                 OtherAmount2 += decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount2) * Convert.ToDecimal(expItem.TRNExchangeRate), 2);
                                 OtherAmount3 += decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount3) * Convert.ToDecimal(expItem.TRNExchangeRate), 2);
                                 OtherAmount4 += decimal.Round(Convert.ToDecimal(expItem.TRNOtherAmount4) * Convert.ToDecimal(expItem.TRNExchangeRate), 2);
@@ -1528,7 +1529,7 @@ namespace JalraBex.IntegrationApp.Classes
                     invLine.Direct_Unit_CostSpecified = true;
                     // Job number is sent only when the setting names "Project" and the item has a
                     // project. A null project is sent as an empty string.
-                    if (NAVEnableJobNo == true && jobno.Contains("Project") && !expItem.TRNProject.Equals("NA"))
+                    if (NAVEnableJobNo == true && jobno.Contains("Project") && !"NA".Equals(expItem.TRNProject))
                         invLine.Job_No = expItem.TRNProject == null ? "" : expItem.TRNProject;
 
                     if (NAVEnableJobTask == true && jobtask.Contains("Project Task") && !expItem.TRNProjectTask.Equals("NA"))
@@ -1565,7 +1566,7 @@ namespace JalraBex.IntegrationApp.Classes
                             invLine.QuantitySpecified = true;
                             invLine.Direct_Unit_Cost = decimal.Round(OtherAmount1, 2);
                             invLine.Direct_Unit_CostSpecified = true;
-                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !expItem.TRNProject.Equals("NA"))
+                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !"NA".Equals(expItem.TRNProject))
                                 invLine.Job_No = expItem.TRNProject == null ? "" : expItem.TRNProject;
 
                             if (NAVEnableJobTask == true && jobtask.Contains("Project Task") && !expItem.TRNProjectTask.Equals("NA"))
@@ -1603,7 +1604,7 @@ namespace JalraBex.IntegrationApp.Classes
                             invLine.QuantitySpecified = true;
                             invLine.Direct_Unit_Cost = decimal.Round(OtherAmount2, 2);
                             invLine.Direct_Unit_CostSpecified = true;
-                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !expItem.TRNProject.Equals("NA"))
+                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !"NA".Equals(expItem.TRNProject))
                                 invLine.Job_No = expItem.TRNProject == null ? "" : expItem.TRNProject;
 
                             if (NAVEnableJobTask == true && jobtask.Contains("Project Task") && !expItem.TRNProjectTask.Equals("NA"))
@@ -1638,7 +1639,7 @@ namespace JalraBex.IntegrationApp.Classes
                             invLine.QuantitySpecified = true;
                             invLine.Direct_Unit_Cost = decimal.Round(OtherAmount3, 2);
                             invLine.Direct_Unit_CostSpecified = true;
-                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !expItem.TRNProject.Equals("NA"))
+                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !"NA".Equals(expItem.TRNProject))
                                 invLine.Job_No = expItem.TRNProject == null ? "" : expItem.TRNProject;
 
                             if (NAVEnableJobTask == true && jobtask.Contains("Project Task") && !expItem.TRNProjectTask.Equals("NA"))
@@ -1673,7 +1674,7 @@ namespace JalraBex.IntegrationApp.Classes
                             invLine.QuantitySpecified = true;
                             invLine.Direct_Unit_Cost = decimal.Round(OtherAmount4, 2);
                             invLine.Direct_Unit_CostSpecified = true;
-                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !expItem.TRNProject.Equals("NA"))
+                            if (NAVEnableJobNo == true && jobno.Contains("Project") && !"NA".Equals(expItem.TRNProject))
                                 invLine.Job_No = expItem.TRNProject == null ? "" : expItem.TRNProject;
 
                             if (NAVEnableJobTask == true && jobtask.Contains("Project Task") && !expItem.TRNProjectTask.Equals("NA"))
