@@ -39,8 +39,7 @@ namespace JalraBex.IntegrationApp.Classes
                 DateTimeFormatInfo provider = new CultureInfo("en-US").DateTimeFormat;
                 string ERPId = "";
                 // Reads entry 0 before the try body can do anything else, so an empty list throws
-                // here; the catch then indexes entry 0 again and that second exception escapes the
-                // method.
+                // here and the catch reports the failure.
                 ERPId = timesheet[0].ERPId;
                 // Value on a null StartDate throws InvalidOperationException, which lands in the
                 // catch and turns the whole upload into a failure.
@@ -232,9 +231,10 @@ namespace JalraBex.IntegrationApp.Classes
                 exLog.Severity = System.Diagnostics.TraceEventType.Critical;
                 // The log carries the full exception text, including the stack trace, and names
                 // the timesheet by its first entry's header id.
-                exLog.Message = "Exception while processing Timesheet GT " + timesheet[0].TimesheetHeaderId.ToString() + " Exception Message - " + Ex.ToString() + "";
+                string headerId = timesheet.Count > 0 ? timesheet[0].TimesheetHeaderId.ToString() : "";
+                exLog.Message = "Exception while processing Timesheet GT " + headerId + " Exception Message - " + Ex.ToString() + "";
                 exLog.EventId = 102;
-                exLog.Title = "Exception while processing Timesheet GT " + timesheet[0].TimesheetHeaderId.ToString();
+                exLog.Title = "Exception while processing Timesheet GT " + headerId;
                 exLog.Priority = 1;
                 Logger.Write(exLog);
             }
