@@ -492,7 +492,7 @@ namespace JalraBex.IntegrationApp.Classes
                     log.Priority = 1;
                     Logger.Write(log);
                     weekErrorMessage = "Error in execution";
-                    return IsWeekExist;
+                    return true;
                 }
                 finally
                 {
@@ -610,7 +610,7 @@ namespace JalraBex.IntegrationApp.Classes
                     log.Priority = 1;
                     Logger.Write(log);
                     ErrorMessage = "Error in execution";
-                    return IsErrorOccur;
+                    return true;
                 }
                 finally
                 {
