@@ -162,6 +162,17 @@ public class GPWebServiceTests : IDisposable
     }
 
     [Fact]
+    public void GP2013Validation_UnreachableGPFailsTheReport()
+    {
+        var report = ApprovedReports().Single(r => r[0].HRDValdeBexRefNo == "EXP-0102");
+        ProjectSettings.Default.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP = "http://127.0.0.1:" + StandInFixture.FreePort() + "/DynamicsGPWebServices/DynamicsGPService.asmx";
+
+        var validation = new GP2013PayablesInvoiceUpload();
+        Assert.False(validation.GPProcessSingleExpense(report, Memo, new List<ConfigurationLabelInfo>(), true));
+        Assert.Equal(new[] { "VENDOR_ERROR#EXP-0102-0#V1002", "GLCODE_ERROR#EXP-0102-0#86.25#000-6020-00", "GLCODE_ERROR#EXP-0102-0#86.25#000-2010-00" }, validation.ValidationErrors);
+    }
+
+    [Fact]
     public void WebServiceValidation_UnknownVendorCarriesTheBatch_AndTheReportIsInvalid()
     {
         var report = ApprovedReports().Single(r => r[0].HRDValdeBexRefNo == "EXP-0102");

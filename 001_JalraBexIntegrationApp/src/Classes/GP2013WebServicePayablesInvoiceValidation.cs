@@ -72,14 +72,14 @@ namespace JalraBex.IntegrationApp.Classes
             }
             catch (Exception ex)
             {
-                // Only GP's "Business object not found." message is recorded as a vendor error.
-                // Any other exception is treated as a pass.
+                // GP's "Business object not found." message and any other exception are both
+                // recorded as a vendor error.
                 if (ex.Message != null && ex.Message == "Business object not found.")
                 {
                     ValidationErrors.Add("VENDOR_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + key.Id);
                 }
                 else
-                    success = true;
+                    ValidationErrors.Add("VENDOR_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + key.Id);
             }
 
             return success;
@@ -106,7 +106,7 @@ namespace JalraBex.IntegrationApp.Classes
 
                         // This assumes the lookup returns at least one summary. An empty result
                         // throws an index exception, and that exception falls into the "other
-                        // error" branch and is treated as a pass.
+                        // error" branch and is recorded as a GL code error.
                         GLPostingAccountSummary[] glPostingSummaries = GpService.GetGLPostingAccountList(glPostingAccCriteria, GpContext);
 
                         if (key.Id.ToString() == APGLAccount)
@@ -149,7 +149,10 @@ namespace JalraBex.IntegrationApp.Classes
                         ValidationErrors.Add("GLCODE_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + creditAmount.Value.ToString() + "#" + pd.GLAccountKey.Id);
                 }
                 else
-                    success = true;
+                {
+                    MoneyAmount otherAmount = ((MoneyAmount)pd.DebitAmount).Value > 0 ? (MoneyAmount)pd.DebitAmount : (MoneyAmount)pd.CreditAmount;
+                    ValidationErrors.Add("GLCODE_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + otherAmount.Value.ToString() + "#" + pd.GLAccountKey.Id);
+                }
             }
             return success;
 
