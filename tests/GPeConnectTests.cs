@@ -222,6 +222,14 @@ public class GPeConnectTests
         Assert.Equal(account, GPAccountSegmentFormatter.FormatAccount(template, fromUser, fromTransaction, Segments()));
     }
 
+    [Fact]
+    public void SegmentFormatter_LeavesASubstitutedValueAsItIs()
+    {
+        ExpenseInfo expense = Segments();
+        expense.HRDUserCompanyId = "GLOBAL";
+        Assert.Equal("GLOBAL-6010", GPAccountSegmentFormatter.FormatAccount("HCC-GL", false, true, expense));
+    }
+
     [Theory]
     [InlineData("PROJ-TASK", "P100")]
     [InlineData("CUST-HDEPT-TCC", "C100-200")]

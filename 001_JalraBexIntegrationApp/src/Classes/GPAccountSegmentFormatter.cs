@@ -23,17 +23,18 @@ namespace JalraBex.IntegrationApp.Classes
                 isRH = true;
                 account = account.Remove((account.Length - 3));
             }
+            List<string> held = new List<string>();
             if (GPGetGLInfoFromUser)
             {
                 // Plain substring replacement, so the order matters. "CC" and "BU" run before
                 // longer codes, and any code that contains them, such as "HCC", would be partly
                 // rewritten. "DEPT" also runs before "HDEPT" or "TDEPT".
-                account = account.Replace("CC", expense.HRDUserCompanyId);
-                account = account.Replace("BU", expense.HRDUserBusinessUnitId);
-                account = account.Replace("GL", expense.TRNSAPExpenseTypeID);
-                account = account.Replace("DEPT", expense.HRDCostCenterCode);
-                account = account.Replace("HUG", expense.HRDUserGroup);
-                account = account.Replace("HTEAM", expense.HRDUserTeam);
+                account = account.Replace("CC", Hold(held, expense.HRDUserCompanyId));
+                account = account.Replace("BU", Hold(held, expense.HRDUserBusinessUnitId));
+                account = account.Replace("GL", Hold(held, expense.TRNSAPExpenseTypeID));
+                account = account.Replace("DEPT", Hold(held, expense.HRDCostCenterCode));
+                account = account.Replace("HUG", Hold(held, expense.HRDUserGroup));
+                account = account.Replace("HTEAM", Hold(held, expense.HRDUserTeam));
 
             }
             else if (GPGetGLInfoFromTranx)
@@ -43,28 +44,29 @@ namespace JalraBex.IntegrationApp.Classes
                 // The order is chosen so longer codes are replaced before their substrings:
                 // TCC/HCC before CC, TBU/HBU before BU, TDEPT/HDEPT separately. Empty or "NA"
                 // values remove the code. A null value throws.
-                if (!(expense.TRNCompany.Equals("NA")) && expense.TRNCompany.Trim().Length > 0) account = account.Replace("TCC", expense.TRNCompany); else account = account.Replace("TCC", "");
-                if (!(expense.HRDUserCompanyId.Equals("NA")) && expense.HRDUserCompanyId.Trim().Length > 0) account = account.Replace("HCC", expense.HRDUserCompanyId); else account = account.Replace("HCC", "");
+                if (!(expense.TRNCompany.Equals("NA")) && expense.TRNCompany.Trim().Length > 0) account = account.Replace("TCC", Hold(held, expense.TRNCompany)); else account = account.Replace("TCC", "");
+                if (!(expense.HRDUserCompanyId.Equals("NA")) && expense.HRDUserCompanyId.Trim().Length > 0) account = account.Replace("HCC", Hold(held, expense.HRDUserCompanyId)); else account = account.Replace("HCC", "");
                 // "CC" is only removed when it is a whole hyphen-delimited segment of the original
                 // template. Otherwise any leftover "CC" stays in place.
-                if (!(expense.TRNCountryID.Equals("NA")) && expense.TRNCountryID.Trim().Length > 0) account = account.Replace("CC", expense.TRNCountryID); else if (Array.IndexOf(arr, "CC") > -1) account = account.Replace("CC", "");
-                if (!(expense.TRNBusinessUnit.Equals("NA")) && expense.TRNBusinessUnit.Trim().Length > 0) account = account.Replace("TBU", expense.TRNBusinessUnit); else account = account.Replace("TBU", "");
-                if (!(expense.HRDUserBusinessUnitId.Equals("NA")) && expense.HRDUserBusinessUnitId.Trim().Length > 0) account = account.Replace("HBU", expense.HRDUserBusinessUnitId); else account = account.Replace("HBU", "");
-                if (!(expense.TRNStateErp.Equals("NA")) && expense.TRNStateErp.Trim().Length > 0) account = account.Replace("BU", expense.TRNStateErp); else account = account.Replace("BU", "");
-                if (!(expense.TRNSAPExpenseTypeID.Equals("NA")) && expense.TRNSAPExpenseTypeID.Trim().Length > 0) account = account.Replace("GL", expense.TRNSAPExpenseTypeID); else account = account.Replace("GL", "");
-                if (!(expense.TRNCostCenter.Equals("NA")) && expense.TRNCostCenter.Trim().Length > 0) account = account.Replace("TDEPT", expense.TRNCostCenter); else account = account.Replace("TDEPT", "");
-                if (!(expense.HRDCostCenterCode.Equals("NA")) && expense.HRDCostCenterCode.Trim().Length > 0) account = account.Replace("HDEPT", expense.HRDCostCenterCode); else account = account.Replace("HDEPT", "");
-                if (!(expense.HRDUserGroup.Equals("NA")) && expense.HRDUserGroup.Trim().Length > 0) account = account.Replace("HUG", expense.HRDUserGroup); else account = account.Replace("HUG", "");
-                if (!(expense.HRDUserTeam.Equals("NA")) && expense.HRDUserTeam.Trim().Length > 0) account = account.Replace("HTEAM", expense.HRDUserTeam); else account = account.Replace("HTEAM", "");
-                if (!(expense.TRNCustomer.Equals("NA")) && expense.TRNCustomer.Trim().Length > 0) account = account.Replace("CUST", expense.TRNCustomer); else account = account.Replace("CUST", "");
-                if (!(expense.TRNProject.Equals("NA")) && expense.TRNProject.Trim().Length > 0) account = account.Replace("PROJ", expense.TRNProject); else account = account.Replace("PROJ", "");
-                if (!(expense.TRNProjectTask.Equals("NA")) && expense.TRNProjectTask.Trim().Length > 0) account = account.Replace("TASK", expense.TRNProjectTask); else account = account.Replace("TASK", "");
-                if (!(expense.TRNBillableCode.Equals("NA")) && expense.TRNBillableCode.Trim().Length > 0) account = account.Replace("BILL", expense.TRNBillableCode); else account = account.Replace("BILL", "");
+                if (!(expense.TRNCountryID.Equals("NA")) && expense.TRNCountryID.Trim().Length > 0) account = account.Replace("CC", Hold(held, expense.TRNCountryID)); else if (Array.IndexOf(arr, "CC") > -1) account = account.Replace("CC", "");
+                if (!(expense.TRNBusinessUnit.Equals("NA")) && expense.TRNBusinessUnit.Trim().Length > 0) account = account.Replace("TBU", Hold(held, expense.TRNBusinessUnit)); else account = account.Replace("TBU", "");
+                if (!(expense.HRDUserBusinessUnitId.Equals("NA")) && expense.HRDUserBusinessUnitId.Trim().Length > 0) account = account.Replace("HBU", Hold(held, expense.HRDUserBusinessUnitId)); else account = account.Replace("HBU", "");
+                if (!(expense.TRNStateErp.Equals("NA")) && expense.TRNStateErp.Trim().Length > 0) account = account.Replace("BU", Hold(held, expense.TRNStateErp)); else account = account.Replace("BU", "");
+                if (!(expense.TRNSAPExpenseTypeID.Equals("NA")) && expense.TRNSAPExpenseTypeID.Trim().Length > 0) account = account.Replace("GL", Hold(held, expense.TRNSAPExpenseTypeID)); else account = account.Replace("GL", "");
+                if (!(expense.TRNCostCenter.Equals("NA")) && expense.TRNCostCenter.Trim().Length > 0) account = account.Replace("TDEPT", Hold(held, expense.TRNCostCenter)); else account = account.Replace("TDEPT", "");
+                if (!(expense.HRDCostCenterCode.Equals("NA")) && expense.HRDCostCenterCode.Trim().Length > 0) account = account.Replace("HDEPT", Hold(held, expense.HRDCostCenterCode)); else account = account.Replace("HDEPT", "");
+                if (!(expense.HRDUserGroup.Equals("NA")) && expense.HRDUserGroup.Trim().Length > 0) account = account.Replace("HUG", Hold(held, expense.HRDUserGroup)); else account = account.Replace("HUG", "");
+                if (!(expense.HRDUserTeam.Equals("NA")) && expense.HRDUserTeam.Trim().Length > 0) account = account.Replace("HTEAM", Hold(held, expense.HRDUserTeam)); else account = account.Replace("HTEAM", "");
+                if (!(expense.TRNCustomer.Equals("NA")) && expense.TRNCustomer.Trim().Length > 0) account = account.Replace("CUST", Hold(held, expense.TRNCustomer)); else account = account.Replace("CUST", "");
+                if (!(expense.TRNProject.Equals("NA")) && expense.TRNProject.Trim().Length > 0) account = account.Replace("PROJ", Hold(held, expense.TRNProject)); else account = account.Replace("PROJ", "");
+                if (!(expense.TRNProjectTask.Equals("NA")) && expense.TRNProjectTask.Trim().Length > 0) account = account.Replace("TASK", Hold(held, expense.TRNProjectTask)); else account = account.Replace("TASK", "");
+                if (!(expense.TRNBillableCode.Equals("NA")) && expense.TRNBillableCode.Trim().Length > 0) account = account.Replace("BILL", Hold(held, expense.TRNBillableCode)); else account = account.Replace("BILL", "");
                 // "TBA" is matched as a whole word, so a value substituted earlier that contains
                 // "TBA" inside it is left alone.
                 String regex = "\\bTBA\\b";
                 if (!(expense.TRNBusinessActivityCode.Equals("NA")) && expense.TRNBusinessActivityCode.Trim().Length > 0) account = Regex.Replace(account, regex, expense.TRNBusinessActivityCode); else account = Regex.Replace(account, regex, "");
             }
+            for (int i = 0; i < held.Count; i++) account = account.Replace("\u0001" + i + "\u0002", held[i]);
 
             // Removed segments leave repeated hyphens. For example, "TCC--GL" collapses to
             // "TCC-GL", and "a---b" becomes "a-b".
@@ -78,6 +80,12 @@ namespace JalraBex.IntegrationApp.Classes
 
 
             return account;
+        }
+
+        internal static string Hold(List<string> held, string value)
+        {
+            held.Add(value);
+            return "\u0001" + (held.Count - 1) + "\u0002";
         }
     }
 }
