@@ -13,24 +13,25 @@ namespace JalraBex.IntegrationApp.Classes
     {
         public static string GetAccountValue(string accountKey, ExpenseInfo expense)
         {
-            if (!(expense.TRNCompany.Equals("NA")) && expense.TRNCompany.Trim().Length > 0) accountKey = accountKey.Replace("TCC", expense.TRNCompany); else accountKey = accountKey.Replace("TCC", "");
-            if (!(expense.HRDUserCompanyId.Equals("NA")) && expense.HRDUserCompanyId.Trim().Length > 0) accountKey = accountKey.Replace("HCC", expense.HRDUserCompanyId); else accountKey = accountKey.Replace("HCC", "");
-            if (!(expense.TRNBusinessUnit.Equals("NA")) && expense.TRNBusinessUnit.Trim().Length > 0) accountKey = accountKey.Replace("TBU", expense.TRNBusinessUnit); else accountKey = accountKey.Replace("TBU", "");
-            if (!(expense.HRDUserBusinessUnitId.Equals("NA")) && expense.HRDUserBusinessUnitId.Trim().Length > 0) accountKey = accountKey.Replace("HBU", expense.HRDUserBusinessUnitId); else accountKey = accountKey.Replace("HBU", "");
-            // This runs after TBU and HBU have already been replaced. A substituted value that
-            // contains "BU" would still be rewritten here.
-            if (!(expense.TRNStateErp.Equals("NA")) && expense.TRNStateErp.Trim().Length > 0) accountKey = accountKey.Replace("BU", expense.TRNStateErp); else accountKey = accountKey.Replace("BU", "");
-            if (!(expense.TRNCostCenter.Equals("NA")) && expense.TRNCostCenter.Trim().Length > 0) accountKey = accountKey.Replace("TDEPT", expense.TRNCostCenter); else accountKey = accountKey.Replace("TDEPT", "");
-            if (!(expense.HRDCostCenterCode.Equals("NA")) && expense.HRDCostCenterCode.Trim().Length > 0) accountKey = accountKey.Replace("HDEPT", expense.HRDCostCenterCode); else accountKey = accountKey.Replace("HDEPT", "");
-            if (!(expense.HRDUserGroup.Equals("NA")) && expense.HRDUserGroup.Trim().Length > 0) accountKey = accountKey.Replace("HUG", expense.HRDUserGroup); else accountKey = accountKey.Replace("HUG", "");
-            if (!(expense.HRDUserTeam.Equals("NA")) && expense.HRDUserTeam.Trim().Length > 0) accountKey = accountKey.Replace("HTEAM", expense.HRDUserTeam); else accountKey = accountKey.Replace("HTEAM", "");
-            if (!(expense.TRNCustomer.Equals("NA")) && expense.TRNCustomer.Trim().Length > 0) accountKey = accountKey.Replace("CUST", expense.TRNCustomer); else accountKey = accountKey.Replace("CUST", "");
-            if (!(expense.TRNProject.Equals("NA")) && expense.TRNProject.Trim().Length > 0) accountKey = accountKey.Replace("PROJ", expense.TRNProject); else accountKey = accountKey.Replace("PROJ", "");
-            if (!(expense.TRNProjectTask.Equals("NA")) && expense.TRNProjectTask.Trim().Length > 0) accountKey = accountKey.Replace("TASK", expense.TRNProjectTask); else accountKey = accountKey.Replace("TASK", "");
-            if (!(expense.TRNBillableCode.Equals("NA")) && expense.TRNBillableCode.Trim().Length > 0) accountKey = accountKey.Replace("BILL", expense.TRNBillableCode); else accountKey = accountKey.Replace("BILL", "");
-            // TBA is replaced last, so values substituted earlier that contain "TBA" are also
+            if (!(expense.TRNCompany.Equals("NA")) && expense.TRNCompany.Trim().Length > 0) accountKey = accountKey.Replace("TCC", Guard(expense.TRNCompany)); else accountKey = accountKey.Replace("TCC", "");
+            if (!(expense.HRDUserCompanyId.Equals("NA")) && expense.HRDUserCompanyId.Trim().Length > 0) accountKey = accountKey.Replace("HCC", Guard(expense.HRDUserCompanyId)); else accountKey = accountKey.Replace("HCC", "");
+            if (!(expense.TRNBusinessUnit.Equals("NA")) && expense.TRNBusinessUnit.Trim().Length > 0) accountKey = accountKey.Replace("TBU", Guard(expense.TRNBusinessUnit)); else accountKey = accountKey.Replace("TBU", "");
+            if (!(expense.HRDUserBusinessUnitId.Equals("NA")) && expense.HRDUserBusinessUnitId.Trim().Length > 0) accountKey = accountKey.Replace("HBU", Guard(expense.HRDUserBusinessUnitId)); else accountKey = accountKey.Replace("HBU", "");
+            // This runs after TBU and HBU have already been replaced. Substituted values are
+            // guarded, so only "BU" in the key itself is replaced here.
+            if (!(expense.TRNStateErp.Equals("NA")) && expense.TRNStateErp.Trim().Length > 0) accountKey = accountKey.Replace("BU", Guard(expense.TRNStateErp)); else accountKey = accountKey.Replace("BU", "");
+            if (!(expense.TRNCostCenter.Equals("NA")) && expense.TRNCostCenter.Trim().Length > 0) accountKey = accountKey.Replace("TDEPT", Guard(expense.TRNCostCenter)); else accountKey = accountKey.Replace("TDEPT", "");
+            if (!(expense.HRDCostCenterCode.Equals("NA")) && expense.HRDCostCenterCode.Trim().Length > 0) accountKey = accountKey.Replace("HDEPT", Guard(expense.HRDCostCenterCode)); else accountKey = accountKey.Replace("HDEPT", "");
+            if (!(expense.HRDUserGroup.Equals("NA")) && expense.HRDUserGroup.Trim().Length > 0) accountKey = accountKey.Replace("HUG", Guard(expense.HRDUserGroup)); else accountKey = accountKey.Replace("HUG", "");
+            if (!(expense.HRDUserTeam.Equals("NA")) && expense.HRDUserTeam.Trim().Length > 0) accountKey = accountKey.Replace("HTEAM", Guard(expense.HRDUserTeam)); else accountKey = accountKey.Replace("HTEAM", "");
+            if (!(expense.TRNCustomer.Equals("NA")) && expense.TRNCustomer.Trim().Length > 0) accountKey = accountKey.Replace("CUST", Guard(expense.TRNCustomer)); else accountKey = accountKey.Replace("CUST", "");
+            if (!(expense.TRNProject.Equals("NA")) && expense.TRNProject.Trim().Length > 0) accountKey = accountKey.Replace("PROJ", Guard(expense.TRNProject)); else accountKey = accountKey.Replace("PROJ", "");
+            if (!(expense.TRNProjectTask.Equals("NA")) && expense.TRNProjectTask.Trim().Length > 0) accountKey = accountKey.Replace("TASK", Guard(expense.TRNProjectTask)); else accountKey = accountKey.Replace("TASK", "");
+            if (!(expense.TRNBillableCode.Equals("NA")) && expense.TRNBillableCode.Trim().Length > 0) accountKey = accountKey.Replace("BILL", Guard(expense.TRNBillableCode)); else accountKey = accountKey.Replace("BILL", "");
+            // TBA is replaced last; values substituted earlier are guarded and are not
             // rewritten.
             if (!(expense.TRNBusinessActivityCode.Equals("NA")) && expense.TRNBusinessActivityCode.Trim().Length > 0) accountKey = accountKey.Replace("TBA", expense.TRNBusinessActivityCode); else accountKey = accountKey.Replace("TBA", "");
+            accountKey = accountKey.Replace("\u0001", "");
 
             while (accountKey.Contains("--") == true)
             {
@@ -43,6 +44,11 @@ namespace JalraBex.IntegrationApp.Classes
 
 
             return accountKey;
+        }
+
+        private static string Guard(string value)
+        {
+            return "\u0001" + string.Join("\u0001", value.Select(c => c.ToString())) + "\u0001";
         }
     }
 }
