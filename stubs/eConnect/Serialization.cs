@@ -71,6 +71,7 @@ namespace Microsoft.Dynamics.GP.eConnect.Serialization
     public partial class taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert
     {
         public string BACHNUMB;
+        public string TAXDTLID;
         public decimal TAXAMNT;
         public decimal TXDTTPUR;
     }

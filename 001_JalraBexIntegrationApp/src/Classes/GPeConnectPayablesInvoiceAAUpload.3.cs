@@ -94,6 +94,7 @@ namespace JalraBex.IntegrationApp.Classes
                         // the connection and pick its MiscField1.
                         if (exp[0].TRNNotReimbursable == false && CompanyCode == "UserProfileCompany")
                         {
+                            companyConnection = exp[0].HRDUserCompanyConnectionString;
                         }
                         else
                         {
@@ -111,8 +112,8 @@ namespace JalraBex.IntegrationApp.Classes
                                 connection = companies.
                                        Where(t => t.ERPId == CompanyCode).Select(t => t.ConnectionString).FirstOrDefault();
                                 // companyConnection and GPInterCompanyMiscField1 are class fields,
-                                // so values set here stay alive after this call. A later batch
-                                // that skips this branch still sees them.
+                                // so values set here stay alive after this call. A later
+                                // user-profile batch sets the connection back to the user's company.
                                 companyConnection = connection;
                                 GPInterCompanyMiscField1 = companies.
                                     Where(t => t.ERPId == CompanyCode).Select(t => t.MiscField1).FirstOrDefault();
@@ -357,7 +358,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert[] objtaPMTransactionTaxInsert_ItemsList = new taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert[1];
                     taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert objtaPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert = new taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert();
-                    objtaPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert.BACHNUMB = GPTaxID;
+                    objtaPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert.TAXDTLID = GPTaxID;
                     objtaPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert.TAXAMNT = Convert.ToDecimal(GPTaxPer);
                     objtaPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert.TXDTTPUR = Convert.ToDecimal(GPTaxPer);
                     objtaPMTransactionTaxInsert_ItemsList[0] = objtaPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert;
@@ -996,7 +997,13 @@ namespace JalraBex.IntegrationApp.Classes
                             }
                             else if (setting.GPGetGLInfoFromUser || setting.GPGetGLInfoFromTranx)
                             {
-                                if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode))
+                                if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode) && t.HRDRoleCode.Contains("|"))
+                                {
+                                    var rolecode = GetAccountFormatFromRoleCodeByExpenseType(t.HRDRoleCode, t.TRNSAPExpenseTypeID);
+                                    if (!string.IsNullOrEmpty(rolecode))
+                                        expenseypeSPLT = FormatAccount(rolecode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, t);
+                                }
+                                else if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode))
                                 {
                                     expenseypeSPLT = FormatAccount(t.HRDRoleCode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, t);
                                 }
@@ -1033,9 +1040,7 @@ namespace JalraBex.IntegrationApp.Classes
 
                             objtaAnalyticsDistribution_ItemsTaAnalyticsDistribution.aaSubLedgerDistIDSpecified = true;
 
-                            // TRNProjectTask and TRNProjectName must be non-null here, because
-                            // Equals is called on them directly.
-                            if (!t.TRNProjectTask.Equals("NA") && t.TRNProjectTask.Trim().Length > 0)
+                            if (!string.IsNullOrEmpty(t.TRNProjectTask) && !t.TRNProjectTask.Equals("NA") && t.TRNProjectTask.Trim().Length > 0)
                             {
                                 var aaDimValue = string.Empty;
                                 if (!string.IsNullOrEmpty(t.TRNCustomer) && t.TRNCustomer.Contains('|'))
@@ -1056,7 +1061,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         itemcompany = arr[0];
                                 }
 
-                                if (!t.TRNProjectName.Equals("NA") && t.TRNProjectName.Trim().Length > 0 && itemcompany == aaDimValue)
+                                if (!string.IsNullOrEmpty(t.TRNProjectName) && !t.TRNProjectName.Equals("NA") && t.TRNProjectName.Trim().Length > 0 && itemcompany == aaDimValue)
                                 {
                                     string[] values = null;
                                     // A project name like "Name - Code" gives "Code". Without a
@@ -1112,7 +1117,13 @@ namespace JalraBex.IntegrationApp.Classes
                                 }
                                     else if (setting.GPGetGLInfoFromUser || setting.GPGetGLInfoFromTranx)
                                 {
-                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode))
+                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode) && t.HRDRoleCode.Contains("|"))
+                                    {
+                                        var rolecode = GetAccountFormatFromRoleCodeByExpenseType(t.HRDRoleCode, t.TRNSAPExpenseTypeID);
+                                        if (!string.IsNullOrEmpty(rolecode))
+                                            expenseypeSPLT = FormatAccount(rolecode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, t);
+                                    }
+                                    else if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode))
                                     {
                                         expenseypeSPLT = FormatAccount(t.HRDRoleCode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, t);
                                     }
@@ -1146,10 +1157,12 @@ namespace JalraBex.IntegrationApp.Classes
 
                                 objtaAnalyticsDistribution_ItemsTaAnalyticsDistribution.DOCNMBR = invoice;
                                 objtaAnalyticsDistribution_ItemsTaAnalyticsDistribution.DOCTYPE = 0;
-                                // Dimension 1 uses i without incrementing it, so when dimension 2
-                                // is also on it takes the same id and then advances i. When only
-                                // dimension 1 is on, the next expense reuses that id.
+                                // When dimension 2 is also on, dimension 1 uses i without
+                                // incrementing it, and dimension 2 takes the same id and then
+                                // advances i. When only dimension 1 is on, i is advanced here.
                                 objtaAnalyticsDistribution_ItemsTaAnalyticsDistribution.aaSubLedgerDistID = i;
+                                if (!(setting.GPAAEnableDimention2 && !string.IsNullOrEmpty(setting.GPAADimentionKey2.ToString())))
+                                    i++;
 
                                 objtaAnalyticsDistribution_ItemsTaAnalyticsDistribution.aaSubLedgerDistIDSpecified = true;
                                 objtaAnalyticsDistribution_ItemsTaAnalyticsDistribution.aaTrxDim = setting.GPAADimentionKey1.ToString();
@@ -1175,9 +1188,15 @@ namespace JalraBex.IntegrationApp.Classes
                                         expenseypeSPLT = temp[0];
                                     }
                                 }
-                                    else if (setting.GPGetGLInfoFromTranx)
+                                    else if (setting.GPGetGLInfoFromUser || setting.GPGetGLInfoFromTranx)
                                 {
-                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode))
+                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode) && t.HRDRoleCode.Contains("|"))
+                                    {
+                                        var rolecode = GetAccountFormatFromRoleCodeByExpenseType(t.HRDRoleCode, t.TRNSAPExpenseTypeID);
+                                        if (!string.IsNullOrEmpty(rolecode))
+                                            expenseypeSPLT = FormatAccount(rolecode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, t);
+                                    }
+                                    else if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(t.HRDRoleCode))
                                     {
                                         expenseypeSPLT = FormatAccount(t.HRDRoleCode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, t);
                                     }
@@ -1302,7 +1321,7 @@ namespace JalraBex.IntegrationApp.Classes
                     // not from an exception, so success is still set to true below when validation
                     // finds problems.
                     TransactionValidation.ValidateExpenseTransaction(pm, productionConnectionString, setting.GPCheckInterCompanyCheckbox, acctNum);
-                    ValidationErrors = TransactionValidation.ValidationErrors;
+                    ValidationErrors.AddRange(TransactionValidation.ValidationErrors);
                 }
                 else
                 {
