@@ -38,17 +38,17 @@ namespace JalraBex.IntegrationApp.Classes
                 AppendRH = true;
                 account = account.Remove(account.Length - 3);
             }
-            // The user branch replaces every token it finds and never blanks a missing one. "CC"
-            // is replaced before "DEPT" and "HUG", so a value containing "CC" would itself be
-            // rewritten only by later tokens, not earlier ones.
+            // The user branch replaces every token it finds and never blanks a missing one.
+            // Substituted values are put in only at the end, so later tokens do not rewrite them.
+            List<string> held = new List<string>();
             if (GPGetGLInfoFromUser)
             {                
-                account = account.Replace("CC", expense.HRDUserCompanyId);
-                account = account.Replace("BU", expense.HRDUserBusinessUnitId);
-                account = account.Replace("GL", expense.TRNSAPExpenseTypeID);
-                account = account.Replace("DEPT", expense.HRDCostCenterCode);
-                account = account.Replace("HUG", expense.HRDUserGroup);
-                account = account.Replace("HTEAM", expense.HRDUserTeam);
+                account = account.Replace("CC", GPAccountSegmentFormatter.Hold(held, expense.HRDUserCompanyId));
+                account = account.Replace("BU", GPAccountSegmentFormatter.Hold(held, expense.HRDUserBusinessUnitId));
+                account = account.Replace("GL", GPAccountSegmentFormatter.Hold(held, expense.TRNSAPExpenseTypeID));
+                account = account.Replace("DEPT", GPAccountSegmentFormatter.Hold(held, expense.HRDCostCenterCode));
+                account = account.Replace("HUG", GPAccountSegmentFormatter.Hold(held, expense.HRDUserGroup));
+                account = account.Replace("HTEAM", GPAccountSegmentFormatter.Hold(held, expense.HRDUserTeam));
             }
             else if (GPGetGLInfoFromTranx)
             {
@@ -59,65 +59,65 @@ namespace JalraBex.IntegrationApp.Classes
                 // The value "NA" counts as absent, the same as blank. An absent value blanks its
                 // token, and the dashes left behind are collapsed further down.
                 if (!expense.TRNCompany.Equals("NA") && expense.TRNCompany.Trim().Length > 0)
-                    account = account.Replace("TCC", expense.TRNCompany);
+                    account = account.Replace("TCC", GPAccountSegmentFormatter.Hold(held, expense.TRNCompany));
                 else
                     account = account.Replace("TCC", "");
 
                 // "TCC" and "HCC" must be replaced before the bare "CC" token. Otherwise "CC"
                 // would match inside them and leave a stray "T" or "H" in the account.
                 if (!expense.HRDUserCompanyId.Equals("NA") && expense.HRDUserCompanyId.Trim().Length > 0)
-                    account = account.Replace("HCC", expense.HRDUserCompanyId);
+                    account = account.Replace("HCC", GPAccountSegmentFormatter.Hold(held, expense.HRDUserCompanyId));
                 else
                     account = account.Replace("HCC", "");
 
                 // With no country, "CC" is removed only when it was a whole segment. This keeps
                 // any "CC" that is part of a longer literal segment.
                 if (!expense.TRNCountryID.Equals("NA") && expense.TRNCountryID.Trim().Length > 0)
-                    account = account.Replace("CC", expense.TRNCountryID);
+                    account = account.Replace("CC", GPAccountSegmentFormatter.Hold(held, expense.TRNCountryID));
                 else if (Array.IndexOf(alAccounts, "CC") > -1)
                     account = account.Replace("CC", "");
 
                 // "TBU" and "HBU" come before "BU" for the same reason that "TCC" and "HCC" come
                 // before "CC".
                 if (!expense.TRNBusinessUnit.Equals("NA") && expense.TRNBusinessUnit.Trim().Length > 0)
-                    account = account.Replace("TBU", expense.TRNBusinessUnit);
+                    account = account.Replace("TBU", GPAccountSegmentFormatter.Hold(held, expense.TRNBusinessUnit));
                 else
                     account = account.Replace("TBU", "");
 
                 if (!expense.HRDUserBusinessUnitId.Equals("NA") && expense.HRDUserBusinessUnitId.Trim().Length > 0)
-                    account = account.Replace("HBU", expense.HRDUserBusinessUnitId);
+                    account = account.Replace("HBU", GPAccountSegmentFormatter.Hold(held, expense.HRDUserBusinessUnitId));
                 else
                     account = account.Replace("HBU", "");
 
                 // The bare "BU" token takes the state value in this branch, not a business unit.
                 if (!expense.TRNStateErp.Equals("NA") && expense.TRNStateErp.Trim().Length > 0)
-                    account = account.Replace("BU", expense.TRNStateErp);
+                    account = account.Replace("BU", GPAccountSegmentFormatter.Hold(held, expense.TRNStateErp));
                 else
                     account = account.Replace("BU", "");
 
                 if (!expense.TRNSAPExpenseTypeID.Equals("NA") && expense.TRNSAPExpenseTypeID.Trim().Length > 0)
-                    account = account.Replace("GL", expense.TRNSAPExpenseTypeID);
+                    account = account.Replace("GL", GPAccountSegmentFormatter.Hold(held, expense.TRNSAPExpenseTypeID));
                 else
                     account = account.Replace("GL", "");
 
                 // "TDEPT" and "HDEPT" contain "DEPT", but no bare "DEPT" token is handled in this
                 // branch.
                 if (!expense.TRNCostCenter.Equals("NA") && expense.TRNCostCenter.Trim().Length > 0)
-                    account = account.Replace("TDEPT", expense.TRNCostCenter);
+                    account = account.Replace("TDEPT", GPAccountSegmentFormatter.Hold(held, expense.TRNCostCenter));
                 else
                     account = account.Replace("TDEPT", "");
 
                 if (!expense.HRDCostCenterCode.Equals("NA") && expense.HRDCostCenterCode.Trim().Length > 0)
-                    account = account.Replace("HDEPT", expense.HRDCostCenterCode);
+                    account = account.Replace("HDEPT", GPAccountSegmentFormatter.Hold(held, expense.HRDCostCenterCode));
                 else
                     account = account.Replace("HDEPT", "");
 
                 if (!expense.HRDUserGroup.Equals("NA") && expense.HRDUserGroup.Trim().Length > 0)
-                    account = account.Replace("HUG", expense.HRDUserGroup);
+                    account = account.Replace("HUG", GPAccountSegmentFormatter.Hold(held, expense.HRDUserGroup));
                 else
                     account = account.Replace("HUG", "");
                 if (!expense.HRDUserTeam.Equals("NA") && expense.HRDUserTeam.Trim().Length > 0)
-                    account = account.Replace("HTEAM", expense.HRDUserTeam);
+                    account = account.Replace("HTEAM", GPAccountSegmentFormatter.Hold(held, expense.HRDUserTeam));
                 else
                     account = account.Replace("HTEAM", "");
 
@@ -129,29 +129,31 @@ namespace JalraBex.IntegrationApp.Classes
                     string[] parts = expense.TRNCustomer.Split('|');
                     if (parts.Count() >= 1)
                     {
-                        account = account = account.Replace("CUST[0]", parts[0]);
+                        account = account = account.Replace("CUST[0]", GPAccountSegmentFormatter.Hold(held, parts[0]));
                     }
                     else
                         account = account = account.Replace("CUST[0]", "");
                 }
+                else
+                    account = account.Replace("CUST[0]", "");
                 // The plain "CUST" token takes the whole customer value, including any '|' parts.
                 if (!expense.TRNCustomer.Equals("NA") && expense.TRNCustomer.Trim().Length > 0)
-                    account = account.Replace("CUST", expense.TRNCustomer);
+                    account = account.Replace("CUST", GPAccountSegmentFormatter.Hold(held, expense.TRNCustomer));
                 else
                     account = account.Replace("CUST", "");
 
                 if (!expense.TRNProject.Equals("NA") && expense.TRNProject.Trim().Length > 0)
-                    account = account.Replace("PROJ", expense.TRNProject);
+                    account = account.Replace("PROJ", GPAccountSegmentFormatter.Hold(held, expense.TRNProject));
                 else
                     account = account.Replace("PROJ", "");
 
                 if (!expense.TRNProjectTask.Equals("NA") && expense.TRNProjectTask.Trim().Length > 0)
-                    account = account.Replace("TASK", expense.TRNProjectTask);
+                    account = account.Replace("TASK", GPAccountSegmentFormatter.Hold(held, expense.TRNProjectTask));
                 else
                     account = account.Replace("TASK", "");
 
                 if (!expense.TRNBillableCode.Equals("NA") && expense.TRNBillableCode.Trim().Length > 0)
-                    account = account.Replace("BILL", expense.TRNBillableCode);
+                    account = account.Replace("BILL", GPAccountSegmentFormatter.Hold(held, expense.TRNBillableCode));
                 else
                     account = account.Replace("BILL", "");
 
@@ -163,6 +165,7 @@ namespace JalraBex.IntegrationApp.Classes
                 else
                     account = System.Text.RegularExpressions.Regex.Replace(account, pattern, "");
             }
+            for (int i = 0; i < held.Count; i++) account = account.Replace("\u0001" + i + "\u0002", held[i]);
 
             // Collapses the empty segments left by blanked tokens. For example, "10--6100" becomes
             // "10-6100", and "10---6100" also ends as "10-6100" because the loop repeats until no
@@ -390,8 +393,8 @@ namespace JalraBex.IntegrationApp.Classes
                     if (ExpDet.TRNExpenseType.StartsWith("MILEAGE", StringComparison.CurrentCultureIgnoreCase))
                     {
                         quantity.Value = decimal.Round((decimal)ExpDet.TRNActualAmount, 2);
-                        totalAmount.Value = decimal.Round((decimal)ExpDet.TRNExchangeRate, 2);
-                        unitPrice.Value = decimal.Round((decimal)ExpDet.TRNUSDAMount, 2);
+                        totalAmount.Value = decimal.Round((decimal)ExpDet.TRNUSDAMount, 2);
+                        unitPrice.Value = decimal.Round((decimal)ExpDet.TRNExchangeRate, 2);
                     }
                     else
                     {
@@ -578,7 +581,7 @@ namespace JalraBex.IntegrationApp.Classes
                     XmlDocument xmlPayablesDoc = new XmlDocument();
                     xmlPayablesDoc.Load("ProjectExpense.xml");
                     string eConnType = xmlPayablesDoc.OuterXml;
-                    string connectString = "data source=localhost;initial catalog=TWO;User ID=sa;Password=<password>;integrated security=SSPI;persist security info=False;packet size=4096";
+                    string connectString = (!string.IsNullOrEmpty(companyConnection) && setting.GPGetCompanyInfoFromWeb) ? companyConnection : setting.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP;
 
                     string results = eConnnectProvider.CreateTransactionEntity(connectString, eConnType);
 
