@@ -436,9 +436,9 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     GPeConnectPayablesInvoiceAITValidation AITValidation = new GPeConnectPayablesInvoiceAITValidation();
                     AITValidation.ValidateExpenseTransaction(eConnectAfterPaymentDistPayType, strConn, distAccount);
-                    // This replaces any errors collected from earlier documents in the same run.
-                    // Only the detail errors of the current document are appended.
-                    ValidationErrors = AITValidation.ValidationErrors;
+                    // Errors of this document are added to those collected from earlier documents
+                    // in the same run, followed by the detail errors of the current document.
+                    ValidationErrors.AddRange(AITValidation.ValidationErrors);
                     PMTransactionType eConnectDetailsType = new PMTransactionType();
                     List<taPMDistribution_ItemsTaPMDistribution> _DetailsDistributions = new List<taPMDistribution_ItemsTaPMDistribution>();
                     // This mirrors the netting, rounding and account rules in
@@ -775,6 +775,8 @@ namespace JalraBex.IntegrationApp.Classes
 
                 // The error string returned by the procedure is read after the call.
                 string checkError = cmd.Parameters["@oErrString"].Value.ToString();
+                if (!string.IsNullOrWhiteSpace(checkError) || (p_oErrorState.Value != null && p_oErrorState.Value != DBNull.Value && Convert.ToInt32(p_oErrorState.Value) != 0))
+                    throw new Exception("itwsPMSaveAITDistribution failed for " + confNo + ": " + checkError);
 
             }
             catch (Exception ex)
@@ -888,7 +890,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     GPeConnectPayablesInvoiceAITValidation AITValidation = new GPeConnectPayablesInvoiceAITValidation();
                     AITValidation.ValidateExpenseTransaction(eConnectAfterPaymentDistPayType, strConn, distAccount);
-                    ValidationErrors = AITValidation.ValidationErrors;
+                    ValidationErrors.AddRange(AITValidation.ValidationErrors);
                     PMTransactionType eConnectDetailsType = new PMTransactionType();
                     List<taPMDistribution_ItemsTaPMDistribution> _DetailsDistributions = new List<taPMDistribution_ItemsTaPMDistribution>();
                     foreach (var ex in exp.OrderByDescending(l => l.TRNExpenseDate).ToList<ExpenseInfo>())
@@ -1163,8 +1165,8 @@ namespace JalraBex.IntegrationApp.Classes
                     if (ex.TRNExpenseType.StartsWith("MILEAGE", StringComparison.CurrentCultureIgnoreCase))
                     {
                         quantity.Value = Decimal.Round(ex.TRNActualAmount.Value, 2);// -> actmiles
-                        amount.Value = Decimal.Round(ex.TRNExchangeRate.Value, 2);// -> milerate
-                        uprice.Value = Decimal.Round(ex.TRNUSDAMount.Value, 2);// ->total
+                        uprice.Value = Decimal.Round(ex.TRNExchangeRate.Value, 2);// -> milerate
+                        amount.Value = Decimal.Round(ex.TRNUSDAMount.Value, 2);// ->total
                     }
                     else
                     {
@@ -1375,7 +1377,7 @@ namespace JalraBex.IntegrationApp.Classes
                     XmlDocument AfterPaymentDoc = new XmlDocument();
                     AfterPaymentDoc.Load("ProjectExpense.xml");
                     string AfterPaymentXml = AfterPaymentDoc.OuterXml;
-                    String con = "data source=localhost;initial catalog=TWO;User ID=sa;Password=<password>;integrated security=SSPI;persist security info=False;packet size=4096";
+                    String con = (!String.IsNullOrEmpty(companyConnection) && setting.GPGetCompanyInfoFromWeb) ? companyConnection : setting.ValdeBex_DynamicsGPService2013Legacy_DynamicsGP;
                     string AfterPaymentString = eConnectMethods.CreateTransactionEntity(con, AfterPaymentXml);
 
 
