@@ -71,9 +71,9 @@ namespace JalraBex.IntegrationApp.Classes
                         string propValue1 = "";
                         propValue1 = (string)myMethod.Invoke(expense, null);
                         // Initials are the first letters of the first two space-separated words;
-                        // "John Smith" gives "JS". A single-word name adds nothing, and a doubled
-                        // space produces an empty word, so Substring throws.
-                        string[] arrtemp = propValue1.Split(' ');
+                        // "John Smith" gives "JS". A single-word name adds nothing, and empty words
+                        // from extra spaces are ignored.
+                        string[] arrtemp = propValue1.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         if (arrtemp.Length > 1)
                         {
                             propValue1 = arrtemp[0].Substring(0, 1) + arrtemp[1].Substring(0, 1);
@@ -81,7 +81,7 @@ namespace JalraBex.IntegrationApp.Classes
                         }
                     }
                     else
-                        MemoFieldString = (string)myMethod.Invoke(expense, null);
+                        MemoFieldString = myMethod.Invoke(expense, null) == null ? null : myMethod.Invoke(expense, null).ToString();
                 }
                 else
                 {
@@ -100,7 +100,7 @@ namespace JalraBex.IntegrationApp.Classes
                     {
                         string propValue1 = "";
                         propValue1 = (string)myMethod.Invoke(expense, null);
-                        string[] arrtemp = propValue1.Split(' ');
+                        string[] arrtemp = propValue1.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         if (arrtemp.Length > 1)
                         {
                             propValue1 = arrtemp[0].Substring(0, 1) + arrtemp[1].Substring(0, 1);
