@@ -165,6 +165,10 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("Hotels", rows[0].Category);
             Assert.Equal("Lodging", rows[0].ExpenseType);
             Assert.Equal("ACME HOTEL", rows[0].Vendor);
+            // A block that opens on the line right after the previous block closes is read too.
+            string file = ImportExcelTests.Copy("visa.txt");
+            File.WriteAllLines(file, File.ReadAllLines(file).SelectMany(l => l.StartsWith("9\t") ? new[] { l, "8\t0\t0\t0\t5" } : new[] { l }).Concat(new[] { "9\t0\t0\t0\t5" }));
+            Assert.Contains("R5-1-10-7", new ImportExcel().ReadImportVCFFeed(file).Select(r => r.TransactionName));
         }
 
         [Fact]

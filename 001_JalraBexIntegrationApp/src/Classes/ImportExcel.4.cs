@@ -54,7 +54,7 @@ namespace JalraBex.IntegrationApp.Classes
                             blnIsEligible = false;
                             res = str.ReadLine();
                             if (!string.IsNullOrEmpty(res))
-                            { restrim = res.Split('\t'); }
+                            { restrim = res.Split('\t'); continue; }
                         }
 
                              // Only rows inside an open block become expense lines. The current
@@ -238,13 +238,13 @@ namespace JalraBex.IntegrationApp.Classes
                                             };
                                         }).ToList();
 
-				// Both settings are compared with Equals, so a missing key throws
-				// NullReferenceException. Only the exact value "YES" enables each option.
+				// Both settings are compared with Equals, so a missing key counts as not "YES".
+				// Only the exact value "YES" enables each option.
 				string BankCommentMappingConfigured = globalSettings.Where(p => p.SettingKey == "BankImportMapCategoryToComments").Select(p => p.SettingValue.ToString()).FirstOrDefault();
 				string mapVendorFromFile = globalSettings.Where(p => p.SettingKey == "BankImportMapVendorFromFile").Select(p => p.SettingValue.ToString()).FirstOrDefault();
 
 				List<BankCommentMapping> finalBankCommentsMapping = new List<BankCommentMapping>();
-				if (BankCommentMappingConfigured.Equals("YES"))
+				if ("YES".Equals(BankCommentMappingConfigured))
 				{
 					// With category mapping on, the mapping key is the merchant description plus
 					// the user id. The comparer removes duplicate pairs so each pair is sent to
@@ -263,7 +263,7 @@ namespace JalraBex.IntegrationApp.Classes
 				var BankCommentMappingCollection = expenseservice.GetBankCommentsMappingList(finalBankCommentsMapping.ToArray(), Global.Username, Global.password);
 				List<XmlExpenseDetaill> accountUpdated = new List<XmlExpenseDetaill>();
 
-				if (BankCommentMappingConfigured.Equals("YES"))
+				if ("YES".Equals(BankCommentMappingConfigured))
 				{
 					// This is a cross join filtered on category and user id. A line that matches
 					// several mapping rows is emitted once per match, and a line with no match is
@@ -287,7 +287,7 @@ namespace JalraBex.IntegrationApp.Classes
 							City = c.acc.City,
 							State = c.acc.State,
 							ExpenseType = c.c.ExpenseType,
-							Vendor = mapVendorFromFile.Equals("YES") ? c.acc.Vendor : c.c.VendorName,
+							Vendor = "YES".Equals(mapVendorFromFile) ? c.acc.Vendor : c.c.VendorName,
 							TransactionSource = "Bank",
 							Category = c.acc.Category,
 							BilledCurrencyCode=c.acc.BilledCurrencyCode,
@@ -320,7 +320,7 @@ namespace JalraBex.IntegrationApp.Classes
 							City = c.acc.City,
 							State = c.acc.State,
 							ExpenseType = c.c.ExpenseType,
-							Vendor = mapVendorFromFile.Equals("YES") ? c.acc.Vendor : c.c.VendorName,
+							Vendor = "YES".Equals(mapVendorFromFile) ? c.acc.Vendor : c.c.VendorName,
 							TransactionSource = "Bank",
 							Category = c.acc.Category,
 							BilledCurrencyCode = c.acc.BilledCurrencyCode,
