@@ -64,10 +64,10 @@ namespace JalraBex.IntegrationApp.Classes
                             AmountInPostedCurrency = (string.IsNullOrEmpty(Convert.ToString(row[5]))) ? Convert.ToDecimal(0.00) : Convert.ToDecimal(Convert.ToString(row[5])),
                             PostedConversionRate = Decimal.One,
                             Comments = row[2].ToString(),
-                            TransactionName = row[12].ToString(),
-                            Country = row[11].ToString(),
+                            TransactionName = columnCount > 12 ? row[12].ToString() : string.Empty,
+                            Country = columnCount > 11 ? row[11].ToString() : string.Empty,
                             Vendor = row[7].ToString(),
-                            Category = row[13].ToString(),
+                            Category = columnCount > 13 ? row[13].ToString() : string.Empty,
                             City = getcityname(row[9].ToString(), isReceiptColumnExist),
                             State = getstatename(row[9].ToString(), isReceiptColumnExist),
                             OtherComments = row[6].ToString()
@@ -136,9 +136,9 @@ namespace JalraBex.IntegrationApp.Classes
                 // decides which pairs count as equal.
                 List<BankCommentMapping> comments = new List<BankCommentMapping>();
                 // The setting chooses which text is matched against the mapping table: the
-                // Category column when it is "YES", otherwise the Comments column. This throws if
-                // the setting is missing, since FirstOrDefault then returns null.
-                if (bankimportmap.Equals("YES"))
+                // Category column when it is "YES", otherwise the Comments column, also when the
+                // setting is missing and FirstOrDefault returns null.
+                if ("YES".Equals(bankimportmap))
                 {
                     comments = importDataWithEmpName.Select(uc => new BankCommentMapping { Comment = uc.Category, UserId = Convert.ToInt32(uc.UserEmail) }).Distinct(new BankCommentMappingComparer()).ToList();
                 }
@@ -149,7 +149,7 @@ namespace JalraBex.IntegrationApp.Classes
 
                 BankCommentMapping[] BankCommentMappingCollection = expendetailsclienservice.GetBankCommentsMappingList(comments.ToArray(), Global.Username, Global.password);
                 List<XmlExpenseDetaill> result;
-                if (bankimportmap.Equals("YES"))
+                if ("YES".Equals(bankimportmap))
                 {
                     // A row is kept once for every mapping entry whose comment and user id match
                     // it, so rows with no mapping are dropped and rows with several matching
@@ -170,7 +170,7 @@ namespace JalraBex.IntegrationApp.Classes
                         City = c.acc.City,
                         State = c.acc.State,
                         ExpenseType = c.c.ExpenseType,
-                        Vendor = mapVendorFromFile.Equals("YES") ? c.acc.Vendor : c.c.VendorName,
+                        Vendor = "YES".Equals(mapVendorFromFile) ? c.acc.Vendor : c.c.VendorName,
                         Category = c.acc.Category,
                         TransactionSource = "Bank",
                         OtherComments = c.acc.OtherComments
@@ -193,7 +193,7 @@ namespace JalraBex.IntegrationApp.Classes
                         City = c.acc.City,
                         State = c.acc.State,
                         ExpenseType = c.c.ExpenseType,
-                        Vendor = mapVendorFromFile.Equals("YES") ? c.acc.Vendor : c.c.VendorName,
+                        Vendor = "YES".Equals(mapVendorFromFile) ? c.acc.Vendor : c.c.VendorName,
                         Category = c.acc.Category,
                         TransactionSource = "Bank",
                         OtherComments = c.acc.OtherComments
