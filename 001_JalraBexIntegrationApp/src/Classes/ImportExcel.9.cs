@@ -45,9 +45,10 @@ namespace JalraBex.IntegrationApp.Classes
                     odbd.Fill(excelFieldNames);
 
                     // The first eight rows of the first sheet are dropped before any row is read
-                    // as a transaction. If the sheet has eight or fewer rows, CopyToDataTable
-                    // throws InvalidOperationException, because it has no rows to copy.
-                    excelFieldNames = excelFieldNames.Rows.Cast<DataRow>().Skip(8).CopyToDataTable();
+                    // as a transaction. If the sheet has eight or fewer rows, an empty table with
+                    // the same columns is used, so no rows are read.
+                    var dataRows = excelFieldNames.Rows.Cast<DataRow>().Skip(8);
+                    excelFieldNames = dataRows.Any() ? dataRows.CopyToDataTable() : excelFieldNames.Clone();
 
                     foreach (DataRow rw in excelFieldNames.Rows)
                     {
@@ -80,12 +81,15 @@ namespace JalraBex.IntegrationApp.Classes
 
                         if (!string.IsNullOrEmpty(Convert.ToString(rw[1])) && Convert.ToString(rw[1]) != " " && Convert.ToString(rw[1]) != "{}")
                         {
-                            // The posting date comes from the same column as the transaction date,
-                            // but only the numeric-serial form is honoured. A value like
-                            // "03/15/2023" fails to parse as a double, so it falls back to
-                            // DateTime.Now.
+                            // The posting date comes from the same column as the transaction date
+                            // and is read the same way: text dates and numeric serials are both
+                            // honoured.
                             bool resultPostDateParse = double.TryParse(Convert.ToString(rw[1]), out double numberInt);
-                            if (resultPostDateParse)
+                            if (Convert.ToString(rw[1]).Contains("-") || Convert.ToString(rw[1]).Contains("/"))
+                            {
+                                xdd.PostingDate = Convert.ToDateTime(Convert.ToString(rw[1]));
+                            }
+                            else if (resultPostDateParse)
                             {
                                 xdd.PostingDate = (DateTime.FromOADate(numberInt));
                             }
