@@ -102,7 +102,8 @@ namespace JalraBex.IntegrationApp.Classes
                     // propagates to the caller.
                     OleDbConnection con = new OleDbConnection(ConnectionString);
 
-                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from [Sheet1$]", con);
+                    string table = FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]";
+                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + table, con);
                     DataSet dst = new DataSet();
                     da.Fill(dst);
 
@@ -222,7 +223,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     OleDbConnection con = new OleDbConnection(ConnectionString);
 
-                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from [Sheet1$]", con);
+                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), con);
                     DataSet dst = new DataSet();
                     da.Fill(dst);
                     int columns = dst.Tables[0].Columns.Count;
@@ -276,7 +277,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     OleDbConnection con = new OleDbConnection(ConnectionString);
 
-                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from [Sheet1$]", con);
+                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), con);
                     DataSet dst = new DataSet();
                     da.Fill(dst);
                     dataSource = dst.Tables[0].AsEnumerable().Select(row => new TblCurrencyRateData
