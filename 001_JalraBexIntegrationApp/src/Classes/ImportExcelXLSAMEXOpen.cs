@@ -62,12 +62,12 @@ namespace JalraBex.IntegrationApp.Classes
                                               where !row[2].ToString().Contains("ONLINE PAYMENT - THANK YOU")
                                               select new ExpenseService.XmlExpenseDetaill()
                                               {
-                                                  // TransactionDate uses only the first ten characters
+                                                  // TransactionDate keeps only the date part
                                                   // of column 0, so "MM/dd/yyyy hh:mm:ss" becomes
                                                   // "MM/dd/yyyy". An empty cell gives the current
                                                   // time.
                                                   AccountNumber = row[4].ToString(),
-                                                  TransactionDate = string.IsNullOrEmpty(Convert.ToString(row[0])) ? Convert.ToDateTime(DateTime.Now) : Convert.ToDateTime(Convert.ToString(row[0]).Substring(0, 10)),
+                                                  TransactionDate = string.IsNullOrEmpty(Convert.ToString(row[0])) ? Convert.ToDateTime(DateTime.Now) : Convert.ToDateTime(Convert.ToString(row[0])).Date,
                                                   AmountInOriginalCurrency = string.IsNullOrEmpty(Convert.ToString(row[5])) ? Convert.ToDecimal(0) : Convert.ToDecimal(Convert.ToString(row[5])),
                                                   AmountInPostedCurrency = string.IsNullOrEmpty(Convert.ToString(row[5])) ? Convert.ToDecimal(0) : Convert.ToDecimal(Convert.ToString(row[5])),
                                                   PostedConversionRate = 1,
@@ -134,7 +134,7 @@ namespace JalraBex.IntegrationApp.Classes
                 string mapVendorFromFile = SettingsCollection.Where(p => p.SettingKey == "BankImportMapVendorFromFile").Select(p => p.SettingValue.ToString()).FirstOrDefault();
 
                 List<ExService.BankCommentMapping> BankCommentMapping = new List<ExService.BankCommentMapping>();
-                if (BankImportMapCategoryToComments.Equals("YES"))
+                if ("YES".Equals(BankImportMapCategoryToComments))
                 {
                     // Each category and user pair is sent only once, using
                     // BankCommentMappingComparer, so the service gets one entry per pair rather
@@ -150,7 +150,7 @@ namespace JalraBex.IntegrationApp.Classes
                 // The returned rows carry the ExpenseType and VendorName for each pair.
                 ExService.BankCommentMapping[] BankCommentMappingCollection = proxy.GetBankCommentsMappingList(BankCommentMapping.ToArray(), Global.Username, Global.password);
 
-                if (BankImportMapCategoryToComments.Equals("YES"))
+                if ("YES".Equals(BankImportMapCategoryToComments))
                 {
                     // Each line is joined to the mapping rows on category and user id. Lines with
                     // no row are dropped, and a pair with several rows produces one copy of the
@@ -173,7 +173,7 @@ namespace JalraBex.IntegrationApp.Classes
                                   City = acc.City,
                                   State = acc.State,
                                   ExpenseType = c.ExpenseType,
-                                  Vendor = mapVendorFromFile.Equals("YES") ? acc.Vendor : c.VendorName,
+                                  Vendor = "YES".Equals(mapVendorFromFile) ? acc.Vendor : c.VendorName,
                                   Category = acc.Category,
                                   TransactionSource = "Bank",
                                   OtherComments = acc.OtherComments
@@ -202,7 +202,7 @@ namespace JalraBex.IntegrationApp.Classes
                                   City = acc.City,
                                   State = acc.State,
                                   ExpenseType = c.ExpenseType,
-                                  Vendor = mapVendorFromFile.Equals("YES") ? acc.Vendor : c.VendorName,
+                                  Vendor = "YES".Equals(mapVendorFromFile) ? acc.Vendor : c.VendorName,
                                   Category = acc.Category,
                                   TransactionSource = "Bank",
                                   OtherComments = acc.OtherComments
