@@ -294,6 +294,7 @@ public class NAVTests : IClassFixture<NAVTests.NavServer>, IClassFixture<StandIn
         Save(s => { s.NAVEnableOtherAmt1 = true; s.NAVGLAccountForOtherAmt1 = "2310"; s.NAVPostingDate = "ReportEndDate"; });
         ExpenseInfo hotel = Line("NO-1", "E0001001", "6100", 110m);
         hotel.TRNOtherAmount1 = 10m;
+        hotel.TRNOtherAmount2 = 5m;
 
         Assert.True(Export(new List<ExpenseInfo> { hotel }));
 

@@ -548,7 +548,7 @@ namespace JalraBex.IntegrationApp.Classes
                             // main line.
                             if (configLabel1 != null && (configLabel1.USRIsMultipledByAmount == null || configLabel1.USRIsMultipledByAmount == false))
                             {
-                                Amount = Amount - (decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount1 * currExp.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount2 * currExp.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount3 * currExp.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount4 * currExp.TRNExchangeRate), 2));
+                                Amount = Amount - ((NAVEnableOtherAmt1 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount1 * currExp.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount2 * currExp.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount3 * currExp.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount4 * currExp.TRNExchangeRate), 2) : 0m));
                                 // Kept unrounded here. Rounding happens when the line cost is set,
                                 // after any cost-allocation percentage is applied.
                                 OtherAmount1 = OtherAmount1 + (Convert.ToDecimal(currExp.TRNOtherAmount1) * Convert.ToDecimal(currExp.TRNExchangeRate));
@@ -582,7 +582,7 @@ namespace JalraBex.IntegrationApp.Classes
                             }
                             else
                             {
-                                Amount = Amount - (decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount2 * currExp.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount3 * currExp.TRNExchangeRate), 2) + decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount4 * currExp.TRNExchangeRate), 2));
+                                Amount = Amount - ((NAVEnableOtherAmt2 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount2 * currExp.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt3 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount3 * currExp.TRNExchangeRate), 2) : 0m) + (NAVEnableOtherAmt4 ? decimal.Round(Convert.ToDecimal(currExp.TRNOtherAmount4 * currExp.TRNExchangeRate), 2) : 0m));
                                 OtherAmount2 = OtherAmount2 + (Convert.ToDecimal(currExp.TRNOtherAmount2) * Convert.ToDecimal(currExp.TRNExchangeRate));
                                 OtherAmount3 = OtherAmount3 + (Convert.ToDecimal(currExp.TRNOtherAmount3) * Convert.ToDecimal(currExp.TRNExchangeRate));
                                 OtherAmount4 = OtherAmount4 + (Convert.ToDecimal(currExp.TRNOtherAmount4) * Convert.ToDecimal(currExp.TRNExchangeRate));
@@ -1886,7 +1886,7 @@ namespace JalraBex.IntegrationApp.Classes
                         {
                             if (jobno.Contains("Project"))
                             {
-                                if (!currExp.TRNProject.Equals("NA"))
+                                if (!"NA".Equals(currExp.TRNProject))
                                     firstLine.Job_No = currExp.TRNProject == null ? "" : currExp.TRNProject;
                             }
                         }
@@ -1931,7 +1931,7 @@ namespace JalraBex.IntegrationApp.Classes
                             {
                                 if (jobno.Contains("Project"))
                                 {
-                                    if (!currExp.TRNProject.Equals("NA"))
+                                    if (!"NA".Equals(currExp.TRNProject))
                                        firstLine.Job_No = currExp.TRNProject == null ? "" : currExp.TRNProject;
                                 }
                             }
@@ -1973,7 +1973,7 @@ namespace JalraBex.IntegrationApp.Classes
                             {
                                 if (jobno.Contains("Project"))
                                 {
-                                    if (!currExp.TRNProject.Equals("NA"))
+                                    if (!"NA".Equals(currExp.TRNProject))
                                         firstLine.Job_No = currExp.TRNProject == null ? "" : currExp.TRNProject;
                                 }
                             }
@@ -2013,7 +2013,7 @@ namespace JalraBex.IntegrationApp.Classes
                             {
                                 if (jobno.Contains("Project"))
                                 {
-                                    if (!currExp.TRNProject.Equals("NA"))
+                                    if (!"NA".Equals(currExp.TRNProject))
                                         firstLine.Job_No = currExp.TRNProject == null ? "" : currExp.TRNProject;
                                 }
                             }
@@ -2054,7 +2054,7 @@ namespace JalraBex.IntegrationApp.Classes
                             {
                                 if (jobno.Contains("Project"))
                                 {
-                                    if (!currExp.TRNProject.Equals("NA"))
+                                    if (!"NA".Equals(currExp.TRNProject))
                                         firstLine.Job_No = currExp.TRNProject == null ? "" : currExp.TRNProject;
                                 }
                             }
