@@ -301,6 +301,11 @@ public class NAVTests : IClassFixture<NAVTests.NavServer>, IClassFixture<StandIn
         XElement invoice = Invoices("NO-").Single();
         Assert.Equal(new[] { "6100:100", "2310:10" }, Lines(invoice));
         Assert.Equal("2024-03-07", (string)invoice.Element("Posting_Date"));
+
+        hotel.TRNValdeBexRefNo = "NO-2";
+        hotel.TRNGLAccount1 = "2310";
+        Assert.True(Export(new List<ExpenseInfo> { hotel }, 9));
+        Assert.Equal(new[] { "6100:100", "2310:10" }, Lines(Invoices("NO-2").Single()));
     }
 
     private static vw_ts_TimesheetDataGenericReport Entry(int header, string resource, string job, string task, DateTime day, decimal hours)

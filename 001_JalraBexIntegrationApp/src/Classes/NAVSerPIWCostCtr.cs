@@ -221,7 +221,7 @@ namespace JalraBex.IntegrationApp.Classes
                 countTransactions = countTransactions + 1;
                 PurchaseInvoiceSer clNavPiSoHdr = new PurchaseInvoiceSer();
                 // Slots left unused stay null and are removed before sending.
-                Purch_Invoice_Line[] list = new Purch_Invoice_Line[exp.Count + 5];
+                Purch_Invoice_Line[] list = new Purch_Invoice_Line[exp.Count * 4];
                 NetworkCredential cred = new NetworkCredential(setting.userName, setting.password, setting.serverName);
                 // The vendor is resolved, or created in NAV, before the header is filled, so
                 // Buy_from_Vendor_No always holds a number NAV knows about. The number is written
@@ -280,12 +280,12 @@ namespace JalraBex.IntegrationApp.Classes
                     decimal subtotal = (decimal)e.TRNUSDAMount;
                     if (NAVEnableOtherAmt1 || NAVEnableOtherAmt2 || NAVEnableOtherAmt3)
                     {
-                        // Here all three extra amounts come off the main line. For example, with
+                        // Here each enabled extra amount comes off the main line. For example, with
                         // USD 100, TRNOtherAmount1 5 and rate 1.2, the main line is 100 - 6 = 94
                         // and OtherAmount1 is 6.
                         if (configLabel1 != null && (configLabel1.USRIsMultipledByAmount == null || configLabel1.USRIsMultipledByAmount == false))
                         {
-                            subtotal = subtotal - (((Convert.ToDecimal(e.TRNOtherAmount1) + Convert.ToDecimal(e.TRNOtherAmount2) + Convert.ToDecimal(e.TRNOtherAmount3)) * Convert.ToDecimal(e.TRNExchangeRate)));
+                            subtotal = subtotal - ((((NAVEnableOtherAmt1 ? Convert.ToDecimal(e.TRNOtherAmount1) : 0) + (NAVEnableOtherAmt2 ? Convert.ToDecimal(e.TRNOtherAmount2) : 0) + (NAVEnableOtherAmt3 ? Convert.ToDecimal(e.TRNOtherAmount3) : 0)) * Convert.ToDecimal(e.TRNExchangeRate)));
                             OtherAmount1 = OtherAmount1 + (Convert.ToDecimal(e.TRNOtherAmount1) * Convert.ToDecimal(e.TRNExchangeRate));
                             OtherAmount2 = OtherAmount2 + (Convert.ToDecimal(e.TRNOtherAmount2) * Convert.ToDecimal(e.TRNExchangeRate));
                             OtherAmount3 = OtherAmount3 + (Convert.ToDecimal(e.TRNOtherAmount3) * Convert.ToDecimal(e.TRNExchangeRate));
@@ -300,7 +300,7 @@ namespace JalraBex.IntegrationApp.Classes
                         {
                             // Without a usable label 1, amount 1 stays inside the main line, and
                             // only amounts 2 and 3 are split out.
-                            subtotal = subtotal - ((Convert.ToDecimal(e.TRNOtherAmount2) + Convert.ToDecimal(e.TRNOtherAmount3)) * Convert.ToDecimal(e.TRNExchangeRate));
+                            subtotal = subtotal - (((NAVEnableOtherAmt2 ? Convert.ToDecimal(e.TRNOtherAmount2) : 0) + (NAVEnableOtherAmt3 ? Convert.ToDecimal(e.TRNOtherAmount3) : 0)) * Convert.ToDecimal(e.TRNExchangeRate));
                      
                             OtherAmount2 = OtherAmount2 + (Convert.ToDecimal(e.TRNOtherAmount2) * Convert.ToDecimal(e.TRNExchangeRate));
                             OtherAmount3 = OtherAmount3 + (Convert.ToDecimal(e.TRNOtherAmount3) * Convert.ToDecimal(e.TRNExchangeRate));
@@ -881,26 +881,29 @@ namespace JalraBex.IntegrationApp.Classes
                     if (NAVEnableOtherAmt1 && OtherAmount1 > 0)
                     {
                         i = i + 1;
-                        jnline.No = OtherGLAccod1;
-                        jnline.Line_Amount = Math.Round(OtherAmount1, 2);
-                        jnline.Direct_Unit_Cost = Math.Round(OtherAmount1, 2);
-                        list[i] = jnline;
+                        Purch_Invoice_Line oline1 = CopyLine(jnline);
+                        oline1.No = OtherGLAccod1;
+                        oline1.Line_Amount = Math.Round(OtherAmount1, 2);
+                        oline1.Direct_Unit_Cost = Math.Round(OtherAmount1, 2);
+                        list[i] = oline1;
                     }
                     if (NAVEnableOtherAmt2 && OtherAmount2 > 0)
                     {
                         i = i + 1;
-                        jnline.No = OtherGLAccod2;
-                        jnline.Line_Amount = Math.Round(OtherAmount2, 2);
-                        jnline.Direct_Unit_Cost = Math.Round(OtherAmount2, 2);
-                        list[i] = jnline;
+                        Purch_Invoice_Line oline2 = CopyLine(jnline);
+                        oline2.No = OtherGLAccod2;
+                        oline2.Line_Amount = Math.Round(OtherAmount2, 2);
+                        oline2.Direct_Unit_Cost = Math.Round(OtherAmount2, 2);
+                        list[i] = oline2;
                     }
                     if (NAVEnableOtherAmt3 && OtherAmount3 > 0)
                     {
                         i = i + 1;
-                        jnline.No = OtherGLAccod3;
-                        jnline.Line_Amount = Math.Round(OtherAmount3, 2);
-                        jnline.Direct_Unit_Cost = Math.Round(OtherAmount3, 2);
-                        list[i] = jnline;
+                        Purch_Invoice_Line oline3 = CopyLine(jnline);
+                        oline3.No = OtherGLAccod3;
+                        oline3.Line_Amount = Math.Round(OtherAmount3, 2);
+                        oline3.Direct_Unit_Cost = Math.Round(OtherAmount3, 2);
+                        list[i] = oline3;
                     }
                 }
                 // Counts the slots that were filled, so that the array sent to NAV holds no null
@@ -959,6 +962,29 @@ namespace JalraBex.IntegrationApp.Classes
         }
         #endregion
         #region Secondary Methods
+
+        private Purch_Invoice_Line CopyLine(Purch_Invoice_Line src)
+        {
+            Purch_Invoice_Line line = new Purch_Invoice_Line();
+            line.Type = src.Type;
+            line.TypeSpecified = src.TypeSpecified;
+            line.Description = src.Description;
+            line.Quantity = src.Quantity;
+            line.QuantitySpecified = src.QuantitySpecified;
+            line.Budgeted_Quantity = src.Budgeted_Quantity;
+            line.Budgeted_QuantitySpecified = src.Budgeted_QuantitySpecified;
+            line.Direct_Unit_CostSpecified = src.Direct_Unit_CostSpecified;
+            line.Fund_No = src.Fund_No;
+            line.Shortcut_Dimension_1_Code = src.Shortcut_Dimension_1_Code;
+            line.Shortcut_Dimension_2_Code = src.Shortcut_Dimension_2_Code;
+            line.Shortcut_Dimension_3_Code = src.Shortcut_Dimension_3_Code;
+            line.Shortcut_Dimension_4_Code = src.Shortcut_Dimension_4_Code;
+            line.Shortcut_Dimension_5_Code = src.Shortcut_Dimension_5_Code;
+            line.Shortcut_Dimension_6_Code = src.Shortcut_Dimension_6_Code;
+            line.Shortcut_Dimension_7_Code = src.Shortcut_Dimension_7_Code;
+            line.Shortcut_Dimension_8_Code = src.Shortcut_Dimension_8_Code;
+            return line;
+        }
 
         /// <summary>
         /// Returns the NAV vendor number for the expense's employee, creating the vendor first when
