@@ -141,8 +141,8 @@ namespace JalraBex.IntegrationApp.Classes
                 #region Check Payment Method Is Bill Or CC and set memo field at Body
 
                 // A case-insensitive match against any trimmed configured bill method sends the
-                // record down the bill path and records its vendor in newVendor. newVendor keeps
-                // its earlier value when there is no match.
+                // record down the bill path and records its vendor in newVendor. The bill path
+                // sets newVendor again, so it always holds this record's vendor there.
                 bool billCheckbox = false;
                 for (var i = 0; i < billPayMethods.Length; i++)
                 {
@@ -335,7 +335,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         else
                                             lineitem1.ClassName = expense.HRDUserCompanyId;
                                     }
-                                    else if ((QBClass.Contains("Company Code [1]")) && !expense.HRDUserCompanyId.Equals("NA"))
+                                    else if ((QBClass.Contains("Company Code [1]")) && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                         lineitem1.ClassName = companyField[1];
                                     else if ((QBClass.Contains("Business Unit Code [0]")) && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -647,7 +647,7 @@ namespace JalraBex.IntegrationApp.Classes
                                             else
                                                 lineitem.ClassName = exp.HRDUserCompanyId;
                                         }
-                                        else if ((QBClass.Contains("Company Code [1]")) && !exp.HRDUserCompanyId.Equals("NA"))
+                                        else if ((QBClass.Contains("Company Code [1]")) && exp.HRDUserCompanyId.Contains("|") && !exp.HRDUserCompanyId.Equals("NA"))
                                             lineitem.ClassName = companyField[1];
                                         else if ((QBClass.Contains("Business Unit Code [0]")) && !exp.HRDUserBusinessUnitId.Equals("NA"))
                                         {
@@ -928,7 +928,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         else
                                             lineitem1.ClassName = expense.HRDUserCompanyId;
                                     }
-                                    else if ((QBClass.Contains("Company Code [1]")) && !expense.HRDUserCompanyId.Equals("NA"))
+                                    else if ((QBClass.Contains("Company Code [1]")) && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                         lineitem1.ClassName = companyField[1];
                                     else if ((QBClass.Contains("Business Unit Code [0]")) && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -1208,7 +1208,7 @@ namespace JalraBex.IntegrationApp.Classes
                                             else
                                                 lineitem.ClassName = splitExpense.HRDUserCompanyId;
                                         }
-                                        else if ((QBClass.Contains("Company Code [1]")) && !splitExpense.HRDUserCompanyId.Equals("NA"))
+                                        else if ((QBClass.Contains("Company Code [1]")) && splitExpense.HRDUserCompanyId.Contains("|") && !splitExpense.HRDUserCompanyId.Equals("NA"))
                                             lineitem.ClassName = companyField[1];
                                         else if ((QBClass.Contains("Business Unit Code [0]")) && !splitExpense.HRDUserBusinessUnitId.Equals("NA"))
                                         {
@@ -1474,6 +1474,7 @@ namespace JalraBex.IntegrationApp.Classes
                         // Bill path. The reference number is shortened the same way as on the card
                         // path.
                         newDate = date;
+                        newVendor = expense.TRNVendor;
                         #region Bill Refno length must be <10 char
 
                         int number = refNo.Length;
@@ -1615,7 +1616,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     else
                                         lineitem1.ClassName = expense.HRDUserCompanyId;
                                 }
-                                else if ((QBClass.Contains("Company Code [1]")) && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if ((QBClass.Contains("Company Code [1]")) && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     lineitem1.ClassName = companyField[1];
                                 else if ((QBClass.Contains("Business Unit Code [0]")) && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
@@ -1875,7 +1876,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     else
                                         lineitem.ClassName = expense.HRDUserCompanyId;
                                 }
-                                else if ((QBClass.Contains("Company Code [1]")) && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if ((QBClass.Contains("Company Code [1]")) && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     lineitem.ClassName = companyField[1];
                                 else if ((QBClass.Contains("Business Unit Code [0]")) && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
