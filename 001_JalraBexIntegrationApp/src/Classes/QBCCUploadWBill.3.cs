@@ -121,8 +121,8 @@ namespace JalraBex.IntegrationApp.Classes
             bool busPaymentMethod = false;
             // An expense paid by any method listed in billPayMethods goes to a bill instead of a
             // card entry. Each configured entry is trimmed and compared without regard to case.
-            // newProjectTask is updated only when a method matches, and it is the value the bill
-            // grouping compares against.
+            // newProjectTask is updated when a method matches and again on the bill path, and it
+            // is the value the bill grouping compares against.
             int num2 = billPayMethods.Length;
             for (int i = 0; i < num2; i++)
             {
@@ -263,7 +263,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     else
                                         item.ClassName = expense.HRDUserCompanyId;
                                 }
-                                else if (this.QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if (this.QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     item.ClassName = array2[1];
                                 else if (this.QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
@@ -533,7 +533,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         else
                                             item.ClassName = expense1.HRDUserCompanyId;
                                     }
-                                    else if (this.QBClass.Contains("Company Code [1]") && !expense1.HRDUserCompanyId.Equals("NA"))
+                                    else if (this.QBClass.Contains("Company Code [1]") && expense1.HRDUserCompanyId.Contains("|") && !expense1.HRDUserCompanyId.Equals("NA"))
                                         item.ClassName = array2[1];
                                     else if (this.QBClass.Contains("Business Unit Code [0]") && !expense1.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -777,7 +777,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     else
                                         expenseLine.ClassName = expense.HRDUserCompanyId;
                                 }
-                                else if (this.QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if (this.QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     expenseLine.ClassName = array2[1];
                                 else if (this.QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
@@ -1022,7 +1022,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         else
                                             expenseLine.ClassName = expense1.HRDUserCompanyId;
                                     }
-                                    else if (this.QBClass.Contains("Company Code [1]") && !expense1.HRDUserCompanyId.Equals("NA"))
+                                    else if (this.QBClass.Contains("Company Code [1]") && expense1.HRDUserCompanyId.Contains("|") && !expense1.HRDUserCompanyId.Equals("NA"))
                                         expenseLine.ClassName = array2[1];
                                     else if (this.QBClass.Contains("Business Unit Code [0]") && !expense1.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -1261,6 +1261,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     // Bill path. The reference number built here is used only in the error log.
                     this.countTransactionsBill++;
+                    newProjectTask = expense.TRNProjectTask;
                     string text2 = date;
                     newDate = text2;
                     int length2 = referenceNumber.Length;
@@ -1373,7 +1374,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 else
                                     item2.ClassName = expense.HRDUserCompanyId;
                             }
-                            else if (this.QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                            else if (this.QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                 item2.ClassName = array7[1];
                             else if (this.QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                             {
@@ -1602,7 +1603,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 else
                                     expenseLine1.ClassName = expense.HRDUserCompanyId;
                             }
-                            else if (this.QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                            else if (this.QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                 expenseLine1.ClassName = array2[1];
                             else if (this.QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                             {
