@@ -211,7 +211,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 else
                                     item.ClassName = expense.HRDUserCompanyId;
                             }
-                            else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                            else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                 item.ClassName = company[1];
                             else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                             {
@@ -490,7 +490,7 @@ namespace JalraBex.IntegrationApp.Classes
                     {
                         // With !PM the previous method was not a bill method, so the open document
                         // is a credit and must be posted before this bill begins.
-                        if (newPayMethod != null && !PM && countTransactions != 1)
+                        if (newPayMethod != null && !PM && postBillCheckbox == true && countTransactions != 1)
                         {
                             CCCredit1.Add();
                             CCCredit1.Reset();
@@ -500,7 +500,7 @@ namespace JalraBex.IntegrationApp.Classes
                             countTransactionsBill = 1;
                         }
 
-                        if (!(newPayMethod == null) && !PM && newPayMethod != payMethod && countTransactions != 1)
+                        if (!(newPayMethod == null) && !PM && postBillCheckbox == true && newPayMethod != payMethod && countTransactions != 1)
                         {
                             countTransactionsBill = 1;
                         }
