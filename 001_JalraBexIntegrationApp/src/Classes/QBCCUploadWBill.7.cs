@@ -46,18 +46,17 @@ namespace JalraBex.IntegrationApp.Classes
                         // Initials are taken only from a name with at least two space-separated
                         // words: the first letter of each of the first two words. A one-word name
                         // adds nothing to the memo.
-                        string[] username = initial.Split(' ');
+                        string[] username = initial.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         if (username.Length > 1)
                         {
-                            // An empty first or second word, as from a double space, makes
-                            // Substring(0, 1) throw.
+                            // Empty words, as from a double space, are skipped by the split.
                             initial = username[0].Substring(0, 1) + username[1].Substring(0, 1);
                             memo = initial;
                         }
 
                     }
                     else
-                        memo = (string)method.Invoke(expense, null);
+                        memo = method.Invoke(expense, null)?.ToString();
                 }
                 else
                 {
@@ -70,7 +69,7 @@ namespace JalraBex.IntegrationApp.Classes
                     {
                         string initial = "";
                         initial = (string)method.Invoke(expense, null);
-                        string[] username = initial.Split(' ');
+                        string[] username = initial.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         if (username.Length > 1)
                         {
                             initial = username[0].Substring(0, 1) + username[1].Substring(0, 1);
@@ -111,7 +110,7 @@ namespace JalraBex.IntegrationApp.Classes
         private string postingAccountNReim = "";
         private string nameEntityReim = "";
         private string dueDate = null;
-        private string[] billPayMethods = null;
+        private string[] billPayMethods = new string[0];
         private bool containsBills = false;
         private List<GorillaService_Expense.ExpenseInfo> ExpensesWithSplit = new List<GorillaService_Expense.ExpenseInfo>();
         private List<GorillaService_Expense.ExpenseInfo> SplitWiseTransactions = new List<GorillaService_Expense.ExpenseInfo>();
@@ -198,10 +197,10 @@ namespace JalraBex.IntegrationApp.Classes
                         Customer MyCustomer = new Customer();
                         try
                         {
-                            // The lookup uses the full "Parent:Job" text, which is how a job's
-                            // full name is looked up. The add uses only the job segment plus
+                            // The lookup uses the two segments joined as "Parent:Job", which is how
+                            // a job's full name is looked up. The add uses only the job segment plus
                             // ParentName.
-                            MyCustomer.GetByName(expense.HRDProjectNumber.Trim());                            
+                            MyCustomer.GetByName(parentCustomerName + ":" + customerName);                            
                         }
                         catch (InQBException ex)
                         {                            
