@@ -230,12 +230,18 @@ namespace JalraBex.IntegrationApp.Classes
 
                             ExpenseInfo exp = ExpensesWithSplit.Where(t => t.TRNReferenceExpenseDetailId == ExpenseData.TRNReferenceExpenseDetailId).FirstOrDefault();
 
-                            // In project-task mode, only split groups whose first row has a blank
-                            // task are posted. Groups whose first row has a task are passed over
-                            // here.
+                            // In project-task mode, split groups whose first row has a blank task
+                            // are posted per vendor. Groups whose first row has a task are posted
+                            // per project task.
                             if ((exp.TRNProjectTask == null || (exp.TRNProjectTask == "")) || (exp.TRNProjectTask.Trim() == ""))
                             {
                                 QBProcessSingleBatchSingleBillPerVendor(exp, headerFields, entryFields, entryFieldsReferenceNumber, true);
+                                if (success == true)
+                                    success = true;
+                            }
+                            else
+                            {
+                                QBProcessSingleBatchSingleBillPerProjectTask(exp, headerFields, entryFields, true);
                                 if (success == true)
                                     success = true;
                             }
