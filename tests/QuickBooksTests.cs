@@ -133,6 +133,20 @@ public class QuickBooksTests
     [Theory]
     [InlineData("QBGLUploadWCostCtr")]
     [InlineData("QBOGLUploadWCostCtr")]
+    public void GLKeepsReimbursableAndCardLinesOfOneDateApart(string uploadClass)
+    {
+        ExpenseInfo[] report = { Line("EXP-1005", "Ben Okafor", "2024-03-05", 20.00m, "Meals", "Employee Reimbursements", false, "Cafe Luna"),
+                                 Line("EXP-1005", "Ben Okafor", "2024-03-05", 12.25m, "Travel", "VISA", true, "City Taxi") };
+
+        Assert.Equal(new[] { true }, Export(uploadClass, Setting(s => { }), new List<Settings>(), report));
+
+        Assert.Equal(new[] { "Debit Meals 20.00 Ben Okafor ; Credit Employee Reimbursements 20.00 Ben Okafor EXP-1005-1",
+            "Debit Travel 12.25 Ben Okafor ; Credit Corporate Card Clearing 12.25 Corporate Card EXP-1005-2" }, Transactions().Select(Lines));
+    }
+
+    [Theory]
+    [InlineData("QBGLUploadWCostCtr")]
+    [InlineData("QBOGLUploadWCostCtr")]
     public void GLWithCostCentre(string uploadClass)
     {
         ExpenseInfo[] first = { Split(Line("EXP-1003", "Alice Moreno", "2024-03-04", 200.00m, "Lodging", "Employee Reimbursements", false, "Harbor Hotel"), 60, "Sales"),

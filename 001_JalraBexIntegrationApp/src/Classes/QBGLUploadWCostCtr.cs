@@ -30,6 +30,10 @@ namespace JalraBex.IntegrationApp.Classes
         private string postingAccountReim = "";
         private string postingAccountNReim = "";
         private string nameEntityReim = "";
+        private bool? entryNotReimbursable = null;
+        private string entryCreditAccount = "";
+        private string entryCreditName = "";
+        private string entryEmployee = "";
 
         /// <summary>
         /// Posts reimbursable expenses first, then non-reimbursable ones, each pass newest date
@@ -168,7 +172,7 @@ namespace JalraBex.IntegrationApp.Classes
                     MethodInfo method = tp.GetMethod(field, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
                     if (memo == null)
                     {
-                        memo = (string)method.Invoke(expense, null);
+                        memo = method.Invoke(expense, null)?.ToString();
                     }
                     else
                     {
@@ -183,15 +187,15 @@ namespace JalraBex.IntegrationApp.Classes
                 try
                 {
                     //transactionDate transactionHeader
-                    if (newDate != date)
+                    if (newDate != date || expense.TRNNotReimbursable != entryNotReimbursable)
                     {
                         //create credit entry only if we are not coming into this foreach loop for first time
                         if (countTransactions!=1)
                         {
                             JournalLine journalLineLineCredit = new JournalLine();
-                            // This closing credit uses the account and name passed for the current
-                            // expense, not those of the expenses already in the entry.
-                            journalLineLineCredit.AccountName = CreditAccount;
+                            // This closing credit uses the account and name recorded when the
+                            // entry was opened.
+                            journalLineLineCredit.AccountName = entryCreditAccount;
                             journalLineLineCredit.BillableStatus = BillableStatus.billableNotBillable;
                             // amt_credit equals the sum of this entry's debits, which keeps the
                             // entry balanced.
@@ -199,13 +203,13 @@ namespace JalraBex.IntegrationApp.Classes
                             // The credit line's memo is the entry's reference number, which ties
                             // it to its entry.
                             journalLineLineCredit.Memo = journalEntry1.RefNumber;
-                            if (Name.Length > 0)
+                            if (entryCreditName.Length > 0)
                             {
-                                journalLineLineCredit.EntityName = Name;
+                                journalLineLineCredit.EntityName = entryCreditName;
                             }
                             else
                             {
-                                journalLineLineCredit.EntityName = expense.HRDUserERPName;
+                                journalLineLineCredit.EntityName = entryEmployee;
                             }
                             journalLineLineCredit.ClassName = "";
                             journalLineLineCredit.LineType = JournalLineTypes.journalLineCredit;
@@ -215,17 +219,21 @@ namespace JalraBex.IntegrationApp.Classes
                         }
                         //create new journal entry
                         newDate = date;
+                        entryNotReimbursable = expense.TRNNotReimbursable;
+                        entryCreditAccount = CreditAccount;
+                        entryCreditName = Name;
+                        entryEmployee = expense.HRDUserERPName;
                         // batchNumber rises once per journal entry and makes each reference
                         // distinct within the run.
                         batchNumber = batchNumber + 1;
                         //RefNumber Length should not be greater than 11
                         int length = refNumber.Length;
-                        // References longer than 8 characters keep their first 9 characters before
-                        // the suffix. "ABCDEFGHIJK" in batch 3 becomes "ABCDEFGHI-3", which is 11
-                        // characters. A two-digit batch makes 12. A null reference throws here.
-                        if (length > 8)
+                        // References too long for the suffix are cut so the whole stays within 11
+                        // characters. "ABCDEFGHIJK" in batch 3 becomes "ABCDEFGHI-3", and in batch
+                        // 12 "ABCDEFGH-12". A null reference throws here.
+                        if (length > 10 - batchNumber.ToString().Length)
                         {
-                            refNumber = refNumber.Substring(0, 9) + "-" + batchNumber.ToString();
+                            refNumber = refNumber.Substring(0, 10 - batchNumber.ToString().Length) + "-" + batchNumber.ToString();
                         }
                         else
                         {
@@ -392,9 +400,9 @@ namespace JalraBex.IntegrationApp.Classes
                         Customer MyCustomer = new Customer();
                         try
                         {
-                            // The job is looked up by its full "Parent:Job" name but added by its
+                            // The job is looked up by its "Parent:Job" name but added by its
                             // own segment under ParentName.
-                            MyCustomer.GetByName(expense.HRDProjectNumber.Trim());
+                            MyCustomer.GetByName(parentCustomerName + ":" + customerName);
                         }
                         catch (InQBException ex)
                         {
