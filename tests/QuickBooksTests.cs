@@ -213,6 +213,18 @@ public class QuickBooksTests
             t.Select(Lines));
     }
 
+    [Fact]
+    public void OnlineBillsOnlyWhenCardPostingIsOff()
+    {
+        ExpenseInfo[] report = { Line("EXP-2003", "Ben Okafor", "2024-03-05", 40.00m, "Meals", "Employee Reimbursements", false, "Cafe Luna"),
+                                 Line("EXP-2003", "Ben Okafor", "2024-03-06", 12.25m, "Travel", "Employee Reimbursements", false, "City Taxi") };
+
+        Assert.Equal(new[] { true }, Export("QBOCCUploadWBill", Setting(s => { s.HDRPostBill = false; s.HDRDefaultVendor = true; }), Fields, report));
+
+        Assert.Equal(new[] { "Bill 03/05/2024 Expense Meals 40.00  EXP-2003 | CAFE LUNA", "Bill 03/06/2024 Expense Travel 12.25  EXP-2003 | CITY TAXI" },
+            Transactions().Select(x => x.Type + " " + x.TransactionDate + " " + Lines(x)));
+    }
+
     // ---- branches the settings choose
 
     [Fact]

@@ -37,7 +37,7 @@ namespace JalraBex.IntegrationApp.Classes
         private bool postBillCheckbox;
         private bool defaultVendorCheckbox;
         private string dueDate = null;
-        private string[] billPayMethods = null;
+        private string[] billPayMethods = new string[0];
         private bool containsBills = false;
         // Upload settings
 
@@ -315,7 +315,7 @@ namespace JalraBex.IntegrationApp.Classes
                         // Mirror of the card branch: a pending charge is sent when the run
                         // switches from a card method to a bill method, and the bill counter
                         // restarts at 1.
-                        if (newPayMethod != null && newFoundMethod == false && !(countTransactions == 1))
+                        if (newPayMethod != null && newFoundMethod == false && postBillCheckbox && !(countTransactions == 1))
                         {
                             CCCredit1.Add();
                             CCCredit1.Reset();
@@ -323,7 +323,7 @@ namespace JalraBex.IntegrationApp.Classes
                             batchNumber++;
                             countTransactionsBill = 1;
                         }
-                        if (newPayMethod != null && newFoundMethod == false && newPayMethod != payMethod && !(countTransactions == 1))
+                        if (newPayMethod != null && newFoundMethod == false && postBillCheckbox && newPayMethod != payMethod && !(countTransactions == 1))
                         {
                             countTransactionsBill = 1;
                         }
@@ -999,10 +999,9 @@ namespace JalraBex.IntegrationApp.Classes
                 MethodInfo methodInfo = myObjectType.GetMethod(prop, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
                 if (memo == null)
                 {
-                    // The first value is cast to String, so the first configured field must be a
-                    // string property. Later fields go through ToString, and a null one adds an
-                    // empty segment.
-                    memo = (String)methodInfo.Invoke(expense, null);
+                    // Every value goes through ToString, and a later null one adds an empty
+                    // segment.
+                    memo = methodInfo.Invoke(expense, null)?.ToString();
                 }
                 else
                 {
@@ -1070,9 +1069,8 @@ namespace JalraBex.IntegrationApp.Classes
                 }
                 vendor1.CloseQBConnection();
 
-                // HRDProjectNumber must be non-null, because Trim is called on it before any
-                // check. An all-blank value skips customer and job creation.
-                if (expense.HRDProjectNumber.Trim() != null && expense.HRDProjectNumber.Trim().Length > 0)
+                // A null or all-blank HRDProjectNumber skips customer and job creation.
+                if (expense.HRDProjectNumber != null && expense.HRDProjectNumber.Trim().Length > 0)
                 {
                     // "Parent:Job" is treated as a job under a customer. For example, "Acme:Roof"
                     // gives parent "Acme" and job "Roof". Segments after the second are ignored
@@ -1120,9 +1118,9 @@ namespace JalraBex.IntegrationApp.Classes
                         project.OpenQBConnection();
                         try
                         {
-                            // The lookup uses the full trimmed "Parent:Job" text, while creation
-                            // uses the separate parent and job names.
-                            project.GetByName(expense.HRDProjectNumber.Trim());
+                            // The lookup joins the parent and job names as "Parent:Job", and
+                            // creation uses them separately.
+                            project.GetByName(parentName + ":" + projectName);
                         }
                         catch (InQBException e)
                         {
