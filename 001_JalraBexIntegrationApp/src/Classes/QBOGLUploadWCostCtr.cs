@@ -24,6 +24,8 @@ namespace JalraBex.IntegrationApp.Classes
         string postingAccountReim = "";
         string postingAccountNReim = "";
         string nameEntityReim = "";
+        string openCreditAccount = "";
+        string openName = "";
        public bool QBProcessSingleExpense(List<ExpenseInfo> ListExpenseInfo, List<Settings> Listsettings)
         {
             try
@@ -65,9 +67,8 @@ namespace JalraBex.IntegrationApp.Classes
                         
                 }
                 // The second pass posts non-reimbursable records to their own account, naming the
-                // configured entity on the credit line. newDate persists between the passes, so if
-                // the first non-reimbursable date matches the last reimbursable date, those lines
-                // join the open entry.
+                // configured entity on the credit line. A change of credit account or entity
+                // closes the open entry even on the same date.
                 foreach (ExpenseInfo expense in ListExpenseInfo.OrderByDescending(l => l.TRNExpenseDate).ToList())
                 {
                     if (expense.TRNNotReimbursable == true)
@@ -141,7 +142,7 @@ namespace JalraBex.IntegrationApp.Classes
                 String methodName = "get_" + mField.PropertyField;
                 Type type = expense.GetType();
                 MethodInfo method = type.GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly);
-                if (null == memoField) memoField = (string)method.Invoke(expense, null);
+                if (null == memoField) memoField = method.Invoke(expense, null)?.ToString();
                 else memoField = memoField + " | " + method.Invoke(expense, null) ;
             }
             // With no memo settings configured the memo is empty; otherwise the joined memo is
@@ -155,21 +156,21 @@ namespace JalraBex.IntegrationApp.Classes
                 // date descending, so each distinct date becomes one entry. Before starting it,
                 // the previous entry is closed with a balancing credit line equal to the summed
                 // debits in amt_credit.
-                if (newDate != date)
+                if (newDate != date || openCreditAccount != CreditAccount || openName != Name)
                 {
                     // On the very first record there is no open entry yet, so no credit line is
                     // written and nothing is added.
                     if (countTransactions != 1)
                     {
                         nsoftware.InQB.JournalLine creditLine = new nsoftware.InQB.JournalLine();
-                        creditLine.AccountName = CreditAccount;
+                        creditLine.AccountName = openCreditAccount;
                         creditLine.BillableStatus = nsoftware.InQB.BillableStatus.None;
                         creditLine.Amount = amt_credit.ToString();
                         creditLine.Memo = journalEntry1.RefNumber;
-                        // The credit line takes the entity from the expense that triggered the
-                        // date change, which is the first record of the new date, not a record of
-                        // the entry being closed.
-                        if (Name.Length > 0) creditLine.EntityName = Name; else creditLine.EntityName = expense.HRDUserERPName;
+                        // The credit account and configured entity come from the entry being
+                        // closed; when no entity is configured, the employee name is taken from
+                        // the expense that triggered the date change.
+                        if (openName.Length > 0) creditLine.EntityName = openName; else creditLine.EntityName = expense.HRDUserERPName;
                         creditLine.ClassName = "";
                         creditLine.LineType = nsoftware.InQB.JournalLineTypes.AT_CREDIT;
                         journalEntry1.JournalLines.Add(creditLine);
@@ -181,12 +182,12 @@ namespace JalraBex.IntegrationApp.Classes
                     newDate = date;
                     batchNumber = batchNumber + 1;
                     var length = refNumber.Length;
-                    // Reference numbers longer than 8 characters keep their first 9 characters
-                    // plus "-" and the batch number. For example, "ABCDEFGHIJK" in batch 3 becomes
-                    // "ABCDEFGHI-3" and "AB12" becomes "AB12-3".
-                    if (length > 8)
+                    // Reference numbers too long for the suffix are cut so the whole stays within
+                    // 11 characters. For example, "ABCDEFGHIJK" in batch 3 becomes "ABCDEFGHI-3",
+                    // in batch 12 "ABCDEFGH-12", and "AB12" becomes "AB12-3".
+                    if (length > 10 - batchNumber.ToString().Length)
                     {
-                        refNumber = refNumber.Substring(0, 9) + "-" + batchNumber.ToString();
+                        refNumber = refNumber.Substring(0, 10 - batchNumber.ToString().Length) + "-" + batchNumber.ToString();
                     }
                     else
                     {
@@ -205,6 +206,8 @@ namespace JalraBex.IntegrationApp.Classes
                 // Each debit is added to the running credit total so that the closing credit line
                 // balances every debit in the entry.
                 amt_credit = amt_credit + amount;
+                openCreditAccount = CreditAccount;
+                openName = Name;
 
                 nsoftware.InQB.JournalLine debitLine = new nsoftware.InQB.JournalLine();
                 debitLine.AccountName = expense.TRNExpenseType;
@@ -302,9 +305,8 @@ namespace JalraBex.IntegrationApp.Classes
                 if ((null != expense.HRDProjectNumber && (expense.HRDProjectNumber.Trim().Length) > 0))
                 {
                     // A project number of the form "Customer:Job" creates the parent customer and
-                    // then the job beneath it. The lookup for the job uses the full trimmed text,
-                    // while the creation uses only the job part. Text after a second colon is
-                    // ignored.
+                    // then the job beneath it. The lookup for the job uses "Customer:Job", while
+                    // the creation uses only the job part. Text after a second colon is ignored.
                     string[] jobArry = expense.HRDProjectNumber.Split(new Char[] { ':' });
                     if (jobArry.Length > 1)
                     {
@@ -339,7 +341,7 @@ namespace JalraBex.IntegrationApp.Classes
                         customer1.OpenQBConnection();
                         try
                         {
-                            customer1.GetByName(expense.HRDProjectNumber.Trim());
+                            customer1.GetByName(cust + ":" + job);
                         }
                         catch (nsoftware.InQB.InQBException ex1)
                         {
