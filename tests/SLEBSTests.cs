@@ -298,6 +298,18 @@ namespace JalraBex.IntegrationApp.Tests
             }
 
             [Fact]
+            public void SL2015_AReportWhoseCardIsNoVendorIsRolledBack_AndTheNextGetsANewBatch()
+            {
+                Save(s => { s.SLVersion = "2015"; s.GPCreatePayablesEntry = true; });
+                var bad = new List<ExpenseInfo> { Line("ER8101", "V1001", "6010", 20m), Line("ER8101", "V1001", "6020", 5m, "AMEX", true) };
+
+                Assert.Equal(new[] { false, true }, ExportSL(bad, new List<ExpenseInfo> { Line("ER8102", "V1002", "6010", 60m) }));
+
+                Assert.Equal(new[] { "ER8102-0" }, Rows("sldb", "SELECT InvcNbr FROM APDoc"));
+                Assert.Equal(new[] { "60" }, Rows("sldb", "SELECT CtrlTot FROM Batch"));
+            }
+
+            [Fact]
             public void SL2018_OneTimeCardPerApprovedTimesheet_AndAWeekAlreadyInSLIsRefused()
             {
                 var expense = ServiceHelper.GetExpenseProxy();

@@ -325,6 +325,7 @@ namespace JalraBex.IntegrationApp.Classes
                 conn = new SqlConnection(dynamicsSLConnectionString);
 
                 conn.Open();
+                bool batchCreated = false;
                 try
                 {
                     // Validation runs on the same enlisted connection, and its failure aborts the
@@ -399,6 +400,7 @@ namespace JalraBex.IntegrationApp.Classes
                             errorMessage = batchsqlCmd.Parameters["@ErrorMessage"].Value.ToString();
                             string batchnum = batchsqlCmd.Parameters["@O_BatchNumber"].Value.ToString();
                             Globals.SLBatchNumber = batchnum;
+                            batchCreated = true;
                         }
                         // errorMessage stays empty when the batch already existed, so documents
                         // are then always written into the existing batch.
@@ -464,6 +466,11 @@ namespace JalraBex.IntegrationApp.Classes
                             }
 
                         }
+                        else
+                        {
+                            ValidationErrors.Add(errorMessage);
+                            throw new Exception(errorMessage);
+                        }
                         //Update Batch Control
                         if (Globals.SLBatchNumber != "0")
                         {
@@ -497,6 +504,11 @@ namespace JalraBex.IntegrationApp.Classes
                     // Disposing the scope here, without Complete, rolls back the batch update and
                     // all documents of this upload.
                     scope.Dispose();
+                    if (batchCreated)
+                    {
+                        Globals.SLBatchNumber = "0";
+                        Globals.SLBatchAmount = 0;
+                    }
                     LogEntry log = new LogEntry();
                     log.Categories.Add("Dynamic SL 2015 Exception");
                     log.Severity = System.Diagnostics.TraceEventType.Critical;
@@ -616,12 +628,12 @@ namespace JalraBex.IntegrationApp.Classes
                 // The configured document date is used unless it is the literal "Default". In that
                 // case today's date is formatted with the invariant culture so the server parses
                 // it the same way everywhere.
-                if (docDate != "Default")
+                if (docDate != "Default" && docDate != "")
                     docdate.Value = docDate;
                 else
                     docdate.Value = DateTime.Now.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
 
-                if (docDate != "Default")
+                if (docDate != "Default" && docDate != "")
                     invcdate.Value = docDate;
                 else
                     invcdate.Value = DateTime.Now.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
@@ -680,9 +692,8 @@ namespace JalraBex.IntegrationApp.Classes
                 string spErrorMessage = docsqlCmd.Parameters["@ErrorMessage"].Value.ToString();
                 string spRefnumber = docsqlCmd.Parameters["@O_RefNumber"].Value.ToString();
                 #endregion
-                // A non-empty error from the document procedure skips all line inserts and marks
-                // the upload failed without throwing. The scope can then still commit the batch
-                // update.
+                // A non-empty error from the document procedure skips all line inserts, marks
+                // the upload failed and throws, so the enclosing scope rolls back.
                 if (spErrorMessage == "")
                 {
                     int count = 1;
@@ -842,12 +853,17 @@ namespace JalraBex.IntegrationApp.Classes
                             PC_flagparam.Value = "N";
                         PC_Statusparam.Value = "0";
                         string[] structTyes = null;
-                        // structTyes is set only when the expense type contains '-'. The "First
+                        // structTyes holds the dash-separated parts, or the whole expense type when
+                        // it contains no '-'. The "First
                         // Value" and "Second Value" options read indexes 1 and 2, so the expense
                         // type needs at least that many dash-separated parts.
                         if (eSingleItems.TRNSAPExpenseTypeID.Contains('-'))
                         {
                             structTyes = eSingleItems.TRNSAPExpenseTypeID.Split('-');
+                        }
+                        else
+                        {
+                            structTyes = new string[] { eSingleItems.TRNSAPExpenseTypeID };
                         }
                         string[] structCompanyId = null;
                         // Profile codes may hold two values separated by '|'. The "First Value"
@@ -1093,6 +1109,11 @@ namespace JalraBex.IntegrationApp.Classes
                         carsqlCmd.Parameters.Add(calc);
                         carsqlCmd.ExecuteNonQuery();
                         string em = carsqlCmd.Parameters["@ErrorMessage"].Value.ToString();
+                        if (em != "")
+                        {
+                            ValidationErrors.Add(em);
+                            throw new Exception(em);
+                        }
                         count++;
                         success = true;
                         TransactionsLinenbr = TransactionsLinenbr + 256;
@@ -1102,6 +1123,8 @@ namespace JalraBex.IntegrationApp.Classes
                 else
                 {
                     success = false;
+                    ValidationErrors.Add(spErrorMessage);
+                    throw new Exception(spErrorMessage);
                 }
                 // Incremented only when no exception occurred, so the next document of this upload
                 // gets the next suffix.
@@ -1367,6 +1390,11 @@ namespace JalraBex.IntegrationApp.Classes
                                 curCmd.Parameters.Add(curCmdoutparam1);
                                 curCmd.ExecuteNonQuery();
                                 erormessage = curCmd.Parameters["@ErrorMessage"].Value.ToString();
+                                if (erormessage != "")
+                                {
+                                    ValidationErrors.Add(erormessage);
+                                    throw new Exception(erormessage);
+                                }
                                 success = true;
                                 // GL lines step the shared line counter by 1, and the offset line
                                 // takes the next number.
@@ -1533,9 +1561,10 @@ namespace JalraBex.IntegrationApp.Classes
                         }
                         else
                         {
-                            // A batch-procedure error posts nothing and marks failure, yet
-                            // countTransactions still advances.
+                            // A batch-procedure error posts nothing and fails the upload.
                             success = false;
+                            ValidationErrors.Add(error);
+                            throw new Exception(error);
                         }
                         countTransactions = countTransactions + 1;
                         scope.Complete();
@@ -1701,9 +1730,9 @@ namespace JalraBex.IntegrationApp.Classes
                 log.Title = "Exception while processing SL Upload ";
                 log.Priority = 1;
                 Logger.Write(log);
-                // success is cleared, yet valid may still be true, so the caller only sees the
-                // failure through the overall result.
+                // An exception makes the validation fail.
                 success = false;
+                valid = false;
             }
             return valid;
         }
@@ -1793,6 +1822,7 @@ namespace JalraBex.IntegrationApp.Classes
                 log.Priority = 1;
                 Logger.Write(log);
                 success = false;
+                valid = false;
             }
             return valid;
         }
