@@ -168,6 +168,18 @@ namespace JalraBex.IntegrationApp.Tests
         }
 
         [Fact]
+        public void SL_AReportWhoseCardIsNoVendorIsRolledBack_AndTheNextGetsANewBatch()
+        {
+            Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });
+            var bad = new List<ExpenseInfo> { Line("ER4101", "V1001", "6010", 20m), Line("ER4101", "V1001", "6020", 5m, "AMEX", true) };
+
+            Assert.Equal(new[] { false, true }, ExportSL(bad, new List<ExpenseInfo> { Line("ER4102", "V1002", "6010", 60m) }));
+
+            Assert.Equal(new[] { "ER4102-0" }, Rows("sldb", "SELECT InvcNbr FROM APDoc"));
+            Assert.Equal(new[] { "60" }, Rows("sldb", "SELECT CtrlTot FROM Batch"));
+        }
+
+        [Fact]
         public void SL_AReportAlreadyInSLIsRefused()
         {
             Save(s => { s.SLVersion = "2011"; s.GPCreatePayablesEntry = true; });

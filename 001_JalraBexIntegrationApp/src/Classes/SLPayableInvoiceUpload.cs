@@ -120,6 +120,7 @@ namespace JalraBex.IntegrationApp.Classes
                         }
                     }
 
+                    return IsValid;
                 }
                 else
                 {
@@ -281,7 +282,7 @@ namespace JalraBex.IntegrationApp.Classes
         /// <summary>
         /// Posts all vouchers of a report into one shared AP batch per company, all inside a single
         /// TransactionScope. If anything throws, the scope is disposed without Complete, so the
-        /// database work done here is rolled back. The changes to Globals are not rolled back.
+        /// database work done here is rolled back, and a batch created here is forgotten.
         /// </summary>
         private void SLProcessPayableEntriesSameBatch(List<ExpenseInfo> ListExpenseInfo, List<Settings> memoFlds, string dynamicsSLConnectionString, decimal total_amt)
         {
@@ -295,6 +296,7 @@ namespace JalraBex.IntegrationApp.Classes
                 SqlConnection conn = new SqlConnection();
                 conn = new SqlConnection(dynamicsSLConnectionString);
                 conn.Open();
+                bool batchCreated = false;
 
                 try
                 {
@@ -382,15 +384,17 @@ namespace JalraBex.IntegrationApp.Classes
                             cmd.ExecuteNonQuery();
 
                             // The procedure reports failure through @ErrorMessage, not by raising
-                            // an error. A non-empty value skips document creation but does not
-                            // throw.
+                            // an error. A non-empty value skips document creation and is thrown
+                            // below.
                             BatchRsp = cmd.Parameters["@ErrorMessage"].Value.ToString();
                             string batchnumber = cmd.Parameters["@O_BatchNumber"].Value.ToString();
 
                             // The number is stored even in inter-company mode, where
                             // SLProcessSingleDocAndTran reads the per-company map instead.
-                            Globals.SLBatchNumber = batchnumber;
-                            if (setting.EnableInterCompanyPosting)
+                            batchCreated = BatchRsp == "";
+                            if (BatchRsp == "")
+                                Globals.SLBatchNumber = batchnumber;
+                            if (setting.EnableInterCompanyPosting && BatchRsp == "")
                             {
                                 // Dictionary.Add would throw on a duplicate key. The guard above
                                 // makes sure this company has no entry at this point.
@@ -461,6 +465,11 @@ namespace JalraBex.IntegrationApp.Classes
 
 
                         }
+                        else
+                        {
+                            ValidationErrors.Add(BatchRsp);
+                            throw new Exception(BatchRsp);
+                        }
 
 
                         // The batch header holds the running sum of every report posted into it in
@@ -468,11 +477,9 @@ namespace JalraBex.IntegrationApp.Classes
                         // leave all its totals at 140.
                         if (setting.EnableInterCompanyPosting && (Globals.CompanyWiseBatchNumber.Where(t => t.Key == Convert.ToString(ListExpenseInfo[0].TRNCompany)).Select(t => t.Value).FirstOrDefault() != null))
                         {
-                            // A company with no recorded amount, or with a sum that is not above
-                            // zero, takes the Add path. Add throws if the key already exists,
-                            // which can happen when the running sum for that key has dropped to
-                            // zero or below.
-                            if (Globals.CompanyWiseBatchAmount.Where(t => t.Key == Convert.ToString(ListExpenseInfo[0].TRNCompany)).Select(t => t.Value).FirstOrDefault() > 0)
+                            // A company with no recorded amount takes the Add path. A company that
+                            // already has one, whatever its sign, adds to it.
+                            if (Globals.CompanyWiseBatchAmount.Any(t => t.Key == Convert.ToString(ListExpenseInfo[0].TRNCompany)))
                             {
 
                                 Globals.CompanyWiseBatchAmount[Convert.ToString(ListExpenseInfo[0].TRNCompany)] += total_amt;
@@ -557,6 +564,16 @@ namespace JalraBex.IntegrationApp.Classes
                     // Disposing before Complete rolls back every batch, document and line written
                     // in this scope.
                     ts.Dispose();
+                    if (batchCreated)
+                    {
+                        Globals.SLBatchNumber = "0";
+                        Globals.SLBatchAmount = 0;
+                        if (setting.EnableInterCompanyPosting)
+                        {
+                            Globals.CompanyWiseBatchNumber.Remove(Convert.ToString(ListExpenseInfo[0].TRNCompany));
+                            Globals.CompanyWiseBatchAmount.Remove(Convert.ToString(ListExpenseInfo[0].TRNCompany));
+                        }
+                    }
                     Microsoft.Practices.EnterpriseLibrary.Logging.LogEntry Exception = new Microsoft.Practices.EnterpriseLibrary.Logging.LogEntry();
                     Exception.Categories.Add("Dynamic SL Exception");
                     Exception.Severity = System.Diagnostics.TraceEventType.Critical;
@@ -685,12 +702,12 @@ namespace JalraBex.IntegrationApp.Classes
                 // The literal "Default" means today's date, written in invariant short form
                 // (month/day/year), so that the SmallDateTime conversion does not depend on the
                 // machine's culture.
-                if (docDate != "Default")
+                if (docDate != "Default" && docDate != "")
                     DocDate.Value = docDate;
                 else
                     DocDate.Value = DateTime.Now.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
 
-                if (docDate != "Default")
+                if (docDate != "Default" && docDate != "")
                     InvcDate.Value = docDate;
                 else
                     InvcDate.Value = DateTime.Now.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
@@ -903,9 +920,10 @@ namespace JalraBex.IntegrationApp.Classes
 
                         cmdTrans.ExecuteNonQuery();
 
-                        // The line's error text is read but does not change success and does not
-                        // stop the loop.
+                        // A line error text is thrown, so the caller rolls back the whole report.
                         String TransRsp = cmdTrans.Parameters["@ErrorMessage"].Value.ToString();
+                        if (TransRsp != "")
+                            throw new Exception(TransRsp);
 
                         counter += 1;
                         success = true;
@@ -921,10 +939,11 @@ namespace JalraBex.IntegrationApp.Classes
                 else
                 {
                     success = false;
+                    throw new Exception(DocRsp);
                 }
 
-                // This is raised even when the document failed, so the next document of the same
-                // report always gets a new suffix.
+                // This is raised after each document, so the next document of the same report
+                // always gets a new suffix.
                 countTransactions++;
             }
             catch (Exception ex)
@@ -1542,11 +1561,13 @@ namespace JalraBex.IntegrationApp.Classes
 
                                 cmdTrans.ExecuteNonQuery();
 
-                                 // The line's error text is kept but not acted on. Only the error
-                                 // from the balancing line below rolls back the scope.
+                                 // A line error is thrown, so the whole group rolls back.
                                  Transrsp = cmdTrans.Parameters["@ErrorMessage"].Value.ToString();
+                                 if (Transrsp != "")
+                                     throw new Exception(Transrsp);
 
 
+                                Counter += 1;
                                 success = true;
 
                                 TransactionsLinenbr += 1;
@@ -1700,9 +1721,10 @@ namespace JalraBex.IntegrationApp.Classes
                         else
                         {
                             success = false;
+                            ValidationErrors.Add(Rsp);
+                            throw new Exception(Rsp);
                         }
 
-                        // The suffix is used up even when the batch procedure reported an error.
                         countTransactions++;
 
                         ts.Complete();
@@ -1849,8 +1871,9 @@ namespace JalraBex.IntegrationApp.Classes
             }
             catch (Exception ex)
             {
-                // A database or conversion error is logged here and not rethrown. result keeps
-                // whatever the lines checked before the failure produced.
+                // A database or conversion error is logged here and not rethrown, and it makes
+                // the result false.
+                result = false;
                 Microsoft.Practices.EnterpriseLibrary.Logging.LogEntry CommonException = new Microsoft.Practices.EnterpriseLibrary.Logging.LogEntry();
                 CommonException.Categories.Add("Main SL Exception");
                 CommonException.Severity = System.Diagnostics.TraceEventType.Critical;
@@ -1940,6 +1963,7 @@ namespace JalraBex.IntegrationApp.Classes
                 CommonException.Categories.Add("Main SL Exception");
                 CommonException.Severity = System.Diagnostics.TraceEventType.Critical;
                 CommonException.Message = "SLGLEntryValidation.cs " + ex.ToString();
+                result = false;
                 CommonException.EventId = 100;
                 CommonException.Title = "Exception while processing SL Upload ";
                 CommonException.Priority = 1;
