@@ -347,9 +347,9 @@ namespace JalraBex.IntegrationApp
                         // This relies on the Settings dialog having been opened. Its check boxes
                         // decide which empty location fields become "Default". The change is
                         // written into the bound object, so the grid's list keeps it.
-                        if (importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(dnewImportFile.City)) dnewImportFile.City = "Default";
-                        if (importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(dnewImportFile.State)) dnewImportFile.State = "Default";
-                        if (importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(dnewImportFile.Country)) dnewImportFile.Country = "Default";
+                        if (dnewImportFile != null && importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(dnewImportFile.City)) dnewImportFile.City = "Default";
+                        if (dnewImportFile != null && importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(dnewImportFile.State)) dnewImportFile.State = "Default";
+                        if (dnewImportFile != null && importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(dnewImportFile.Country)) dnewImportFile.Country = "Default";
 
                         Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
@@ -366,6 +366,8 @@ namespace JalraBex.IntegrationApp
                                 var Success = proxy.CreateExpenseDetailUsingXML(dnewImportFile, Global.Username, Global.password);
                                 if (Success)
                                 {
+                                    DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                    {
                                     dgvRow.Selected = false;
                                     for (int i = 0; i <= Rowslength; i++)
                                     {
@@ -373,10 +375,13 @@ namespace JalraBex.IntegrationApp
                                         dgvRow.Cells[i].Style.ForeColor = Color.White;
                                     }
                                     dgvRow.Cells["CreateStatus"].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception exp)
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= Rowslength; i++)
                                 {
                                     dgvRow.Cells[i].Style.BackColor = Color.Red;
@@ -411,6 +416,7 @@ namespace JalraBex.IntegrationApp
                                 // The full unsplit message goes to the tooltip of every recoloured
                                 // cell.
                                 for (int i = 0; i <= Rowslength; i++) dgvRow.Cells[i].ToolTipText = exp.Message;
+                                });
                             }
                             //Making progress bar value 3
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -431,11 +437,12 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception exp)
             {
-                // Any error outside the per-row catch ends the whole run and is logged here with
-                // fixed text, so RunWorkerCompleted sees no Error and shows no message box.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                // Any error outside the per-row catch ends the whole run, is logged here and is
+                // rethrown, so RunWorkerCompleted sees it in Error and shows its message.
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", exp.Message);
+                throw;
             }
         }
 
