@@ -265,13 +265,18 @@ namespace JalraBex.IntegrationApp
             {
                 // Ticked rows are counted first so the total bar's maximum matches them, e.g. 4
                 // ticked rows give Maximum 4 and a step of 1 per row.
+                List<DataGridViewRow> rows = new List<DataGridViewRow>();
+                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
                 {
+                    rows.Add(dr);
                     if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
                     {
                         iCount = iCount + 1;
                     }
                 }
+                });
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
                 // Each row moves the upload bar through three steps: 1 before the loop, 2 before
                 // the service call and 3 after it, then back to 0 for the next row.
@@ -279,16 +284,16 @@ namespace JalraBex.IntegrationApp
                 Thread.Sleep(100);
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
                 #region Import
-                foreach (DataGridViewRow row in DgvImportExcelData.Rows)
+                foreach (DataGridViewRow row in rows)
                 {
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value))
+                    if (Convert.ToBoolean(DgvImportExcelData.Invoke(new Func<object>(() => row.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter = TotalprogressCounter + 1;
 
                         // Rows count toward the total above even when they carry no
                         // XmlExpenseDetaill, but they are skipped here. In that case the total bar
                         // stops short of its maximum and the cancel check below is not reached.
-                        XmlExpenseDetaill detail = row.DataBoundItem as XmlExpenseDetaill;
+                        XmlExpenseDetaill detail = DgvImportExcelData.Invoke(new Func<object>(() => row.DataBoundItem)) as XmlExpenseDetaill;
                         Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (detail != null)
@@ -301,6 +306,8 @@ namespace JalraBex.IntegrationApp
                                 // were, marked neither Success nor Failed.
                                 if (isCreatedDetail)
                                 {
+                                    DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                    {
                                     row.Selected = false;
                                     // Indexes 0 to 9 are the ten grid columns; index 9 is
                                     // CreateStatus.
@@ -310,10 +317,13 @@ namespace JalraBex.IntegrationApp
                                         row.Cells[count].Style.ForeColor = Color.White;
                                     }
                                     row.Cells[9].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int count = 0; count <= 9; count++)
                                 {
                                     row.Cells[count].Style.BackColor = Color.Red;
@@ -333,6 +343,7 @@ namespace JalraBex.IntegrationApp
                                 row.Cells[9].Value = "Failed";
                                 for (int count = 0; count <= 9; count++)
                                     row.Cells[count].ToolTipText = ex.Message;
+                                });
                             }
 
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -355,11 +366,11 @@ namespace JalraBex.IntegrationApp
                 #endregion
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Only fixed text is logged here; the caught exception's details are not recorded.
                 ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId,
-                      "Import Exception", "Employee Import Exception");
+                      "Import Exception", ex.Message);
+                throw;
             }
         }
 
