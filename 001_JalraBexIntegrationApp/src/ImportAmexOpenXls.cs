@@ -341,13 +341,18 @@ namespace JalraBex.IntegrationApp
                 // The count pass must finish before the upload pass. ProgressTotal.Maximum has to
                 // be known before any Value is set, because a Value above Maximum throws. For
                 // example, 5 checked rows give Maximum 5, and Value then steps from 1 to 5.
+                List<DataGridViewRow> checkedRows = new List<DataGridViewRow>();
+                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow row in DgvImportExcelData.Rows)
                 {
                     if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
                     {
                         iCount++;
+                        checkedRows.Add(row);
                     }
                 }
+                });
 
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
                 // Per-row bar with three steps: 1 once before the loop, then for each row 2 before
@@ -360,12 +365,12 @@ namespace JalraBex.IntegrationApp
                 // or removed from the grid must change this bound, or row.Cells[i] goes out of
                 // range.
                 int colLength = 16;
-                foreach (DataGridViewRow row in DgvImportExcelData.Rows)
+                foreach (DataGridViewRow row in checkedRows)
                 {
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
+                    if ((bool)DgvImportExcelData.Invoke((Func<bool>)(() => Convert.ToBoolean(row.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter++;
-                        var xExpDet = row.DataBoundItem as XmlExpenseDetaill;
+                        var xExpDet = DgvImportExcelData.Invoke((Func<object>)(() => row.DataBoundItem)) as XmlExpenseDetaill;
                         // A blank City, State or Country is replaced by "Default" on the bound
                         // object itself, so the grid keeps showing it after the upload.
                         if (importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(xExpDet.City))
@@ -391,6 +396,8 @@ namespace JalraBex.IntegrationApp
                                 if (proxy.CreateExpenseDetailUsingXML(xExpDet, Global.Username, Global.password))
                                 {
 
+                                    DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                    {
                                     // Deselects the row because a selected row is drawn with
                                     // SelectionBackColor, which would hide the result colour.
                                     row.Selected = false;
@@ -401,11 +408,14 @@ namespace JalraBex.IntegrationApp
                                         row.Cells[i].Style.ForeColor = System.Drawing.Color.White;
                                     }
                                     row.Cells["CreateStatus"].Value = "Success";
+                                    });
 
                                 }
                             }
                             catch (Exception ex)
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= colLength; i++)
                                 {
                                     row.Cells[i].Style.BackColor = System.Drawing.Color.Red;
@@ -442,6 +452,7 @@ namespace JalraBex.IntegrationApp
 
                                 for (int i = 0; i <= colLength; i++)
                                     row.Cells[i].ToolTipText = ex.Message;
+                                });
                             }
 
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -461,11 +472,11 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The exception is swallowed here, so RunWorkerCompleted then sees no Error and no
-                // message box appears.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                // The exception is rethrown, so RunWorkerCompleted sees it in Error and shows it.
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
 
