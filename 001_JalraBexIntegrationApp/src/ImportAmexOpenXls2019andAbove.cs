@@ -344,6 +344,8 @@ namespace JalraBex.IntegrationApp
                                 // exception goes to the catch below.
                                 if (proxy.CreateExpenseDetailUsingXML(objExpense, Global.Username, Global.password)) //SENDS THE SELECTED ROW DATA TO API
                                     {
+                                    DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                    {
                                     dr.Selected = false;
                                     for (int i = 0; i <= iDatagridColumnCount; i++)
                                     {
@@ -351,10 +353,13 @@ namespace JalraBex.IntegrationApp
                                         dr.Cells[i].Style.ForeColor = Color.White;
                                     }
                                     dr.Cells["CreateStatus"].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= iDatagridColumnCount; i++)
                                 {
                                     dr.Cells[i].Style.BackColor = Color.Red;
@@ -392,7 +397,7 @@ namespace JalraBex.IntegrationApp
                                 {
                                     dr.Cells[i].ToolTipText = ex.Message;
                                 }
-                                
+                                });
                             }
                             //Increment Upload Progress value by 1//
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -418,11 +423,12 @@ namespace JalraBex.IntegrationApp
                         
                 }                
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any exception outside the per-row catch ends the whole run, so the remaining
-                // rows are not sent. Only a fixed text is logged, not the exception message.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                // rows are not sent. It is logged and rethrown to RunWorkerCompleted.
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
 
