@@ -260,6 +260,9 @@ namespace JalraBex.IntegrationApp
         {
             try
             {
+                List<DataGridViewRow> checkedRows = new List<DataGridViewRow>();
+                this.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
                 {
                     if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
@@ -267,8 +270,10 @@ namespace JalraBex.IntegrationApp
                         // iCount is a field, not a local. It only starts from zero because
                         // RunWorkerCompleted resets it after every run.
                         iCount++;
+                        checkedRows.Add(dr);
                     }
                 }
+                });
                 // The maximum is the number of checked rows. For example, 4 checked rows give a
                 // maximum of 4, and the bar reaches 4 when the last checked row is done.
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
@@ -277,13 +282,13 @@ namespace JalraBex.IntegrationApp
                 SetControlPropertyValue(ProgressUpload, "Maximum", 3);
                 System.Threading.Thread.Sleep(100);
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
-                foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
+                foreach (DataGridViewRow dr in checkedRows)
                 {
-                    if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
+                    if (Convert.ToBoolean(this.Invoke((Func<object>)(() => dr.Cells["IsSelected"].Value))))
                     {
 
                         TotalprogressCounter++;
-                        BankProfile custTrx = dr.DataBoundItem as BankProfile;
+                        BankProfile custTrx = this.Invoke((Func<object>)(() => dr.DataBoundItem)) as BankProfile;
                         System.Threading.Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (custTrx != null)
@@ -295,6 +300,8 @@ namespace JalraBex.IntegrationApp
                                 // Failed.
                                 if (proxy.CreateBankProfile(custTrx, Global.Username, Global.password))
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     dr.Selected = false;
                                     // Indices 0 to 24 cover all 25 grid columns, from IsSelected
                                     // through CreateStatus. Adding or removing a column means
@@ -310,11 +317,14 @@ namespace JalraBex.IntegrationApp
                                     // DataPropertyName, so this text stays in the grid and is not
                                     // written to the BankProfile.
                                     dr.Cells[24].Value = "Sucess";
+                                    });
 
                                 }
                             }
                             catch (Exception ex)
                             {
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= 24; i++)
                                 {
                                     dr.Cells[i].Style.BackColor = Color.Red;
@@ -335,6 +345,7 @@ namespace JalraBex.IntegrationApp
                                 // through DefaultBusinessActivity.
                                 for (int i = 0; i <= 15; i++)
                                     dr.Cells[i].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
@@ -358,9 +369,8 @@ namespace JalraBex.IntegrationApp
             }
             catch (Exception ex)
             {
-                // Exceptions outside the per-row catch end the loop here. Because they are caught,
-                // the worker completes with no Error and no message box appears.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
 
         }
