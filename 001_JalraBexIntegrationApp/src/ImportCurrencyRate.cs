@@ -257,12 +257,13 @@ namespace JalraBex.IntegrationApp
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (excelContent != null)
                         {
+                            var originalRate = excelContent.CurrencyRate;
                             try
                             {
                                 // Divides the spreadsheet rate by its multiplier, e.g. rate 125.5
-                                // with multiplier 100 sends 1.255. The result is written back into
-                                // the bound item, so the grid shows the divided value until Reload
-                                // rereads the file. A zero multiplier throws
+                                // with multiplier 100 sends 1.255. The result is written into the
+                                // bound item for the call only; the original rate is put back
+                                // afterwards. A zero multiplier throws
                                 // DivideByZeroException, which the catch below reports as a failed
                                 // row.
                                 excelContent.CurrencyRate = Convert.ToDecimal(excelContent.CurrencyRate / (decimal)excelContent.Multiplier);
@@ -270,6 +271,8 @@ namespace JalraBex.IntegrationApp
                                 // colour and no status and stays selected.
                                 if (proxy.CreateCurrencyRate(excelContent, Global.Username, Global.password))
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     row.Selected = false;
                                     // Cells 0 to 7 are the eight grid columns; cell 7 is Status.
                                     for (int i = 0; i <= 7; i++)
@@ -279,17 +282,21 @@ namespace JalraBex.IntegrationApp
                                     }
                                    
                                     row.Cells[7].Value = "Sucess";
+                                    });
                                 }
 
                             }
                             catch (Exception ex)
                             {
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= 7; i++)
                                 {
                                     row.Cells[i].Style.BackColor = Color.Red;
                                     row.Cells[i].Style.ForeColor = Color.White;
                                 }
                                 row.Selected = false;
+                                });
                                 // The service error text is split on commas and each part is
                                 // logged as its own entry.
                                 string[] multimessage = ex.Message.Split(',');
@@ -299,9 +306,16 @@ namespace JalraBex.IntegrationApp
                                     ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High,
                                         EventId.QBEventId, "Validation error", item);
                                 }
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 row.Cells[7].Value = "Failed";
                                 for (int i = 0; i <= 7; i++)
                                     row.Cells[i].ToolTipText = ex.Message;
+                                });
+                            }
+                            finally
+                            {
+                                excelContent.CurrencyRate = originalRate;
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
@@ -319,12 +333,11 @@ namespace JalraBex.IntegrationApp
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
-                // Any exception outside the per-row catch stops the remaining rows and logs only
-                // this fixed message.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
        
