@@ -296,6 +296,8 @@ namespace JalraBex.IntegrationApp
                                 // no tooltip.
                                 if (proxy.CreateDefaultTransaction(defaulttrans, Global.Username, Global.password))
                                 {
+                                    DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                    {
                                     // This only clears the highlight. The IsSelected tick stays,
                                     // so another import sends this row again.
                                     r.Selected = false;
@@ -311,16 +313,20 @@ namespace JalraBex.IntegrationApp
                                     // Cell 8 is the CreateStatus column, which has no
                                     // DataPropertyName, so the text lives only in the grid.
                                     r.Cells[8].Value = "Sucess";
+                                    });
                                 }
                             }
                             catch (Exception Ex)
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int j = 0; j <= 16; j++)
                                 {
                                     r.Cells[j].Style.BackColor = Color.Red;
                                     r.Cells[j].Style.ForeColor = Color.White;
                                 }
                                 r.Selected = false;
+                                });
                                 // Each comma-separated part is logged as its own entry. The
                                 // tooltip keeps the whole message.
                                 string[] Msg = Ex.Message.Split(',');
@@ -336,10 +342,13 @@ namespace JalraBex.IntegrationApp
                                    strmssg);
                                 }
 
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 r.Cells[8].Value = "Failed";
 
                                 for (int j = 0; j <= 16; j++)
                                     r.Cells[j].ToolTipText = Ex.Message;
+                                });
                             }
 
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -368,7 +377,8 @@ namespace JalraBex.IntegrationApp
                                  Priority.High,
                                    EventId.QBEventId,
                                    "Import Exception",
-                                     "Employee Import Exception");
+                                     Ex.Message);
+                throw;
             }
         }
         private delegate void SetControlValueCallback(Control oControl, string propName, object propValue);
