@@ -55,6 +55,8 @@ namespace JalraBex.IntegrationApp
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
+            if (m_IEAsyncWorker.IsBusy)
+                return;
             BindDataGrid();
         }
 
@@ -83,6 +85,8 @@ namespace JalraBex.IntegrationApp
 
         private void BtnSelectall_Click(object sender, EventArgs e)
         {
+            if (m_IEAsyncWorker.IsBusy)
+                return;
             if (DgvImportExcelData.Rows.Count > 0)
             {
                 foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
@@ -99,6 +103,8 @@ namespace JalraBex.IntegrationApp
 
         private void BtnSelectNone_Click(object sender, EventArgs e)
         {
+            if (m_IEAsyncWorker.IsBusy)
+                return;
             if (DgvImportExcelData.Rows.Count > 0)
             {
                 foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
@@ -132,6 +138,8 @@ namespace JalraBex.IntegrationApp
 
         private void DgvImportExcelData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (m_IEAsyncWorker.IsBusy)
+                return;
             if (e.RowIndex >= 0)
             {
                 foreach (DataGridViewRow row in DgvImportExcelData.SelectedRows)
@@ -320,11 +328,10 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // A failure outside the per-row try ends the whole run at that row. It logs fixed
-                // text without the exception message.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
 
         }
