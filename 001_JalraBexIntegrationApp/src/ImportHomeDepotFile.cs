@@ -252,8 +252,7 @@ namespace JalraBex.IntegrationApp
             // them, so they are reset here on every outcome before the next run.
             iCount = 0;
             TotalprogressCounter = 0;
-            // StartImportProcess catches its own exceptions and logs them, so those do not reach
-            // e.Error.
+            // StartImportProcess logs its exceptions and rethrows them, so they reach e.Error.
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
@@ -333,16 +332,21 @@ namespace JalraBex.IntegrationApp
                 /// <summary>
                 /// Counting the selected Records to Import
                 /// </summary>
-                foreach (DataGridViewRow row in DgvImportExcelData.Rows)
+                List<DataGridViewRow> selectedRows = new List<DataGridViewRow>();
+                DgvImportExcelData.Invoke((MethodInvoker)delegate
                 {
-                    // ProgressTotal's Maximum is set to this count. For example, 4 ticked rows
-                    // give Maximum 4, and TotalprogressCounter reaches 1..4. With no ticked rows
-                    // the count is 0 and the loop below does nothing.
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
+                    foreach (DataGridViewRow row in DgvImportExcelData.Rows)
                     {
-                        iCount++;
+                        // ProgressTotal's Maximum is set to this count. For example, 4 ticked rows
+                        // give Maximum 4, and TotalprogressCounter reaches 1..4. With no ticked rows
+                        // the count is 0 and the loop below does nothing.
+                        if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
+                        {
+                            iCount++;
+                            selectedRows.Add(row);
+                        }
                     }
-                }
+                });
 
                 /// <summary>
                 ///Set Maximum value of each Progress bar to display the status
@@ -354,7 +358,7 @@ namespace JalraBex.IntegrationApp
                 SetControlPropertyValue(ProgressUpload, "Maximum", 3);
                 Thread.Sleep(100);
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
-                foreach (DataGridViewRow row in DgvImportExcelData.Rows)
+                foreach (DataGridViewRow row in selectedRows)
                 {
                     if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
                     {
@@ -376,6 +380,8 @@ namespace JalraBex.IntegrationApp
                                     // keeps it selected.
                                     if (proxy.CreateExpenseDetailUsingXML(expenseDetail, Global.Username, Global.password))
                                     {
+                                        DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                        {
                                         row.Selected = false;
                                         // Cells are indexed by column index, which follows the
                                         // AddRange order (IsSelected = 0 .. CreateStatus = 9), not
@@ -390,16 +396,20 @@ namespace JalraBex.IntegrationApp
                                         // only in the grid row and is lost when BindDataGrid sets
                                         // a new DataSource.
                                         row.Cells[9].Value = "Success";
+                                        });
                                     }
                             }
                             catch(Exception exx) 
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= 9; i++)
                                 {
                                     row.Cells[i].Style.BackColor = Color.Red;
                                     row.Cells[i].Style.ForeColor = Color.White;
                                 }
                                 row.Selected = false;
+                                });
 
                                 // Each comma-separated part becomes its own log entry, e.g. "A,B"
                                 // logs "A" and "B". The tooltip keeps the whole message.
@@ -410,9 +420,12 @@ namespace JalraBex.IntegrationApp
                                     ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Validation error", Er);
                                 }
 
+                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                {
                                 row.Cells[9].Value = "Failed";
                                 for (int i = 0; i <= 9; i++)
                                     row.Cells[i].ToolTipText = exx.Message;
+                                });
                             }
 
                                 SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -431,9 +444,10 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
 
         }
