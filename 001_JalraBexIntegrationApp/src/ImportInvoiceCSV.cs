@@ -292,27 +292,32 @@ namespace JalraBex.IntegrationApp
                
                 // The first pass counts the checked rows to set the total bar. For example, 4
                 // checked rows give Maximum 4, and the bar then steps through 1, 2, 3, 4.
-                foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
+                List<DataGridViewRow> lstRows = new List<DataGridViewRow>();
+                this.Invoke((MethodInvoker)delegate
                 {
-                    if (Convert.ToBoolean(dr.Cells["IsSelected"].Value) == true)
+                    foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
                     {
-                        iCount = iCount + 1;
+                        lstRows.Add(dr);
+                        if (Convert.ToBoolean(dr.Cells["IsSelected"].Value) == true)
+                        {
+                            iCount = iCount + 1;
+                        }
                     }
-                }
+                });
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
                 // The upload bar has three steps per row. Step 1 is set once before the loop, step
                 // 2 before the service call and step 3 after it, and then the bar drops back to 0.
                 SetControlPropertyValue(ProgressUpload, "Maximum", 3);
                 System.Threading.Thread.Sleep(100);
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
-                foreach (DataGridViewRow dr in DgvImportExcelData.Rows)
+                foreach (DataGridViewRow dr in lstRows)
                 {
-                    if (Convert.ToBoolean(dr.Cells["IsSelected"].Value) == true)
+                    if ((bool)this.Invoke(new Func<bool>(() => Convert.ToBoolean(dr.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter = TotalprogressCounter + 1;
                         // Rows whose bound item is not an XmlExpenseDetaill are skipped. They also
                         // skip the cancellation check below.
-                        JalraBex.IntegrationApp.GorillaService_Expense.XmlExpenseDetaill objItem  = dr.DataBoundItem as JalraBex.IntegrationApp.GorillaService_Expense.XmlExpenseDetaill;
+                        JalraBex.IntegrationApp.GorillaService_Expense.XmlExpenseDetaill objItem  = this.Invoke(new Func<object>(() => dr.DataBoundItem)) as JalraBex.IntegrationApp.GorillaService_Expense.XmlExpenseDetaill;
                         System.Threading.Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (objItem != null)
@@ -325,6 +330,8 @@ namespace JalraBex.IntegrationApp
                                 // exception marks a row Failed.
                                 if (blnresult)
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     dr.Selected = false;
                                     // Indexes 0 to 9 are the ten columns in AddRange order, with 9
                                     // being Status. Reordering columns by the user changes only
@@ -335,10 +342,13 @@ namespace JalraBex.IntegrationApp
                                         dr.Cells[i].Style.ForeColor = System.Drawing.Color.White;
                                     }
                                     dr.Cells[9].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception objException)
                             {
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= 9; i++)
                                 {
                                     dr.Cells[i].Style.BackColor = System.Drawing.Color.Red;
@@ -356,6 +366,7 @@ namespace JalraBex.IntegrationApp
                                 dr.Cells[9].Value = "Failed";
                                 for (int i = 0; i <= 9; i++)
                                     dr.Cells[i].ToolTipText = objException.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
@@ -372,11 +383,10 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The exception text is dropped and a fixed message is logged. The worker then
-                // completes without an error, so e.Error stays null.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
 
