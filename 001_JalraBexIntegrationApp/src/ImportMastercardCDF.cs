@@ -203,7 +203,7 @@ namespace JalraBex.IntegrationApp
 
         /// <summary>
         /// Counters are reset on every outcome so the next run starts at 0. StartImportProcess
-        /// catches its own exceptions, so failures there are logged and do not reach e.Error.
+        /// logs and rethrows its exceptions, so failures there reach e.Error.
         /// </summary>
         private void bwAsync_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -321,6 +321,8 @@ namespace JalraBex.IntegrationApp
                                 if (proxy.CreateExpenseDetailUsingXML(excelExpenseData, Global.Username,
                                     Global.password))
                                 {
+                                    DgvImportExcelData.Invoke((MethodInvoker) delegate
+                                    {
                                     // Deselecting keeps the status colour visible instead of the
                                     // selection highlight.
                                     row.Selected = false;
@@ -331,10 +333,13 @@ namespace JalraBex.IntegrationApp
                                     }
 
                                     row.Cells[statusColumnIndex].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                DgvImportExcelData.Invoke((MethodInvoker) delegate
+                                {
                                 for (int i = 0; i <= statusColumnIndex; i++)
                                 {
                                     row.Cells[i].Style.BackColor = Color.Red; // change background color to red
@@ -372,6 +377,7 @@ namespace JalraBex.IntegrationApp
                                 row.Cells[statusColumnIndex].Value = "Failed";
                                 // Tooltips are set on indexes 0 through 11, Select through City.
                                 for (int i = 0; i <= 11; i++) row.Cells[i].ToolTipText = ex.Message;
+                                });
                             }
 
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -389,11 +395,12 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport,
                     TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception",
-                    "Employee Import Exception");
+                    ex.Message);
+                throw;
             }
         }
 
