@@ -171,10 +171,19 @@ public partial class MasterDataTests : IDisposable
     [Fact]
     public void CustomersFromExcel()
     {
-        using (ImportCustomers form = new ImportCustomers("Customer"))
+        // The worker must write the results into the grid on the window's thread.
+        Control.CheckForIllegalCrossThreadCalls = true;
+        try
         {
-            DataGridView grid = Load(form, Data("customers.xlsx"));
-            Assert.Equal(new[] { "Success", "Success", "Failed" }, Send(form, grid));
+            using (ImportCustomers form = new ImportCustomers("Customer"))
+            {
+                DataGridView grid = Load(form, Data("customers.xlsx"));
+                Assert.Equal(new[] { "Success", "Success", "Failed" }, Send(form, grid));
+            }
+        }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
         }
         Assert.Equal("Fabrikam", Store.Get(standIn.Store.Find("Customers", "CustomerERPId", "C200"), "CustomerName"));
         Assert.Equal("False", Store.Get(standIn.Store.Find("Customers", "CustomerERPId", "C300"), "IsActive"));

@@ -288,7 +288,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 foreach (DataGridViewRow dr in DgvImportData.Rows)
                 {
                     // Rows with an empty ERP id are left unticked by Select All.
-                    if (!string.IsNullOrEmpty(dr.Cells["CustomerERPId"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dr.Cells["CustomerERPId"].Value)))
                     {
                         dr.Cells["IsSelected"].Value = true;
 
@@ -402,6 +402,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     // A selected row shows the selection colours instead of
                                     // BackColor, so the row is deselected to make green or red
                                     // visible.
+                                    DgvImportData.Invoke((MethodInvoker)delegate {
                                     dr.Selected = false;
                                     for (int iRow = 0; iRow < totalColumn; iRow++)
                                     {
@@ -412,17 +413,21 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     // Status, the last column in the AddRange order. Adding or
                                     // reordering columns means changing totalColumn too.
                                     dr.Cells[totalColumn - 1].Value = "Success";
+                                    });
                                     ProjectSettings objProjectSettings = new ProjectSettings();
                                     // This is written after every successful row, so the stored
                                     // time is that of the last success in the run.
                                     objProjectSettings.ImportDataModifiedAfter_Customer = DateTime.Now;
-                                    objProjectSettings.Save();
                                     ProjectSettings.Default.Upgrade();
                                     ProjectSettings.Default.UpgradeRequired = false;
                                     ProjectSettings.Default.Save();
+                                    objProjectSettings.UpgradeRequired = false;
+                                    objProjectSettings.Save();
+                                    ProjectSettings.Default.Reload();
                                 }
                                 else
                                 {
+                                    DgvImportData.Invoke((MethodInvoker)delegate {
                                     for (int iRow = 0; iRow < totalColumn; iRow++)
                                     {
                                         dr.Cells[iRow].Style.BackColor = Color.Red;
@@ -436,10 +441,12 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     dr.Cells[totalColumn - 1].Value = "Failed";
                                     for (int iRow = 0; iRow < totalColumn; iRow++)
                                         dr.Cells[iRow].ToolTipText = "Create " + FormName + " Failed";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                DgvImportData.Invoke((MethodInvoker)delegate {
                                 for (int iRow = 0; iRow < totalColumn; iRow++)
                                 {
                                     dr.Cells[iRow].Style.BackColor = Color.Red;
@@ -459,6 +466,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 dr.Cells[totalColumn - 1].Value = "Failed";
                                 for (int iRow = 0; iRow < totalColumn; iRow++)
                                     dr.Cells[iRow].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
