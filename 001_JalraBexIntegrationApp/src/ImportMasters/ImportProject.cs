@@ -278,7 +278,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 foreach (DataGridViewRow dr in DgvImportData.Rows)
                 {
                     // Rows with an empty ProjectERPId are left as they are.
-                    if (!string.IsNullOrEmpty(dr.Cells["ProjectERPId"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dr.Cells["ProjectERPId"].Value)))
                     {
                         dr.Cells["IsSelected"].Value = true;
                     }
@@ -390,6 +390,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                         // This only clears the grid highlight so the colour shows.
                                         // The IsSelected box stays checked, so importing again
                                         // resends these rows.
+                                        this.Invoke((MethodInvoker)delegate
+                                        {
                                         dr.Selected = false;
                                         for (int i = 0; i < cellCount; i++)
                                         {
@@ -400,9 +402,12 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                         // result text is written to the cell at index cellCount -
                                         // 1. With the 16 designer columns that is index 15.
                                         dr.Cells[cellCount - 1].Value = "Success";
+                                        });
                                     }
                                     else
                                     {
+                                        this.Invoke((MethodInvoker)delegate
+                                        {
                                         for (int i = 0; i < cellCount; i++)
                                         {
                                             dr.Cells[i].Style.BackColor = Color.Red;
@@ -414,10 +419,13 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                         dr.Cells[cellCount - 1].Value = "Failed";
                                         for (int i = 0; i < cellCount; i++)
                                             dr.Cells[i].ToolTipText = "Create " + FormName + " Failed";
+                                        });
                                     }
                                 }
                                 catch (Exception ex)
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     for (int i = 0; i < cellCount; i++)
                                     {
                                         dr.Cells[i].Style.BackColor = Color.Red;
@@ -438,6 +446,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     dr.Cells[cellCount - 1].Value = "Failed";
                                     for (int i = 0; i < cellCount; i++)
                                         dr.Cells[i].ToolTipText = ex.Message;
+                                    });
                                 }
                                 SetControlPropertyValue(ProgressUpload, "Value", 3);
                                 SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
