@@ -306,7 +306,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 foreach (DataGridViewRow dr in DgvImportData.Rows)
                 {
                     // Rows whose ProjectERPId is empty stay unselected.
-                    if (!string.IsNullOrEmpty(dr.Cells["ProjectERPId"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dr.Cells["ProjectERPId"].Value)))
                     {
                         dr.Cells["IsSelected"].Value = true;
                     }
@@ -411,6 +411,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 {
                                     // A selected row is drawn with SelectionBackColor, so the row
                                     // is deselected for the green or red BackColor to show.
+                                    DgvImportData.Invoke((MethodInvoker)delegate
+                                    {
                                     dr.Selected = false;
                                     for (int colcnt = 0; colcnt < columnCount; colcnt++)
                                     {
@@ -422,9 +424,12 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     // moves DisplayIndex, not this cell index, but adding a column
                                     // after Status would send the result text there.
                                     dr.Cells[columnCount - 1].Value = "Success";
+                                    });
                                 }
                                 else
                                 {
+                                    DgvImportData.Invoke((MethodInvoker)delegate
+                                    {
                                     for (int colcnt = 0; colcnt < columnCount; colcnt++)
                                     {
                                         dr.Cells[colcnt].Style.BackColor = System.Drawing.Color.Red;
@@ -436,11 +441,14 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     dr.Cells[columnCount - 1].Value = "Failed";
                                     for (int j = 0; j < columnCount; j++)
                                         dr.Cells[j].ToolTipText = "Create " + FormName + " Failed";
+                                    });
                                 }
                             }
                             catch (Exception proxyEx)
                             {
                                 //logging error
+                                DgvImportData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int colcnt = 0; colcnt < columnCount; colcnt++)
                                 {
                                     dr.Cells[colcnt].Style.BackColor = System.Drawing.Color.Red;
@@ -459,6 +467,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 dr.Cells[columnCount - 1].Value = "Failed";
                                 for (int j = 0; j < columnCount; j++)
                                     dr.Cells[j].ToolTipText = proxyEx.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
