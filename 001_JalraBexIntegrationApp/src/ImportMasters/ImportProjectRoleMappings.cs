@@ -181,7 +181,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 foreach (DataGridViewRow dr in DgvImportData.Rows)
                 {
                     // Rows with an empty Role Name cell are left unchecked.
-                    if (string.IsNullOrEmpty(dr.Cells[1].Value.ToString()))
+                    if (string.IsNullOrEmpty(Convert.ToString(dr.Cells[1].Value)))
                     {
                     }
                     else
@@ -248,6 +248,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
         {
             try
             {
+                DgvImportData.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow dr in DgvImportData.Rows)
                 {
                     if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
@@ -255,6 +257,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                         iCount++;
                     }
                 }
+                });
                 // Maximum is set before any Value, since a ProgressBar rejects a Value outside
                 // Minimum..Maximum. The upload bar steps 1, 2, 3 for each row and then drops back
                 // to 0.
@@ -265,14 +268,26 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
 
                 var Applogin = new LoginSettins();
-                int columncount = DgvImportData.Columns.Count;
-                foreach (DataGridViewRow dr in DgvImportData.Rows)
+                int columncount = 0;
+                List<DataGridViewRow> rows = null;
+                DgvImportData.Invoke((MethodInvoker)delegate
                 {
-                    if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
+                    columncount = DgvImportData.Columns.Count;
+                    rows = DgvImportData.Rows.Cast<DataGridViewRow>().ToList();
+                });
+                foreach (DataGridViewRow dr in rows)
+                {
+                    bool isSelected = false;
+                    ProjectRoleMappingInfo data = null;
+                    DgvImportData.Invoke((MethodInvoker)delegate
+                    {
+                        isSelected = Convert.ToBoolean(dr.Cells["IsSelected"].Value);
+                        data = dr.DataBoundItem as ProjectRoleMappingInfo;
+                    });
+                    if (isSelected)
                     {
                         TotalprogressCounter++;
 
-                        var data = dr.DataBoundItem as ProjectRoleMappingInfo;
                         Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (data != null)
@@ -281,6 +296,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             {
 
                                 string Result  = proxy.CreateProjectRoleExpenseTypeMapping(Global.Username, Global.password, data);
+                                DgvImportData.Invoke((MethodInvoker)delegate
+                                {
 
                                 // The reply is read as two '#'-separated markers: the role-project
                                 // result first, the project-expense-type result second. Any other
@@ -351,10 +368,13 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     for (int j = 0; j < columncount; j++)
                                         dr.Cells[j].ToolTipText = "Create " + FormName + " Failed";
                                 }
+                                });
 
                             }
                             catch (Exception exp)
                             {
+                                DgvImportData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int j = 0; j < columncount; j++)
                                 {
                                     dr.Cells[j].Style.BackColor = Color.Red;
@@ -376,6 +396,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
 
                                 for (int j = 0; j < columncount; j++)
                                     dr.Cells[j].ToolTipText = exp.Message;
+                                });
 
                             }
 
