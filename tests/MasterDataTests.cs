@@ -207,6 +207,10 @@ public partial class MasterDataTests : IDisposable
     {
         using (ImportProjectTask form = new ImportProjectTask("Project", "Project Task", "Billing Code"))
         {
+            // A header clicked before anything is loaded sorts nothing.
+            form.Show();
+            int column = ((DataGridView)form.GetType().GetField("DgvImportData", Any).GetValue(form)).Columns["ProjectTask"].Index;
+            Call(form, "DgvImportData_ColumnHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(column, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
             DataGridView grid = Load(form, Data("project_tasks.xlsx"));
             Assert.Equal(new[] { "Success", "Success", "Failed" }, Send(form, grid));
         }

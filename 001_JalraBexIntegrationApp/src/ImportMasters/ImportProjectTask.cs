@@ -353,7 +353,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 foreach (DataGridViewRow dgvRow in DgvImportData.Rows)
                 {
                     // Rows with an empty ProjectERPId are not ticked by Select All.
-                    if (!string.IsNullOrEmpty(dgvRow.Cells["ProjectERPId"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dgvRow.Cells["ProjectERPId"].Value)))
                     {
                         dgvRow.Cells["IsSelected"].Value = true;
                     }
@@ -436,13 +436,16 @@ namespace JalraBex.IntegrationApp.ImportMasters
             {
                 // First pass: count the ticked rows to size the total bar. For example, 4 ticked
                 // rows give ProgressTotal a Maximum of 4, and it then steps through 1 to 4.
-                foreach (DataGridViewRow dgvRow in DgvImportData.Rows)
+                DgvImportData.Invoke((MethodInvoker)delegate
                 {
-                    if (Convert.ToBoolean(dgvRow.Cells["IsSelected"].Value))
+                    foreach (DataGridViewRow dgvRow in DgvImportData.Rows)
                     {
-                        iCount++;
+                        if (Convert.ToBoolean(dgvRow.Cells["IsSelected"].Value))
+                        {
+                            iCount++;
+                        }
                     }
-                }
+                });
 
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
                 // The upload bar is a three-step gauge for each row: 1 before the loop, 2 before
@@ -454,15 +457,26 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 LoginSettins loginSettins = new LoginSettins();
                 // Status is the last column added to the grid, so index s - 1 is where the result
                 // text goes. Colouring covers every column.
-                int s = DgvImportData.Columns.Count;
-                foreach (DataGridViewRow dgvRow in DgvImportData.Rows)
+                int s = 0;
+                List<DataGridViewRow> rows = new List<DataGridViewRow>();
+                DgvImportData.Invoke((MethodInvoker)delegate
                 {
-                    if (Convert.ToBoolean(dgvRow.Cells["IsSelected"].Value))
+                    s = DgvImportData.Columns.Count;
+                    foreach (DataGridViewRow row in DgvImportData.Rows)
+                    {
+                        if (Convert.ToBoolean(row.Cells["IsSelected"].Value))
+                        {
+                            rows.Add(row);
+                        }
+                    }
+                });
+                foreach (DataGridViewRow dgvRow in rows)
+                {
                     {
                         TotalprogressCounter = TotalprogressCounter + 1;
                         // A row whose bound item is not a ProjectTaskInfo gets no service call, no
                         // colour and no status.
-                        ProjectTaskInfo objImport = (dgvRow.DataBoundItem as ProjectTaskInfo);
+                        ProjectTaskInfo objImport = DgvImportData.Invoke((Func<object>)(() => dgvRow.DataBoundItem)) as ProjectTaskInfo;
                         System.Threading.Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (objImport != null)
@@ -477,6 +491,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
 
                                 if (result != 0)
                                 {
+                                    DgvImportData.Invoke((MethodInvoker)delegate
+                                    {
                                     dgvRow.Selected = false;
                                     for (int i = 0; i < s; i++)
                                     {
@@ -484,10 +500,13 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                         dgvRow.Cells[i].Style.ForeColor = Color.White;
                                     }
                                     dgvRow.Cells[s - 1].Value = "Success";
+                                    });
                                 }
 
                                 else
                                 {
+                                    DgvImportData.Invoke((MethodInvoker)delegate
+                                    {
                                     for (int i = 0; i < s; i++)
                                     {
                                         dgvRow.Cells[i].Style.BackColor = Color.Red;
@@ -500,10 +519,13 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     for (int j = 0; j < s; j++)
                                         dgvRow.Cells[j].ToolTipText = "Create " + FormName + " Failed";
 
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                DgvImportData.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i < s; i++)
                                 {
                                     dgvRow.Cells[i].Style.BackColor = Color.Red;
@@ -523,6 +545,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 dgvRow.Cells[s - 1].Value = "Failed";
                                 for (int j = 0; j < s; j++)
                                     dgvRow.Cells[j].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
@@ -641,6 +664,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 // Only ProjectTaskERPId and ProjectTask reorder rows; clicks on other columns just
                 // update the stored direction. Setting DataSource rebuilds the rows, so ticks,
                 // colours and status text from earlier are not kept.
+                if (importProjects == null && projectTasks == null)
+                    return;
                 if (columnName == "ProjectTaskERPId")
                 {
                     if (direction == ListSortDirection.Ascending)
