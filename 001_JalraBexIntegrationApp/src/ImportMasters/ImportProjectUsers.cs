@@ -247,7 +247,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 foreach (DataGridViewRow row in this.DgvImportData.Rows)
                 {
                     // Rows with an empty ProjectERPId are left unchecked and are not sent.
-                    if (!string.IsNullOrEmpty(row.Cells["ProjectERPId"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["ProjectERPId"].Value)))
                     {
                         row.Cells["IsSelected"].Value = true;
                     }
@@ -312,13 +312,16 @@ namespace JalraBex.IntegrationApp.ImportMasters
             {
                 // Checked rows are counted first so the total bar's Maximum equals the number of
                 // rows the loop below will try.
-                foreach (DataGridViewRow row in this.DgvImportData.Rows)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
+                    foreach (DataGridViewRow row in this.DgvImportData.Rows)
                     {
-                        iCount++;
+                        if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
+                        {
+                            iCount++;
+                        }
                     }
-                }
+                });
                 // Maximum is set before any Value so the bar accepts the later counts. For
                 // example, 4 checked rows give Maximum 4, and after the second send ProgressTotal
                 // shows 2.
@@ -330,15 +333,27 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 SetControlPropertyValue(this.ProgressUpload, "Value", (Int32)1);
 
                 LoginSettins objLogin = new LoginSettins();
-                int columncount = DgvImportData.Columns.Count;
-                foreach (DataGridViewRow row in this.DgvImportData.Rows)
+                int columncount = 0;
+                List<DataGridViewRow> lstRows = null;
+                this.Invoke((MethodInvoker)delegate
                 {
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value) == true)
+                    columncount = DgvImportData.Columns.Count;
+                    lstRows = this.DgvImportData.Rows.Cast<DataGridViewRow>().ToList();
+                });
+                foreach (DataGridViewRow row in lstRows)
+                {
+                    bool isChecked = false;
+                    ProjectUserInfo objProjectInfo = null;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        isChecked = Convert.ToBoolean(row.Cells["IsSelected"].Value);
+                        objProjectInfo = row.DataBoundItem as ProjectUserInfo;
+                    });
+                    if (isChecked)
                     {
                         // The counter advances for every checked row, but ProgressTotal is only
                         // updated for rows that carry a bound ProjectUserInfo.
                         TotalprogressCounter += 1;
-                        ProjectUserInfo objProjectInfo = row.DataBoundItem as ProjectUserInfo;
                         System.Threading.Thread.Sleep(100);
                         SetControlPropertyValue(this.ProgressUpload, "Value", (Int32)2); //Upload Progress
                         if (objProjectInfo != null)
@@ -347,19 +362,44 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             {
                                 if (proxy.AssignOrRemoveProjectUser(Global.Username, objProjectInfo, Global.password))
                                 {
-                                    row.Selected = false;
-                                    for (int index = 0; index < columncount; index++)
+                                    this.Invoke((MethodInvoker)delegate
                                     {
-                                        row.Cells[index].Style.BackColor = Color.Green;
-                                        row.Cells[index].Style.ForeColor = Color.White;
-                                    }
-                                    // The last column by index is Status. Users may reorder
-                                    // columns, but that changes DisplayIndex, not index, so this
-                                    // still writes Status as long as Status stays last in the
-                                    // designer's column list.
-                                    row.Cells[columncount - 1].Value = "Success";
+                                        row.Selected = false;
+                                        for (int index = 0; index < columncount; index++)
+                                        {
+                                            row.Cells[index].Style.BackColor = Color.Green;
+                                            row.Cells[index].Style.ForeColor = Color.White;
+                                        }
+                                        // The last column by index is Status. Users may reorder
+                                        // columns, but that changes DisplayIndex, not index, so this
+                                        // still writes Status as long as Status stays last in the
+                                        // designer's column list.
+                                        row.Cells[columncount - 1].Value = "Success";
+                                    });
                                 }
                                 else
+                                {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
+                                        for (int index = 0; index < columncount; index++)
+                                        {
+                                            row.Cells[index].Style.BackColor = Color.Red;
+                                            row.Cells[index].Style.ForeColor = Color.White;
+                                        }
+                                        row.Selected = false;
+                                    });
+                                    ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Create error", "Create " + this.FormName + " Failed");
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
+                                        row.Cells[columncount - 1].Value = "Failed";
+                                        for (int colindex = 0; colindex < columncount; colindex++)
+                                            row.Cells[colindex].ToolTipText = "Create " + this.FormName + " Failed";
+                                    });
+                                }
+                            }
+                            catch (Exception ex)
+                            {
+                                this.Invoke((MethodInvoker)delegate
                                 {
                                     for (int index = 0; index < columncount; index++)
                                     {
@@ -367,20 +407,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                         row.Cells[index].Style.ForeColor = Color.White;
                                     }
                                     row.Selected = false;
-                                    ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Create error", "Create " + this.FormName + " Failed");
-                                    row.Cells[columncount - 1].Value = "Failed";
-                                    for (int colindex = 0; colindex < columncount; colindex++)
-                                        row.Cells[colindex].ToolTipText = "Create " + this.FormName + " Failed";
-                                }
-                            }
-                            catch (Exception ex)
-                            {
-                                for (int index = 0; index < columncount; index++)
-                                {
-                                    row.Cells[index].Style.BackColor = Color.Red;
-                                    row.Cells[index].Style.ForeColor = Color.White;
-                                }
-                                row.Selected = false;
+                                });
 
                                 // Each comma-separated part of the message becomes its own log
                                 // entry, while the tooltip keeps the whole message.
@@ -390,9 +417,12 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 {
                                     ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Validation error", sError);
                                 }
-                                row.Cells[columncount - 1].Value = "Failed";
-                                for (int colindex = 0; colindex < columncount; colindex++)
-                                    row.Cells[colindex].ToolTipText = ex.Message;
+                                this.Invoke((MethodInvoker)delegate
+                                {
+                                    row.Cells[columncount - 1].Value = "Failed";
+                                    for (int colindex = 0; colindex < columncount; colindex++)
+                                        row.Cells[colindex].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(this.ProgressUpload, "Value", (Int32)3); //Upload Progress
                             SetControlPropertyValue(this.ProgressTotal, "Value", (Int32)TotalprogressCounter);
