@@ -144,9 +144,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                     //used the For Each to iterate thru the records
                     foreach (DataGridViewRow row in DgvImportRoleMappingsData.Rows)
                     {
-                        // A row whose expense type is empty is not selected. A null cell throws
-                        // here; the catch logs it, and the rows after it stay unselected.
-                        if (!string.IsNullOrEmpty(row.Cells["ExpenseType"].Value.ToString()))
+                        // A row whose expense type is empty is not selected.
+                        if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["ExpenseType"].Value)))
                         {
                             row.Cells["IsSelected"].Value = true;
                         }
@@ -370,13 +369,18 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 // Selected rows are counted before any are sent so that ProgressTotal.Maximum is
                 // set before any Value is. A ProgressBar throws when Value is above Maximum. With
                 // nothing selected, Maximum becomes 0 and the loop below sends nothing.
-                foreach (DataGridViewRow gridviewrow in DgvImportRoleMappingsData.Rows)
+                List<DataGridViewRow> gridRows = new List<DataGridViewRow>();
+                RunOnUiThread(delegate
                 {
-                    if (Convert.ToBoolean(gridviewrow.Cells["IsSelected"].Value))
+                    foreach (DataGridViewRow gridviewrow in DgvImportRoleMappingsData.Rows)
                     {
-                        iCount = iCount + 1;
+                        gridRows.Add(gridviewrow);
+                        if (Convert.ToBoolean(gridviewrow.Cells["IsSelected"].Value))
+                        {
+                            iCount = iCount + 1;
+                        }
                     }
-                }
+                });
 
                 // Update so that the Data Grid shows its loading
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
@@ -389,11 +393,14 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
 
                 LoginSettins SettingsDetail = new LoginSettins();
-                int colCount = DgvImportRoleMappingsData.Columns.Count;
+                int colCount = 0;
+                RunOnUiThread(delegate { colCount = DgvImportRoleMappingsData.Columns.Count; });
 
-                foreach (DataGridViewRow row in DgvImportRoleMappingsData.Rows)
+                foreach (DataGridViewRow row in gridRows)
                 {
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value))
+                    bool isSelected = false;
+                    RunOnUiThread(delegate { isSelected = Convert.ToBoolean(row.Cells["IsSelected"].Value); });
+                    if (isSelected)
                     {
                         //Update the total progress counter
                         TotalprogressCounter++;
@@ -401,7 +408,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                         // DataBoundItem is the UserRoleMappingInfo the row is bound to. A row
                         // without one is skipped, together with its progress update and
                         // cancellation check.
-                        GorillaService_Timesheet.UserRoleMappingInfo mappingInfo = (row.DataBoundItem as GorillaService_Timesheet.UserRoleMappingInfo);
+                        GorillaService_Timesheet.UserRoleMappingInfo mappingInfo = null;
+                        RunOnUiThread(delegate { mappingInfo = (row.DataBoundItem as GorillaService_Timesheet.UserRoleMappingInfo); });
 
                         // Show Data is "spinning"
                         System.Threading.Thread.Sleep(100);
@@ -412,6 +420,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             try
                             {
                                 string result = proxy.CreateUserRoleExpenseTypeMapping(Global.Username, Global.password, mappingInfo);
+                                RunOnUiThread(delegate
+                                {
                                 var strvaluesplit = result.Split('#');
                                 if (strvaluesplit != null)
                                 {
@@ -459,9 +469,12 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     for (int i = 0; i < colCount; i++)
                                         row.Cells[i].ToolTipText = "Failed";
                                 }
+                                });
                             }
                             catch (Exception exc)
                             {
+                                RunOnUiThread(delegate
+                                {
                                 for (int i = 0; i < colCount; i++)
                                 {
                                     row.Cells[i].Style.BackColor = Color.Red;
@@ -482,6 +495,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 for (int i = 0; i < colCount; i++)
                                     row.Cells[i].ToolTipText = exc.Message;
                                 row.Cells[colCount - 1].Value = exc.Message;
+                                });
                             }
 
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -536,6 +550,15 @@ namespace JalraBex.IntegrationApp.ImportMasters
         }
 
         private delegate void SetControlValueCallback(Control oControl, string propName, object propValue);
+
+        //Run the given code on the thread that owns the grid
+        private void RunOnUiThread(MethodInvoker action)
+        {
+            if (DgvImportRoleMappingsData.InvokeRequired)
+                DgvImportRoleMappingsData.Invoke(action);
+            else
+                action();
+        }
 
         private void btnImportRoleMappings_Click(object sender, EventArgs e)
         {
@@ -609,7 +632,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     {
                                         // Only these three actions get the service's reason. Any
                                         // other Action value gets a fixed message instead.
-                                        if ((gridviewrow.Cells[1].Value.ToString().ToLower() == "add budget") || (gridviewrow.Cells[1].Value.ToString().ToLower() == "update budget") || (gridviewrow.Cells[1].Value.ToString().ToLower() == "unassign budget"))
+                                        if ((Convert.ToString(gridviewrow.Cells[1].Value).ToLower() == "add budget") || (Convert.ToString(gridviewrow.Cells[1].Value).ToLower() == "update budget") || (Convert.ToString(gridviewrow.Cells[1].Value).ToLower() == "unassign budget"))
                                         {
                                             string failedReason = Convert.ToString(gridviewrow.Cells[colCount - 1].Value);
                                             // The reason is capped at 255 characters before it is
