@@ -286,6 +286,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
         {
             try
             {
+                Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow dgvRow in DgvImportData.Rows)
                 {
                     // check whether the row check box is checked or not
@@ -294,6 +296,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                         iCount++;
                     }
                 }
+                });
 
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
                 // The upload bar shows the steps of a single row: 1 before the loop, 2 before the
@@ -303,16 +306,17 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
                 LoginSettins objLogin = new LoginSettins();
                 //Columns Count
-                int _colCount = DgvImportData.Columns.Count;
-                foreach (DataGridViewRow dgvRow in DgvImportData.Rows)
+                int _colCount = (int)Invoke(new Func<int>(() => DgvImportData.Columns.Count));
+                DataGridViewRow[] gridRows = (DataGridViewRow[])Invoke(new Func<DataGridViewRow[]>(() => DgvImportData.Rows.Cast<DataGridViewRow>().ToArray()));
+                foreach (DataGridViewRow dgvRow in gridRows)
                 {
                     //  Check whether the row check box is checked or not
-                    if (Convert.ToBoolean(dgvRow.Cells["IsSelected"].Value))
+                    if ((bool)Invoke(new Func<bool>(() => Convert.ToBoolean(dgvRow.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter++;
 
                         //Get the cash advance object
-                        CashAdvance objCashAdvance = dgvRow.DataBoundItem as CashAdvance;
+                        CashAdvance objCashAdvance = Invoke(new Func<object>(() => dgvRow.DataBoundItem)) as CashAdvance;
 
                         Thread.Sleep(100);
 
@@ -324,6 +328,8 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             {
                                 if (proxy.CreateCashAdvance(objCashAdvance, Global.Username, Global.password))
                                 {
+                                    Invoke((MethodInvoker)delegate
+                                    {
                                     // The row is deselected so the green style shows, since
                                     // selected cells draw with the selection colours instead.
                                     dgvRow.Selected = false;
@@ -339,9 +345,12 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     // order, so it stays correct even when the user drags columns
                                     // around.
                                     dgvRow.Cells[_colCount - 1].Value = "Success";                                   
+                                    });
                                 }
                                 else
                                 {
+                                    Invoke((MethodInvoker)delegate
+                                    {
                                     for (int count = 0; count < _colCount; count++)
                                     {
                                         //Highlight the failed fields
@@ -355,10 +364,13 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     // failed row shows the reason.
                                     for (int count = 0; count < _colCount; count++)
                                         dgvRow.Cells[count].ToolTipText = "Create " + FormName + " Failed";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                Invoke((MethodInvoker)delegate
+                                {
                                 //Highlight the row
                                 for (int count = 0; count < _colCount; count++)
                                 {
@@ -377,6 +389,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 dgvRow.Cells[_colCount - 1].Value = "Failed";
                                 for(int count=0;count<_colCount;count++)
                                   dgvRow.Cells[count].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
