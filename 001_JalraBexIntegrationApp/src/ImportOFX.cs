@@ -270,13 +270,13 @@ namespace JalraBex.IntegrationApp
 
                         // The Default fill-ins follow the check boxes on the mapping dialog. They
                         // change the bound object, so the grid row shows them too.
-                        if (importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(data.City))
+                        if (data != null && importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(data.City))
                             data.City = "Default";
 
-                        if (importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(data.State))
+                        if (data != null && importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(data.State))
                             data.State = "Default";
 
-                        if (importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(data.Country))
+                        if (data != null && importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(data.Country))
                             data.Country = "Default";
 
                         Thread.Sleep(100);
@@ -291,6 +291,8 @@ namespace JalraBex.IntegrationApp
                                 // text, and it stays selected.
                                 if(proxy.CreateExpenseDetailUsingXML(data, Global.Username,Global.password))
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     row.Selected = false;
                                     for (int k = 0; k <= i; k++)
                                     {
@@ -298,10 +300,13 @@ namespace JalraBex.IntegrationApp
                                         row.Cells[k].Style.ForeColor = Color.White;
                                     }
                                     row.Cells["CreateStatus"].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 for (int k = 0; k <= i; k++)
                                 {
                                     row.Cells[k].Style.BackColor = Color.Red;
@@ -334,6 +339,7 @@ namespace JalraBex.IntegrationApp
                                 row.Cells["CreateStatus"].Value = "Failed";
                                 for (int k = 0; k <= i; k++)
                                     row.Cells[k].ToolTipText = ex.Message;
+                                });
                             }
 
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -354,11 +360,12 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any error outside the per-row catch ends the whole run, and the rows after it
-                // are not sent. Only fixed text is logged, not the exception.
-                Classes.ExceptionManager.LogException(Classes.LoggingSource.FileSystem, Classes.Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Classes.Priority.High, Classes.EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                // are not sent.
+                Classes.ExceptionManager.LogException(Classes.LoggingSource.FileSystem, Classes.Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Classes.Priority.High, Classes.EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
 
