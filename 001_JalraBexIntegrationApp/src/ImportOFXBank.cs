@@ -336,11 +336,11 @@ namespace JalraBex.IntegrationApp
                         // Settings dialog must have been opened before an import, because its
                         // checkboxes are read here. If that fails, the outer catch ends the whole
                         // run.
-                        if (importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(objItem.City))
+                        if (objItem != null && importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(objItem.City))
                             objItem.City = "Default";
-                        if (importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(objItem.State))
+                        if (objItem != null && importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(objItem.State))
                             objItem.State = "Default";
-                        if (importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(objItem.Country))
+                        if (objItem != null && importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(objItem.Country))
                             objItem.Country = "Default";
 
                         Thread.Sleep(100);
@@ -358,6 +358,8 @@ namespace JalraBex.IntegrationApp
                                 if (proxy.CreateExpenseDetailUsingXML(objItem, Global.Username, Global.password))
                                     
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     // A selected row draws with the selection colour. Deselecting
                                     // it lets the result colour show.
                                     row.Selected = false;
@@ -373,10 +375,13 @@ namespace JalraBex.IntegrationApp
                                     }
 
                                     row.Cells["CreateStatus"].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception ex)
                             {
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= columnCount; i++)
                                 {
                                     row.Cells[i].Style.BackColor = Color.Red;
@@ -423,6 +428,7 @@ namespace JalraBex.IntegrationApp
                                 row.Cells["CreateStatus"].Value = "Failed";
                                 for (int i = 0; i <= columnCount; i++)
                                     row.Cells[i].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
@@ -442,8 +448,9 @@ namespace JalraBex.IntegrationApp
             }
             catch (Exception ex)
             {
-                // Only a fixed text is logged here, so the exception details are not recorded.
-                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, JalraBex.IntegrationApp.Classes.Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                // The exception message is logged, then passed on so the worker reports it as its error.
+                ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, JalraBex.IntegrationApp.Classes.Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
         #endregion
