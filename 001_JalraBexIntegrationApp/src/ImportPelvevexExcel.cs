@@ -242,7 +242,7 @@ namespace JalraBex.IntegrationApp
                 foreach (DataGridViewRow dr in DgvEmployeeImport.Rows)
                 {
                     // Rows with an empty employee name are left unchecked.
-                    if (!string.IsNullOrEmpty(dr.Cells["EmployeeName"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dr.Cells["EmployeeName"].Value)))
                     {
                         dr.Cells["IsSelected"].Value = true;
                     }
@@ -347,6 +347,8 @@ namespace JalraBex.IntegrationApp
                                 // unlogged; only an exception marks it Failed.
                                 if (proxy.CreateExpenseDetailUsingXML(xmlexpensedetail, Global.Username, Global.password))
                                 {
+                                    DgvEmployeeImport.Invoke((MethodInvoker)delegate
+                                    {
                                     row.Selected = false;
                                     // Indexes 0 to 9 are the ten designer columns, and index 9 is
                                     // the Status column. Cells are indexed by column, so users
@@ -357,11 +359,14 @@ namespace JalraBex.IntegrationApp
                                         row.Cells[tcell].Style.ForeColor = Color.White;
                                     }
                                     row.Cells[9].Value = "Success";
+                                    });
                                 }
 
                             }
                             catch (Exception ex)
                             {
+                                DgvEmployeeImport.Invoke((MethodInvoker)delegate
+                                {
                                 for (int tcell = 0; tcell <= 9; tcell++)
                                 {
                                     row.Cells[tcell].Style.BackColor = Color.Red;
@@ -369,6 +374,7 @@ namespace JalraBex.IntegrationApp
 
                                 }
                                 row.Selected = false;
+                                });
                                 // Each comma-separated part of the message becomes its own log
                                 // entry with the row's identifying fields appended, so "A,B"
                                 // writes two entries.
@@ -385,9 +391,12 @@ namespace JalraBex.IntegrationApp
                                xmlexpensedetail.UserEmail + ", TransactionName -" + xmlexpensedetail.TransactionName + ", Vendor Number -" + xmlexpensedetail.Vendor + ".");
 
                                 }
+                                DgvEmployeeImport.Invoke((MethodInvoker)delegate
+                                {
                                 row.Cells[9].Value = "Failed";
                                 for (int tcell = 0; tcell <= 9; tcell++)
                                     row.Cells[tcell].ToolTipText = ex.Message;
+                                });
 
                             }
 
