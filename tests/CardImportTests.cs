@@ -155,10 +155,17 @@ public class CardImportTests
     [Fact]
     public void WithoutTheSettingsDialogNothingIsSent()
     {
+        // The run ends at the missing dialog and tells the user in a message box, closed here.
+        int boxes = 0;
+        System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+        closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { boxes++; box.Close(); } };
+        closer.Start();
         var result = Send(new ImportVisaCSV(), LastYear("visa.csv"), settings: false);
+        closer.Dispose();
 
         Assert.Equal(new[] { "", "" }, result.colours);
         Assert.Empty(result.stored);
+        Assert.Equal(1, boxes);
     }
 
     /// <summary>The QBO windows stop where the OFX component's licence check refuses: the refusal is logged, nothing is shown or sent.</summary>

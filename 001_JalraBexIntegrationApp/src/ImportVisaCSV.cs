@@ -93,7 +93,7 @@ namespace JalraBex.IntegrationApp
                 foreach (DataGridViewRow dr in this.DgvImportExcelData.Rows)
                 {
                     // Select All skips rows whose account number is empty.
-                    if (!string.IsNullOrEmpty(dr.Cells["AccountNumber"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dr.Cells["AccountNumber"].Value)))
                     {
                         dr.Cells["IsSelected"].Value = true;
                     }
@@ -277,11 +277,11 @@ namespace JalraBex.IntegrationApp
                         // These checkboxes belong to the dialog opened from Settings. That dialog
                         // must have been shown before an import starts. When a box is checked, an
                         // empty City, State or Country is sent as "Default".
-                        if (this.importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(item.City))
+                        if (item != null && this.importExcelFileDialog.chkcity.Checked && string.IsNullOrEmpty(item.City))
                               item.City = "Default";
-                        if (this.importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(item.State))
+                        if (item != null && this.importExcelFileDialog.chkstate.Checked && string.IsNullOrEmpty(item.State))
                               item.State = "Default";
-                        if (this.importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(item.Country))
+                        if (item != null && this.importExcelFileDialog.chkcountry.Checked && string.IsNullOrEmpty(item.Country))
                               item.Country = "Default";
                         System.Threading.Thread.Sleep(100);
                         this.SetControlPropertyValue(this.ProgressUpload, "Value", 2);
@@ -295,6 +295,8 @@ namespace JalraBex.IntegrationApp
                                 // result leaves the row with no colour and no status.
                                 if (this.proxy.CreateExpenseDetailUsingXML(item, Global.Username, Global.password))
                                 {
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
                                     // Deselecting the row lets the green show through, because
                                     // selection colours are drawn over a cell's own back colour.
                                     row.Selected = false;
@@ -304,10 +306,13 @@ namespace JalraBex.IntegrationApp
                                         row.Cells[i].Style.ForeColor = Color.White;
                                     }
                                     row.Cells["CreateStatus"].Value = "Success";
+                                    });
                                 }
                             }
                             catch (Exception err)
                             {
+                                this.Invoke((MethodInvoker)delegate
+                                {
                                 for (int i = 0; i <= cnt; i++)
                                 {
                                     row.Cells[i].Style.BackColor = Color.Red;
@@ -347,6 +352,7 @@ namespace JalraBex.IntegrationApp
                                 // Every cell carries the full message as its tooltip.
                                 for (int i = 0; i <= cnt; i++)
                                     row.Cells[i].ToolTipText = err.Message;
+                                });
                             }
                             this.SetControlPropertyValue(this.ProgressUpload, "Value", 3);
                             this.SetControlPropertyValue(this.ProgressTotal, "Value", this.TotalprogressCounter);
@@ -366,10 +372,11 @@ namespace JalraBex.IntegrationApp
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId,
-                    "Import Exception", "Employee Import Exception");
+                    "Import Exception", ex.Message);
+                throw;
             }
         }
 
