@@ -135,7 +135,7 @@ namespace JalraBex.IntegrationApp
                 foreach (DataGridViewRow row in DgvImportExcelData.Rows)
                 {
                     // Rows with an empty AccountNumber are left unchecked.
-                    if (!String.IsNullOrEmpty(row.Cells["AccountNumber"].Value.ToString()))
+                    if (!String.IsNullOrEmpty(row.Cells["AccountNumber"].Value?.ToString()))
                     {
                         row.Cells["IsSelected"].Value = true;
                     }
@@ -400,6 +400,8 @@ namespace JalraBex.IntegrationApp
                                                 // The row is deselected so that the grid shows the
                                                 // green or red BackColor instead of the selection
                                                 // colours.
+                                                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                                {
                                                 row.Selected = false;
                                                 // Indexes 0 to 9 cover all ten grid columns,
                                                 // IsSelected through CreateStatus, as laid out in
@@ -410,12 +412,15 @@ namespace JalraBex.IntegrationApp
                                                     row.Cells[x].Style.ForeColor = Color.White;
                                                 }
                                                 row.Cells["CreateStatus"].Value = "Success";
+                                                });
                                                
                                             }
 
                                         }
                                         catch (Exception ex)
                                         {
+                                            DgvImportExcelData.Invoke((MethodInvoker)delegate
+                                            {
                                             for (int x = 0; x <= 9; x++)
                                             {
                                                 row.Cells[x].Style.BackColor = Color.Red;
@@ -435,6 +440,7 @@ namespace JalraBex.IntegrationApp
                                             row.Cells["CreateStatus"].Value = "Failed";
                                             for (int x = 0; x <= 9; x++)
                                                 row.Cells[x].ToolTipText = ex.Message;
+                                            });
 
                                         }
                                        
@@ -466,10 +472,11 @@ namespace JalraBex.IntegrationApp
             }
             catch (Exception ex)
             {
-                // The log entry holds fixed text, not the exception message. Rows after the
-                // failing one are not sent.
+                // The log entry holds the exception message, and the exception is passed on to
+                // RunWorkerCompleted. Rows after the failing one are not sent.
                 ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport,
-                    TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                    TraceEventType.Error, Priority.High, EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
 
         }
