@@ -560,7 +560,7 @@ namespace JalraBex.IntegrationApp
                             {
                                 Settings.NAVVersion = "2017";
                                 Settings.ValdeBex_NAV2017ProjectDetailsService_JobCard_Service = txtServiceUrl.Text.Trim();
-                                Settings.ValdeBex_NAVProjectTaskService_JobTaskLines_Service = txtServiceUrl.Text.Trim().Replace("JobCard", "JobTaskLines");
+                                Settings.ValdeBex_NAV2017ProjectTaskService_JobTaskLinesSer2017_Service = txtServiceUrl.Text.Trim().Replace("JobCard", "JobTaskLines");
                             }
 
                             // Stored as the DisplayMember caption, which the constructor matches
@@ -755,12 +755,19 @@ namespace JalraBex.IntegrationApp
             }
 
 
+            // When the upgrade flag is set, Upgrade copies values from an earlier installed
+            // version's settings into Default, if such settings exist. Default is then saved with
+            // the flag cleared, before Settings is saved over it, and reloaded afterwards so it
+            // holds the values just saved.
+            if (ProjectSettings.Default.UpgradeRequired)
+            {
+                ProjectSettings.Default.Upgrade();
+                ProjectSettings.Default.UpgradeRequired = false;
+                ProjectSettings.Default.Save();
+            }
+            Settings.UpgradeRequired = false;
             Settings.Save();
-            // Upgrade copies values from an earlier installed version's settings into Default, if
-            // such settings exist. Default is then saved with the flag cleared.
-            ProjectSettings.Default.Upgrade();
-            ProjectSettings.Default.UpgradeRequired = false;
-            ProjectSettings.Default.Save();
+            ProjectSettings.Default.Reload();
         }
     }
 }
