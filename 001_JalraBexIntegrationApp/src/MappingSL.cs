@@ -148,10 +148,15 @@ namespace JalraBex.IntegrationApp
                     StaticSortedDescriptionList.AddValue("TRNBPPurpose");
                     Settings.TRNBPPurpose = true;
                 }
+                if (item.ToString().Trim() == "Other Comments")
+                {
+                    StaticSortedDescriptionList.AddValue("TRNOthComment");
+                    Settings.TRNOthComment = true;
+                }
+            }
                 // A custom field is stored only when enabled and given a key that is not blank
                 // after trimming. The value is the combo text as shown, which need not be one of
-                // its listed items. These checks sit inside the loop and give the same result on
-                // every pass.
+                // its listed items. These checks run once, after the loop.
                 if (EnableCustomField1.Checked == true && txtCustomField1.Text != null && txtCustomField1.Text.Trim().Length > 0)
                 {
                     Settings.SLCustomFieldVal1 = ddlCustomField1.Text;
@@ -192,12 +197,6 @@ namespace JalraBex.IntegrationApp
                     Settings.SLEnableCustomField3 = false;
                     Settings.SLCustomFieldKey3 = string.Empty;
                 }
-                if (item.ToString().Trim() == "Other Comments")
-                {
-                    StaticSortedDescriptionList.AddValue("TRNOthComment");
-                    Settings.TRNOthComment = true;
-                }               
-            }
             // Cleared first so that an empty destination list saves null rather than a list from
             // an earlier save.
             Settings.SortedDescriptionList = null;
@@ -234,12 +233,14 @@ namespace JalraBex.IntegrationApp
             if (SLGLInfoFromTranx.Checked) Settings.GPGetGLInfoFromTranx = true;
             if(segmentSubAccountFormat.Text != null && segmentSubAccountFormat.Text.Trim().Length > 0) Settings.SegmentAccountFormat = segmentSubAccountFormat.Text.Trim();
             // Settings is a new instance, separate from ProjectSettings.Default, so Default is
-            // upgraded and saved on its own afterwards.
-            Settings.Save();
+            // upgraded and saved on its own beforehand, and reloaded once Settings is saved.
             ProjectSettings.Default.Upgrade();
             // Cleared after Upgrade so the flag is saved as false along with Default.
             ProjectSettings.Default.UpgradeRequired = false;
             ProjectSettings.Default.Save();
+            Settings.UpgradeRequired = false;
+            Settings.Save();
+            ProjectSettings.Default.Reload();
 
 
         }
@@ -261,6 +262,7 @@ namespace JalraBex.IntegrationApp
             // from the flags further down.
             listmemoSource.Items.Clear();
             // A saved order takes precedence over the individual flags.
+            StaticSortedDescriptionList.ClearAll();
             if (Settings.SortedDescriptionList != null && Settings.SortedDescriptionList.Count > 0)
                 StaticSortedDescriptionList.AddAll(Settings.SortedDescriptionList.Cast<string>().ToList());
             else
