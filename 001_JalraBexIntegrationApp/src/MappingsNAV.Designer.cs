@@ -190,27 +190,27 @@ namespace JalraBex.IntegrationApp
                         }
                     }
 
-                    if (v.ToString().Trim() == "TRNExchangeRate")
+                    if (v.ToString().Trim() == "TRNExRate")
                     {
                         if (!listmemodest.Items.Contains("Ex Rate"))
                         {
-                            StaticSortedDescriptionList.RemoveValue("TRNExchangeRate");
+                            StaticSortedDescriptionList.RemoveValue("TRNExRate");
                         }
                     }
 
-                    if (v.ToString().Trim() == "HRDStartDate")
+                    if (v.ToString().Trim() == "HDRStartDate")
                     {
                         if (!listmemodest.Items.Contains("Report Start Date"))
                         {
-                            StaticSortedDescriptionList.RemoveValue("HRDStartDate");
+                            StaticSortedDescriptionList.RemoveValue("HDRStartDate");
                         }
                     }
 
-                    if (v.ToString().Trim() == "HRDEndDate")
+                    if (v.ToString().Trim() == "HDREndDate")
                     {
                         if (!listmemodest.Items.Contains("Report End Date"))
                         {
-                            StaticSortedDescriptionList.RemoveValue("HRDEndDate");
+                            StaticSortedDescriptionList.RemoveValue("HDREndDate");
                         }
                     }
 
@@ -747,16 +747,19 @@ namespace JalraBex.IntegrationApp
             else
                 Settings.NAVDocumentDate = string.Empty;
 
-            Settings.Save();
             ProjectSettings.Default.Upgrade();
             ProjectSettings.Default.UpgradeRequired = false;
             ProjectSettings.Default.Save();
+            Settings.UpgradeRequired = false;
+            Settings.Save();
+            ProjectSettings.Default.Reload();
         }
 
         private void MappingsNAV_Load(object sender, System.EventArgs e)
         {
             Settings = new ProjectSettings();
             this.listmemoSource.Items.Clear();
+            StaticSortedDescriptionList.ClearAll();
             if (Settings.SortedDescriptionList != null && Settings.SortedDescriptionList.Count > 0)
                 StaticSortedDescriptionList.AddAll(Settings.SortedDescriptionList.Cast<string>().ToList());
 
@@ -782,17 +785,17 @@ namespace JalraBex.IntegrationApp
                     listmemodest.Items.Add("Currency");
                 }
 
-                if (v.ToString().Trim() == "TRNExchangeRate")
+                if (v.ToString().Trim() == "TRNExRate")
                 {
                     listmemodest.Items.Add("Ex Rate");
                 }
 
-                if (v.ToString().Trim() == "HRDStartDate")
+                if (v.ToString().Trim() == "HDRStartDate")
                 {
                     listmemodest.Items.Add("Report Start Date");
                 }
 
-                if (v.ToString().Trim() == "HRDEndDate")
+                if (v.ToString().Trim() == "HDREndDate")
                 {
                     listmemodest.Items.Add("Report End Date");
                 }
