@@ -196,10 +196,12 @@ namespace JalraBex.IntegrationApp
                 Settings.Sage300GLAccountForTaxFromTaxRateMaster = true;
             else
                 Settings.Sage300GLAccountForTaxFromTaxRateMaster = false;
-            Settings.Save();
             ProjectSettings.Default.Upgrade();
             ProjectSettings.Default.UpgradeRequired = false;
             ProjectSettings.Default.Save();
+            Settings.UpgradeRequired = false;
+            Settings.Save();
+            ProjectSettings.Default.Reload();
         }
         ProjectSettings Settings;
 
@@ -207,6 +209,7 @@ namespace JalraBex.IntegrationApp
         {
             Settings = new ProjectSettings();
             this.listmemoSource.Items.Clear();
+            Classes.StaticSortedDescriptionList.ClearAll();
             if (Settings.SortedDescriptionList != null && Settings.SortedDescriptionList.Count > 0)
                 Classes.StaticSortedDescriptionList.AddAll(Settings.SortedDescriptionList.Cast<string>().ToList());
             else
