@@ -338,6 +338,10 @@ namespace JalraBex.IntegrationApp
 
                     foreach (ExpenseInfo obj in lstExpenseInfo)
                     {
+                        if (string.IsNullOrWhiteSpace(obj.TRNReceipt))
+                        {
+                            continue;
+                        }
                         if (obj.TRNNotReimbursable == true)
                         {
                             ExportPathReim = ExportPathReimNo.Split('-');
