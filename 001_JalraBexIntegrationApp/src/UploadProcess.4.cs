@@ -323,15 +323,6 @@ namespace JalraBex.IntegrationApp
                         setting.PropertyField = "TRNComment";
                         Listsettings.Add(setting);
                     }
-
-                    if (ProjectSettings.TRNOthComment)
-                    {
-                        setting = new Settings();
-                        setting.QuickBookField = "Memo Fields";
-                        setting.DisplayField = "Other Comments";
-                        setting.PropertyField = "TRNOthComment";
-                        Listsettings.Add(setting);
-                    }
                     if (ProjectSettings.TRNCurrency)
                     {
                         setting = new Settings();
