@@ -608,16 +608,16 @@ namespace JalraBex.IntegrationApp
             if (((DataGridView)sender).Columns[e.ColumnIndex].Name == "DisplayBusinessUnit")
             {
                 // Each double-click on the business unit header flips between ascending and
-                // descending order by CABusinessUnitCode.
+                // descending order by DisplayBusinessUnit.
                 if (order == "d")
                 {
                     order = "a";
-                    DgvExpenseApproved.DataSource = ReviewExpensesList.OrderBy(s => s.CABusinessUnitCode).ToList();
+                    DgvExpenseApproved.DataSource = ((List<GorillaService_Expense.DisplayExpenseInfo>)DgvExpenseApproved.DataSource).OrderBy(s => s.DisplayBusinessUnit).ToList();
                 }
                 else
                 {
                     order = "d";
-                    DgvExpenseApproved.DataSource = ReviewExpensesList.OrderByDescending(s => s.CABusinessUnitCode).ToList();
+                    DgvExpenseApproved.DataSource = ((List<GorillaService_Expense.DisplayExpenseInfo>)DgvExpenseApproved.DataSource).OrderByDescending(s => s.DisplayBusinessUnit).ToList();
                 }
             }
         }
