@@ -157,7 +157,7 @@ namespace JalraBex.IntegrationApp
             this.panel1.Controls.Add(this.Btntroubleshoot);
             this.panel1.Controls.Add(this.BtnUpdateSelected);
             this.panel1.Controls.Add(this.BtnviewLog);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(1534, 194);
