@@ -88,22 +88,42 @@ namespace JalraBex.IntegrationApp
         }
 
         /// <summary>
-        /// Runs after DoWork ends, including when it threw; e.Error is not read here, so the log
-        /// holds whatever errors were collected up to that point.
+        /// Runs after DoWork ends, including when it threw; the log holds whatever errors were
+        /// collected up to that point and the error is shown in the label.
         /// </summary>
         private void bwValidationAsync_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled)
+            {
+                return;
+            }
             // The log must be written before View Details is enabled, because that button copies
             // and opens this file.
             WriteValidationLogs();
             IsAllExpesnesValid = ValidExpeseReports == ExpenseReports.Count;
-            // The button's caption changes from Cancel to Done, but its DialogResult stays OK, so
-            // clicking it before the run ends closes the dialog without cancelling the worker.
+            // The button's caption changes from Cancel to Done; clicking it before the run ends
+            // cancels the worker and closes the dialog with Cancel.
             BtnDone.Text = "Done";
             // View Details is kept disabled in the designer until this point, so it cannot open a
             // log that is still being built.
             BtnViewDetails.Enabled = true;
-            lblExpenseInfo.Text = "Processing Finished.";
+            if (e.Error != null)
+            {
+                lblExpenseInfo.Text = "Processing failed: " + e.Error.Message;
+            }
+            else
+            {
+                lblExpenseInfo.Text = "Processing Finished.";
+            }
+        }
+
+        private void BtnDone_Click(object sender, EventArgs e)
+        {
+            if (validate_AsyncWorker.IsBusy)
+            {
+                validate_AsyncWorker.CancelAsync();
+                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            }
         }
         private void bwValidationAsync_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
@@ -123,6 +143,11 @@ namespace JalraBex.IntegrationApp
                 //Loop through expense reports and validate each one
                 foreach (GorillaService_Expense.DisplayExpenseInfo exp in ExpenseReports)
                 {
+                    if (validate_AsyncWorker.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                     // Show ExpenseReports Confirmation No in UI 
                     string lblMessage = string.Format("Processing {0}", exp.DisplayExpenseConfirmationNo);
                     SetControlPropertyValue(lblExpenseInfo, "Text", lblMessage);
@@ -217,12 +242,13 @@ namespace JalraBex.IntegrationApp
                             // connection string seen for each company. A null TRNCompany would
                             // throw on Key.ToString().
                             List<CompanyConnection<string, string>> lstCompanyData = listExpenseInfoPerReport.GroupBy(c => c.TRNCompany).Select(g => new CompanyConnection<string, string>(g.Key.ToString(), g.Select(t => t.TRNCompanyConnectionString).First().ToString())).ToList();
+                            TransactionValid = lstCompanyData.Count > 0;
                             foreach (var companyData in lstCompanyData)
                             {
                                 List<GorillaService_Expense.ExpenseInfo> SelectedData = listExpenseInfoPerReport.Where<GorillaService_Expense.ExpenseInfo>(t => t.TRNCompany == companyData.CompanyId).ToList();
                                 // Each company group is checked separately, and TransactionValid
-                                // keeps only the result of the last group checked.
-                                TransactionValid = SLInvUpload.DynamicsSLProcessSingleExpense(SelectedData, ListSettings, true);
+                                // stays true only if every group passes.
+                                TransactionValid = SLInvUpload.DynamicsSLProcessSingleExpense(SelectedData, ListSettings, true) && TransactionValid;
                                 if (SLInvUpload.ValidationErrors != null && SLInvUpload.ValidationErrors.Count > 0)
                                 {
                                     // Collect validation errors of this invoice.
@@ -271,6 +297,10 @@ namespace JalraBex.IntegrationApp
         /// </summary>
         private void SetControlPropertyValue(Control oControl, string propName, object propValue)
         {
+            if (validate_AsyncWorker.CancellationPending)
+            {
+                return;
+            }
             if (oControl.InvokeRequired)
             {
                 SetControlValueCallback d = new SetControlValueCallback(SetControlPropertyValue);
@@ -570,6 +600,7 @@ namespace JalraBex.IntegrationApp
             this.BtnDone.TabIndex = 104;
             this.BtnDone.Text = "&Cancel";
             this.BtnDone.UseVisualStyleBackColor = true;
+            this.BtnDone.Click += new System.EventHandler(this.BtnDone_Click);
             // 
             // ValidateExpenseReports
             // 
