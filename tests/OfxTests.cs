@@ -106,5 +106,21 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal(605, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.tH(null, null), Ofx("</STMTRS>"))).s());
             Assert.Equal(601, Assert.Throws<ibo40p.ft>(() => new ibo40p.tH(null, null).QU(Data("missing.qbo"))).s());
         }
+
+        [Fact]
+        public void RedirectBodyIsReadToItsAnnouncedLengthOnly()
+        {
+            var http = new ibo40p.PW(null, null);
+            http.Qg(1);
+            typeof(ibo40p.PW).GetField("statusLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(http, "HTTP/1.1 302 Found");
+            http.vy = 1;
+            foreach (string line in new[] { "Location: http://127.0.0.1/b", "Content-Length: 10", "" })
+                http.P(System.Text.Encoding.ASCII.GetBytes(line), true);
+
+            http.P(System.Text.Encoding.ASCII.GetBytes("01234"), false);
+            Assert.Equal(2, http.vy);
+            http.P(System.Text.Encoding.ASCII.GetBytes("56789"), false);
+            Assert.Equal(3, http.vy);
+        }
     }
 }

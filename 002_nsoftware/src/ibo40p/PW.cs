@@ -698,7 +698,7 @@ namespace ibo40p
 						this.CheckAborted(request);
 
 						((Qx)this).kN();
-						asyncResult.AsyncWaitHandle.WaitOne();
+						asyncResult.AsyncWaitHandle.WaitOne(100, false);
 					}
 
 					requestStream = request.EndGetRequestStream(asyncResult);
@@ -797,7 +797,7 @@ namespace ibo40p
 					this.CheckAborted(request);
 
 					((Qx)this).kN();
-					asyncResult.AsyncWaitHandle.WaitOne();
+					asyncResult.AsyncWaitHandle.WaitOne(100, false);
 				}
 
 				response = (System.Net.HttpWebResponse)request.EndGetResponse(asyncResult);
@@ -1808,6 +1808,10 @@ namespace ibo40p
 					else
 					{
 						bytesReceived += data.Length;
+						if (bodyMode == 3 || bodyMode == 1)
+						{
+							remainingLength -= System.Math.Min((long)data.Length, remainingLength);
+						}
 					}
 
 					switch (bodyMode) {
@@ -1838,7 +1842,7 @@ namespace ibo40p
 
 						// While a redirect is pending the body is discarded, and reading stops
 						// once the announced length is covered.
-						if (redirectLocation.Length > 0 && bytesReceived + data.Length >= remainingLength)
+						if (redirectLocation.Length > 0 && remainingLength == 0)
 						{
 							vy = 3;
 						}
