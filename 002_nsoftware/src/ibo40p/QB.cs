@@ -112,12 +112,13 @@ namespace ibo40p {
             QB next=(QB)list.L(j);
             if (next.C(name+"*"+part+"*")) {
               value+=next.J();
-              list.Remove((object)j);
+              list.RemoveAt(j);
               // Removing an entry before i shifts the current one down, so i follows it.
               if (j<i) {
                 i--;
               }
               part++;
+              j--;
             }
           }
           // The joined value is charset'language'encoded text; the language is read but not used.
