@@ -91,9 +91,8 @@ namespace JalraBex.IntegrationApp.Classes
                 }
                 // In intercompany mode the helper returns the AP account and, through CompanyCode,
                 // the company the posting belongs to. companyConnection and
-                // GPInterCompanyMiscField1 are set only when that company differs from the
-                // user-profile default. On any other path they keep whatever value they held
-                // before this call.
+                // GPInterCompanyMiscField1 are set from the company list when that company differs
+                // from the user-profile default.
                 if (setting.GPCheckInterCompanyCheckbox && setting.GPGetAPInfoFromUser && postingAC.Contains("|"))
                 {
 
@@ -104,9 +103,10 @@ namespace JalraBex.IntegrationApp.Classes
                     {
                         FirstSegment = new Helper().SplitPostingAccountByPayMethodAndCompanyCode(postingAC, exp[0].TRNMethodID, out CompanyCode);
                         // A reimbursable line whose company is the user-profile company needs no
-                        // company lookup, so this branch is left empty on purpose.
+                        // company lookup and goes back to the user's company connection.
                         if (exp[0].TRNNotReimbursable == false && CompanyCode == "UserProfileCompany")
                         {
+                            companyConnection = exp[0].HRDUserCompanyConnectionString;
                         }
                         else
                         {
@@ -386,9 +386,9 @@ namespace JalraBex.IntegrationApp.Classes
                     taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert[] apTaxes = new taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert[1];
                     taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert apTax = new taPMTransactionTaxInsert_ItemsTaPMTransactionTaxInsert();
 
-                    // The tax ID is written into the tax node's batch field, and the same GPTaxPer
-                    // value is used as both the tax amount and the taxable purchase amount.
-                    apTax.BACHNUMB = GPTaxID;
+                    // The same GPTaxPer value is used as both the tax amount and the taxable
+                    // purchase amount.
+                    apTax.TAXDTLID = GPTaxID;
 
                     apTax.TAXAMNT = Convert.ToDecimal(GPTaxPer);
                     apTax.TXDTTPUR = Convert.ToDecimal(GPTaxPer);
@@ -973,7 +973,13 @@ namespace JalraBex.IntegrationApp.Classes
                             }
                             else if (setting.GPGetGLInfoFromUser || setting.GPGetGLInfoFromTranx)
                             {
-                                if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode))
+                                if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode) && es.HRDRoleCode.Contains('|'))
+                                {
+                                    var formatFromRole = GetAccountFormatFromRoleCodeByExpenseType(es.HRDRoleCode, es.TRNSAPExpenseTypeID);
+                                    if (!string.IsNullOrEmpty(formatFromRole))
+                                        AccNo = FormatAccount(formatFromRole, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, es);
+                                }
+                                else if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode))
                                 {
                                     AccNo = FormatAccount(es.HRDRoleCode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, es);
                                 }
@@ -1009,9 +1015,7 @@ namespace JalraBex.IntegrationApp.Classes
                             aaDistribution.aaSubLedgerDistID = DistSequence;
                             aaDistribution.aaSubLedgerDistIDSpecified = true;
 
-                            // TRNProjectTask must not be null here; unlike the earlier branch, it
-                            // is not checked for null.
-                            if (!es.TRNProjectTask.Equals("NA") && es.TRNProjectTask.Trim().Length > 0)
+                            if (!string.IsNullOrEmpty(es.TRNProjectTask) && !es.TRNProjectTask.Equals("NA") && es.TRNProjectTask.Trim().Length > 0)
                             {
                                 string getCode = string.Empty;
                                 if (!string.IsNullOrEmpty(es.TRNCustomer))
@@ -1034,7 +1038,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     if (CompCode.Count() > 1)
                                         compCode = CompCode[0];
                                 }
-                                if (!es.TRNProjectName.Equals("NA") && es.TRNProjectName.Trim().Length > 0 && compCode == getCode)
+                                if (!string.IsNullOrEmpty(es.TRNProjectName) && !es.TRNProjectName.Equals("NA") && es.TRNProjectName.Trim().Length > 0 && compCode == getCode)
                                 {
                                     string[] projectDetails = null;
                                     projectDetails = es.TRNProjectName.Split('-');
@@ -1085,7 +1089,13 @@ namespace JalraBex.IntegrationApp.Classes
                                 }
                                 else if (setting.GPGetGLInfoFromUser || setting.GPGetGLInfoFromTranx)
                                 {
-                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode))
+                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode) && es.HRDRoleCode.Contains('|'))
+                                    {
+                                        var formatFromRole = GetAccountFormatFromRoleCodeByExpenseType(es.HRDRoleCode, es.TRNSAPExpenseTypeID);
+                                        if (!string.IsNullOrEmpty(formatFromRole))
+                                            AccNo = FormatAccount(formatFromRole, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, es);
+                                    }
+                                    else if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode))
                                     {
                                         AccNo = FormatAccount(es.HRDRoleCode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, es);
                                     }
@@ -1119,6 +1129,8 @@ namespace JalraBex.IntegrationApp.Classes
                                 aaDistribution.DOCNMBR = vchrNumber;
                                 aaDistribution.DOCTYPE = 0;
                                 aaDistribution.aaSubLedgerDistID = DistSequence;
+                                if (!(setting.GPAAEnableDimention2 && !string.IsNullOrEmpty(setting.GPAADimentionKey2.ToString())))
+                                    DistSequence++;
                                 aaDistribution.aaSubLedgerDistIDSpecified = true;
                                 aaDistribution.aaTrxDim = setting.GPAADimentionKey1.ToString();
                                 aaDistribution.UpdateIfExists = 1;
@@ -1126,9 +1138,8 @@ namespace JalraBex.IntegrationApp.Classes
                                 aaDistributions.Add(aaDistribution);
 
                             }
-                            // Dimension 2 accepts only the transaction source when choosing an
-                            // account format. It also advances DistSequence, which dimension 1
-                            // does not.
+                            // Dimension 2 takes the same DistSequence as dimension 1 and then
+                            // advances it.
                             if (setting.GPAAEnableDimention2 && !string.IsNullOrEmpty(setting.GPAADimentionKey2.ToString()))
                             {
                                 taAnalyticsDistribution_ItemsTaAnalyticsDistribution aaDistribution = new taAnalyticsDistribution_ItemsTaAnalyticsDistribution();
@@ -1144,9 +1155,15 @@ namespace JalraBex.IntegrationApp.Classes
                                     }
 
                                 }
-                                else if (setting.GPGetGLInfoFromTranx)
+                                else if (setting.GPGetGLInfoFromUser || setting.GPGetGLInfoFromTranx)
                                 {
-                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode))
+                                    if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode) && es.HRDRoleCode.Contains('|'))
+                                    {
+                                        var formatFromRole = GetAccountFormatFromRoleCodeByExpenseType(es.HRDRoleCode, es.TRNSAPExpenseTypeID);
+                                        if (!string.IsNullOrEmpty(formatFromRole))
+                                            AccNo = FormatAccount(formatFromRole, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, es);
+                                    }
+                                    else if (setting.GetAccountFormatfromRole && !string.IsNullOrEmpty(es.HRDRoleCode))
                                     {
                                         AccNo = FormatAccount(es.HRDRoleCode, setting.GPGetGLInfoFromUser, setting.GPGetGLInfoFromTranx, es);
                                     }
