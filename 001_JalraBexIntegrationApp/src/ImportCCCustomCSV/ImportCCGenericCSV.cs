@@ -167,11 +167,11 @@ namespace JalraBex.IntegrationApp.ImportCCCustomCSV
                     if (proxy.CreateExpenseDetailUsingXML(detail, Global.Username, Global.password))
                     {
                         colour = Color.Green;
-                        dgvRow.Cells["CreateStatus"].Value = "Success";
+                        DgvImportExcelData.Invoke((MethodInvoker)delegate { dgvRow.Cells["CreateStatus"].Value = "Success"; });
                     }
                     else
                     {
-                        dgvRow.Cells["CreateStatus"].Value = "Failed";
+                        DgvImportExcelData.Invoke((MethodInvoker)delegate { dgvRow.Cells["CreateStatus"].Value = "Failed"; });
                     }
                 }
                 catch (Exception exp)
@@ -181,15 +181,21 @@ namespace JalraBex.IntegrationApp.ImportCCCustomCSV
                     {
                         ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Priority.High, EventId.QBEventId, "Validation error", dError);
                     }
+                    DgvImportExcelData.Invoke((MethodInvoker)delegate
+                    {
                     dgvRow.Cells["CreateStatus"].Value = "Failed";
                     foreach (DataGridViewCell cell in dgvRow.Cells) cell.ToolTipText = exp.Message;
+                    });
                 }
+                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewCell cell in dgvRow.Cells)
                 {
                     cell.Style.BackColor = colour;
                     cell.Style.ForeColor = Color.White;
                 }
                 dgvRow.Selected = false;
+                });
                 SetControlPropertyValue(ProgressTotal, "Value", ++done);
                 if (bwIEAsync.CancellationPending)
                 {
