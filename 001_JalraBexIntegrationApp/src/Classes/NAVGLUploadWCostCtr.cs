@@ -1168,10 +1168,9 @@ namespace JalraBex.IntegrationApp.Classes
                 else
                 {
                     // For not-reimbursable lines the configured mapping applies only when
-                    // TRNMethodID is "NA", the type is empty and the number is set. Because the
-                    // type is empty in that case, no type case matches and the type stays Vendor.
+                    // TRNMethodID is "NA" and both the type and the number are set.
                     // A null TRNMethodID throws here.
-                    if (expense.TRNMethodID.Equals("NA") && String.IsNullOrEmpty(setting.DYN365BalAcctType) && !String.IsNullOrEmpty(setting.DYN365BalAcctNo))
+                    if (expense.TRNMethodID.Equals("NA") && !String.IsNullOrEmpty(setting.DYN365BalAcctType) && !String.IsNullOrEmpty(setting.DYN365BalAcctNo))
                     {
                         switch (setting.DYN365BalAcctType)
                         {
