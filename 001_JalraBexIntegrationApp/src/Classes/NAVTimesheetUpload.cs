@@ -179,11 +179,10 @@ namespace JalraBex.IntegrationApp.Classes
                 LogEntry log = new LogEntry();
                 log.Categories.Add("NAV Exception");
                 log.Severity = TraceEventType.Critical;
-                // This reads timesheet[0] again, so an empty list makes this line throw as well
-                // and the exception leaves the method instead of being logged.
-                log.Message = "Exception while processing Timesheet GT " + timesheet[0].TimesheetHeaderId.ToString() + " Exception Message - " + ex.ToString();
+                string headerId = timesheet.Count > 0 ? timesheet[0].TimesheetHeaderId.ToString() : "";
+                log.Message = "Exception while processing Timesheet GT " + headerId + " Exception Message - " + ex.ToString();
                 log.EventId = 102;
-                log.Title = "Exception while processing Timesheet GT " + timesheet[0].TimesheetHeaderId.ToString();
+                log.Title = "Exception while processing Timesheet GT " + headerId;
                 log.Priority = 1;
                 Logger.Write(log);
             }
