@@ -244,10 +244,11 @@ namespace JalraBex.IntegrationApp.Classes
                 log.Categories.Add("NAV Exception");
                 log.Severity = System.Diagnostics.TraceEventType.Critical;
 
-                log.Message = "Exception while processing Timesheet GT " + timesheet[0].TimesheetHeaderId.ToString() + " Exception Message - " + ex.ToString();
+                string headerId = timesheet.Count > 0 ? timesheet[0].TimesheetHeaderId.ToString() : "";
+                log.Message = "Exception while processing Timesheet GT " + headerId + " Exception Message - " + ex.ToString();
                 // The event id and category identify NAV timesheet upload failures in the log.
                 log.EventId = 102;
-                log.Title = "Exception while processing Timesheet GT " + timesheet[0].TimesheetHeaderId.ToString();
+                log.Title = "Exception while processing Timesheet GT " + headerId;
                 log.Priority = 1;
                 Microsoft.Practices.EnterpriseLibrary.Logging.Logger.Write(log);
                 return success;
