@@ -121,7 +121,8 @@ namespace JalraBex.IntegrationApp.Classes
                     for (int n = configLabel1 != null ? 0 : 1; n < 4; n++)
                     {
                         other[n] = Convert.ToDecimal(otherAmounts[n]) * Convert.ToDecimal(currExp.TRNExchangeRate);
-                        Amount = Amount - decimal.Round(other[n], 2);
+                        if (otherEnabled[n])
+                            Amount = Amount - decimal.Round(other[n], 2);
                     }
                 }
                 Amount = decimal.Round(Amount, 2);
