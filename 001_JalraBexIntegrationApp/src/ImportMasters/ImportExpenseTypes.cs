@@ -321,7 +321,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 {
                     // Rows with an empty Expense Type ERP Id are not checked by Select All. Select
                     // None below clears every row.
-                    if (!string.IsNullOrEmpty(oRow.Cells["ExpenseType"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(Convert.ToString(oRow.Cells["ExpenseType"].Value)))
                     {
                         oRow.Cells["IsSelected"].Value = true;
                     }
@@ -404,6 +404,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 string msgresult = timesheetProxy.CreateProjectExpenseTypeMapping(Global.Username, Global.password, objProjectExpenseTypes);
                                 // Every reply is logged, including successes.
                                 ExceptionManager.LogException(LoggingSource.FileSystem, Category.MainIntegrationExcelImport, TraceEventType.Error, Priority.High, EventId.QBEventId, "Create error", msgresult);
+                                DgvImportExpenseTypeData.Invoke((MethodInvoker)delegate {
                                 if (!string.IsNullOrEmpty(msgresult))
                                 {
                                     // Clearing selection lets the green or red back colour show. A
@@ -449,11 +450,13 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     for (int i = 0; i < gridCount; i++)
                                         Selectedrow.Cells[i].ToolTipText = "Create Expense Type Failed";
                                 }
+                                });
                             }
                             catch (Exception ex)
                             {
                                 // A per-row exception marks only that row as failed, and the loop
                                 // continues with the next checked row.
+                                DgvImportExpenseTypeData.Invoke((MethodInvoker)delegate {
                                 for (int i = 0; i < gridCount; i++)
                                 {
                                     Selectedrow.Cells[i].Style.BackColor = Color.Red;
@@ -463,6 +466,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                 Selectedrow.Cells[gridCount - 1].Value = "Failed";
                                 for (int i = 0; i < gridCount; i++)
                                     Selectedrow.Cells[i].ToolTipText = ex.Message;
+                                });
                             }
 
                             this.SetControlPropertyValue(this.ProgressUpload, "Value", 3);
