@@ -200,8 +200,8 @@ namespace JalraBex.IntegrationApp
         }
 
         /// <summary>
-        /// Runs on the UI thread after either routine ends. Both routines catch their own
-        /// exceptions and only log them, so e.Error is set only for exceptions thrown outside them.
+        /// Runs on the UI thread after either routine ends. Both routines log their own
+        /// exceptions and pass them on, so e.Error holds any that ended a run.
         /// The download button is enabled only after a run that finished without cancellation or
         /// error.
         /// </summary>
@@ -303,6 +303,7 @@ namespace JalraBex.IntegrationApp
                                 {
                                     if (proxy.ValidateAndCreate(item, Global.Username, Global.password))
                                     {
+                                        DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                         // The row is deselected because the grid's selection
                                         // colours override a cell's BackColor while the row is
                                         // selected, which would hide the green or red result.
@@ -321,9 +322,11 @@ namespace JalraBex.IntegrationApp
                                         item.EmpCreateStatus = "Success";
 
                                         dr.Cells[5].Value = "Success";
+                                        });
                                     }
                                     else
                                     {
+                                        DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                         // A false return from ValidateAndCreate counts as a
                                         // failure with a fixed reason. An exception counts as a
                                         // failure that uses its own message as the reason.
@@ -340,6 +343,7 @@ namespace JalraBex.IntegrationApp
                                         dr.Cells[27].Value = "Create/Update User Failed";
                                         for (int temp = 0; temp <= 7; temp++)
                                             dr.Cells[temp].ToolTipText = "Create/Update User Failed";
+                                        });
                                     }
                                 }
 
@@ -347,6 +351,7 @@ namespace JalraBex.IntegrationApp
 
                             catch (Exception ex)
                             {
+                                DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                 for (int temp = 0; temp < 6; temp++)
                                 {
                                     dr.Cells[temp].Style.BackColor = Color.Red;
@@ -368,6 +373,7 @@ namespace JalraBex.IntegrationApp
                                 dr.Cells[27].Value = ex.Message;
                                 for (int temp = 0; temp <= 7; temp++)
                                     dr.Cells[temp].ToolTipText = ex.Message;
+                                });
                             }
                             SetControlPropertyValue(ProgressUpload, "Value", 3);
                             SetControlPropertyValue(ProgressTotal, "Value", TotalprogressCounter);
@@ -387,9 +393,8 @@ namespace JalraBex.IntegrationApp
             }
             catch (Exception ex)
             {
-                // The outer catch stops the remaining rows without rethrowing, so the worker still
-                // reports a normal completion.
                 Classes.ExceptionManager.LogException(Classes.LoggingSource.FileSystem, Classes.Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Classes.Priority.High, Classes.EventId.QBEventId, "Import Exception", "Employee Import Exception => " + ex.Message);
+                throw;
             }
         }
 
@@ -444,6 +449,7 @@ namespace JalraBex.IntegrationApp
 
                                     if (proxy.AssignUserManager(cImportUserManager, Global.Username, Global.password))
                                     {
+                                        DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                         dr.Selected = false;
                                         // Level 1 covers cells 6 to 10 (ManagerEmail through
                                         // MgrAssignStatus). Level 2 uses cells 11 to 14, level 3
@@ -459,9 +465,11 @@ namespace JalraBex.IntegrationApp
                                         // tried, not of the whole row.
                                         item.EmpCreateStatus = "Success";
                                         dr.Cells[10].Value = "Success";
+                                        });
                                     }
                                     else
                                     {
+                                        DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                         for (int temp = 6; temp <= 10; temp++)
                                         {
                                             dr.Cells[temp].Style.BackColor = Color.Red;
@@ -475,11 +483,13 @@ namespace JalraBex.IntegrationApp
                                         dr.Cells[27].Value = "Assign Manager Failed-";
                                         for (int temp = 6; temp <= 8; temp++)
                                             dr.Cells[temp].ToolTipText = "Assign Manager Failed-";
+                                        });
                                     }
                                 }
 
                                 catch (Exception ex)
                                 {
+                                    DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                     for (int temp = 6; temp <= 10; temp++)
                                     {
                                         dr.Cells[temp].Style.BackColor = Color.Red;
@@ -499,6 +509,7 @@ namespace JalraBex.IntegrationApp
                                     for (int temp = 6; temp <= 8; temp++)
                                         dr.Cells[temp].ToolTipText = ex.Message;
 
+                                    });
                                 }
 
                                 #endregion
@@ -525,6 +536,7 @@ namespace JalraBex.IntegrationApp
 
                                         if (proxy.AssignUserManager(cImportUserManager, Global.Username, Global.password))
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 11; temp <= 14; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Green;
@@ -532,9 +544,11 @@ namespace JalraBex.IntegrationApp
                                             }
                                             item.EmpCreateStatus = "Success";
                                             dr.Cells[14].Value = "Success";
+                                            });
                                         }
                                         else
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 11; temp <= 14; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Red;
@@ -548,12 +562,14 @@ namespace JalraBex.IntegrationApp
                                             dr.Cells[27].Value = "Assign Manager Failed-";
                                             for (int temp = 11; temp <= 13; temp++)
                                                 dr.Cells[temp].ToolTipText = "Assign Manager Failed-";
+                                            });
                                         }
                                     }
                                 }
 
                                 catch (Exception ex)
                                 {
+                                    DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                     for (int temp = 11; temp <= 14; temp++)
                                     {
                                         dr.Cells[temp].Style.BackColor = Color.Red;
@@ -573,6 +589,7 @@ namespace JalraBex.IntegrationApp
                                     for (int temp = 11; temp <= 13; temp++)
                                         dr.Cells[temp].ToolTipText = ex.Message;
 
+                                    });
                                 }
                                 #endregion
                                 #region Level 3
@@ -590,6 +607,7 @@ namespace JalraBex.IntegrationApp
 
                                         if (proxy.AssignUserManager(cImportUserManager, Global.Username, Global.password))
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 15; temp <= 18; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Green;
@@ -597,9 +615,11 @@ namespace JalraBex.IntegrationApp
                                             }
                                             item.EmpCreateStatus = "Success";
                                             dr.Cells[18].Value = "Success";
+                                            });
                                         }
                                         else
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 15; temp <= 18; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Red;
@@ -613,12 +633,14 @@ namespace JalraBex.IntegrationApp
                                             dr.Cells[27].Value = "Assign Manager Failed-";
                                             for (int temp = 15; temp <= 17; temp++)
                                                 dr.Cells[temp].ToolTipText = "Assign Manager Failed-";
+                                            });
                                         }
                                     }
                                 }
 
                                 catch (Exception ex)
                                 {
+                                    DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                     for (int temp = 15; temp <= 18; temp++)
                                     {
                                         dr.Cells[temp].Style.BackColor = Color.Red;
@@ -638,6 +660,7 @@ namespace JalraBex.IntegrationApp
                                     for (int temp = 15; temp <= 17; temp++)
                                         dr.Cells[temp].ToolTipText = ex.Message;
 
+                                    });
                                 }
                                 #endregion
                                 #region Level 4
@@ -655,6 +678,7 @@ namespace JalraBex.IntegrationApp
 
                                         if (proxy.AssignUserManager(cImportUserManager, Global.Username, Global.password))
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 19; temp <= 22; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Green;
@@ -662,9 +686,11 @@ namespace JalraBex.IntegrationApp
                                             }
                                             item.EmpCreateStatus = "Success";
                                             dr.Cells[22].Value = "Success";
+                                            });
                                         }
                                         else
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 19; temp <= 22; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Red;
@@ -678,12 +704,14 @@ namespace JalraBex.IntegrationApp
                                             dr.Cells[27].Value = "Assign Manager Failed-";
                                             for (int temp = 19; temp <= 22; temp++)
                                                 dr.Cells[temp].ToolTipText = "Assign Manager Failed-";
+                                            });
                                         }
                                     }
                                 }
 
                                 catch (Exception ex)
                                 {
+                                    DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                     for (int temp = 19; temp <= 22; temp++)
                                     {
                                         dr.Cells[temp].Style.BackColor = Color.Red;
@@ -703,6 +731,7 @@ namespace JalraBex.IntegrationApp
                                     for (int temp = 19; temp <= 21; temp++)
                                         dr.Cells[temp].ToolTipText = ex.Message;
 
+                                    });
                                 }
                                 #endregion
                                 #region Level 5
@@ -720,6 +749,7 @@ namespace JalraBex.IntegrationApp
 
                                         if (proxy.AssignUserManager(cImportUserManager, Global.Username, Global.password))
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 23; temp <= 26; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Green;
@@ -727,9 +757,11 @@ namespace JalraBex.IntegrationApp
                                             }
                                             item.EmpCreateStatus = "Success";
                                             dr.Cells[26].Value = "Success";
+                                            });
                                         }
                                         else
                                         {
+                                            DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                             for (int temp = 23; temp <= 26; temp++)
                                             {
                                                 dr.Cells[temp].Style.BackColor = Color.Red;
@@ -743,12 +775,14 @@ namespace JalraBex.IntegrationApp
                                             dr.Cells[27].Value = "Assign Manager Failed-";
                                             for (int temp = 23; temp <= 26; temp++)
                                                 dr.Cells[temp].ToolTipText = "Assign Manager Failed-";
+                                            });
                                         }
                                     }
                                 }
 
                                 catch (Exception ex)
                                 {
+                                    DgvEmployeeImport.Invoke((MethodInvoker)delegate {
                                     for (int temp = 23; temp <= 26; temp++)
                                     {
                                         dr.Cells[temp].Style.BackColor = Color.Red;
@@ -767,6 +801,7 @@ namespace JalraBex.IntegrationApp
                                     dr.Cells[27].Value = "Assign Manager Failed-" + ex.Message;
                                     for (int temp = 23; temp <= 26; temp++)
                                         dr.Cells[temp].ToolTipText = ex.Message;
+                                    });
                                 }
                                 #endregion
                                 SetControlPropertyValue(ProgressUpload, "Value", 3);
@@ -787,11 +822,10 @@ namespace JalraBex.IntegrationApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // As in the import routine, a failure here stops the remaining rows and is logged
-                // without rethrowing.
-                Classes.ExceptionManager.LogException(Classes.LoggingSource.FileSystem, Classes.Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Classes.Priority.High, Classes.EventId.QBEventId, "Import Exception", "Employee Import Exception");
+                Classes.ExceptionManager.LogException(Classes.LoggingSource.FileSystem, Classes.Category.MainIntegrationExcelImport, System.Diagnostics.TraceEventType.Error, Classes.Priority.High, Classes.EventId.QBEventId, "Import Exception", ex.Message);
+                throw;
             }
         }
 
