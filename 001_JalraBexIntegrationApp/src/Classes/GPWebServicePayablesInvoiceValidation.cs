@@ -52,24 +52,19 @@ namespace JalraBex.IntegrationApp.Classes
             }
             catch (Exception ex)
             {
-                // Only GP's "Business object not found." message counts as a missing vendor. Any
-                // other failure, such as connection or permission errors, is treated as success.
-                if (ex.Message != null && ex.Message == "Business object not found.")
-                {
-                    // The batch id from the invoice is recorded here, not the vendor document
-                    // number used in the GL errors.
-                    ValidationErrors.Add("VENDOR_ERROR#" + PaybleInvoiceData.BatchKey.Id + "#" + key.Id);
-                }
-                else
-                    isExists = true;
+                // GP's "Business object not found." message and any other failure, such as
+                // connection or permission errors, are recorded as a vendor error. The batch id
+                // from the invoice is recorded here, not the vendor document number used in the
+                // GL errors.
+                ValidationErrors.Add("VENDOR_ERROR#" + PaybleInvoiceData.BatchKey.Id + "#" + key.Id);
             }
             return isExists;
         }
 
         /// <summary>
         /// Inactive and balance-sheet accounts are signalled by throwing a marker exception. The
-        /// catch turns them into GLCODE_ERROR entries together with not-found accounts. Any other
-        /// exception is treated as success.
+        /// catch turns them into GLCODE_ERROR entries together with not-found accounts and any
+        /// other exception.
         /// </summary>
         private bool ValidateAccountOrExpenseType(PayablesDistribution pd, GLAccountNumberKey key, string APGLAccount)
         {
@@ -95,8 +90,8 @@ namespace JalraBex.IntegrationApp.Classes
                         }
                         else
                         {
-                            // An empty result would throw IndexOutOfRangeException. That message
-                            // matches none of the codes below, so the account would then pass.
+                            // An empty result would throw IndexOutOfRangeException, which is
+                            // recorded as a GL code error below.
                             if (gLPostingAccounts[0].PostingType == PostingType.BalanceSheet)
                             {
                                 isExists = false;
@@ -128,7 +123,10 @@ namespace JalraBex.IntegrationApp.Classes
                         ValidationErrors.Add("GLCODE_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + CreditAmount.Value.ToString() + "#" + pd.GLAccountKey.Id);
                 }
                 else
-                    isExists = true;
+                {
+                    MoneyAmount otherAmount = ((MoneyAmount)pd.DebitAmount).Value > 0 ? (MoneyAmount)pd.DebitAmount : (MoneyAmount)pd.CreditAmount;
+                    ValidationErrors.Add("GLCODE_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + otherAmount.Value.ToString() + "#" + pd.GLAccountKey.Id);
+                }
             }
             return isExists;
         }
