@@ -316,7 +316,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     else
                                         expLines.ClassName = expense.HRDUserCompanyId;
                                 }
-                                else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     expLines.ClassName = userCompany[1];
                                 else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
@@ -589,7 +589,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         else
                                             expLines.ClassName = item.HRDUserCompanyId;
                                     }
-                                    else if (QBClass.Contains("Company Code [1]") && !item.HRDUserCompanyId.Equals("NA"))
+                                    else if (QBClass.Contains("Company Code [1]") && item.HRDUserCompanyId.Contains("|") && !item.HRDUserCompanyId.Equals("NA"))
                                         expLines.ClassName = userCompany[1];
                                     else if (QBClass.Contains("Business Unit Code [0]") && !item.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -852,7 +852,7 @@ namespace JalraBex.IntegrationApp.Classes
                                     else
                                         expLines.ClassName = expense.HRDUserCompanyId;
                                 }
-                                else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     expLines.ClassName = userCompany[1];
                                 else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
@@ -1107,7 +1107,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         else
                                             expLines.ClassName = item.HRDUserCompanyId;
                                     }
-                                    else if (QBClass.Contains("Company Code [1]") && !item.HRDUserCompanyId.Equals("NA"))
+                                    else if (QBClass.Contains("Company Code [1]") && item.HRDUserCompanyId.Contains("|") && !item.HRDUserCompanyId.Equals("NA"))
                                         expLines.ClassName = userCompany[1];
                                     else if (QBClass.Contains("Business Unit Code [0]") && !item.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -1457,7 +1457,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 else
                                     expLines.ClassName = expense.HRDUserCompanyId;
                             }
-                            else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                            else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                 expLines.ClassName = userCompany[1];
                             else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                             {
@@ -1695,7 +1695,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 else
                                     expLines.ClassName = expense.HRDUserCompanyId;
                             }
-                            else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                            else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                 expLines.ClassName = userCompany[1];
                             else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                             {
