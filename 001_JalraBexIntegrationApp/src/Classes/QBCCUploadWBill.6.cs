@@ -309,7 +309,7 @@ namespace JalraBex.IntegrationApp.Classes
                                             SI2.ClassName = expense.HRDUserCompanyId;
 
                                     }
-                                    else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                    else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                         SI2.ClassName = UserCompanyId[1];
                                     else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -610,7 +610,7 @@ namespace JalraBex.IntegrationApp.Classes
                                                 SI2.ClassName = itemExpense.HRDUserCompanyId;
 
                                         }
-                                        else if (QBClass.Contains("Company Code [1]") && !itemExpense.HRDUserCompanyId.Equals("NA"))
+                                        else if (QBClass.Contains("Company Code [1]") && itemExpense.HRDUserCompanyId.Contains("|") && !itemExpense.HRDUserCompanyId.Equals("NA"))
                                             SI2.ClassName = UserCompanyId[1];
                                         else if (QBClass.Contains("Business Unit Code [0]") && !itemExpense.HRDUserBusinessUnitId.Equals("NA"))
                                         {
@@ -898,7 +898,7 @@ namespace JalraBex.IntegrationApp.Classes
                                             EP3.ClassName = expense.HRDUserCompanyId;
 
                                     }
-                                    else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                    else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                         EP3.ClassName = UserCompanyId[1];
                                     else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                     {
@@ -1186,7 +1186,7 @@ namespace JalraBex.IntegrationApp.Classes
                                                 EP3.ClassName = itemExpense.HRDUserCompanyId;
 
                                         }
-                                        else if (QBClass.Contains("Company Code [1]") && !itemExpense.HRDUserCompanyId.Equals("NA"))
+                                        else if (QBClass.Contains("Company Code [1]") && itemExpense.HRDUserCompanyId.Contains("|") && !itemExpense.HRDUserCompanyId.Equals("NA"))
                                             EP3.ClassName = UserCompanyId[1];
                                         else if (QBClass.Contains("Business Unit Code [0]") && !itemExpense.HRDUserBusinessUnitId.Equals("NA"))
                                         {
@@ -1571,7 +1571,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         SI2.ClassName = expense.HRDUserCompanyId;
 
                                 }
-                                else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     SI2.ClassName = UserCompanyId[1];
                                 else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
@@ -1776,7 +1776,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         EP3.ClassName = expense.HRDUserCompanyId;
 
                                 }
-                                else if (QBClass.Contains("Company Code [1]") && !expense.HRDUserCompanyId.Equals("NA"))
+                                else if (QBClass.Contains("Company Code [1]") && expense.HRDUserCompanyId.Contains("|") && !expense.HRDUserCompanyId.Equals("NA"))
                                     EP3.ClassName = UserCompanyId[1];
                                 else if (QBClass.Contains("Business Unit Code [0]") && !expense.HRDUserBusinessUnitId.Equals("NA"))
                                 {
