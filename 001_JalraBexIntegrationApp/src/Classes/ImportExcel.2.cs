@@ -133,9 +133,8 @@ namespace JalraBex.IntegrationApp.Classes
 
 
 
-                // FirstOrDefault returns null when a setting key is absent. The Equals calls on
-                // the results below would then throw NullReferenceException, so both settings must
-                // exist.
+                // FirstOrDefault returns null when a setting key is absent, and the Equals calls
+                // below then take it as not "YES".
                 TblSettings[] Settings = wcfExpense.GetSettings(Global.Username, Global.password);
                 string mapCategoryToComments = Settings.Where(p => p.SettingKey == "BankImportMapCategoryToComments").Select(p => p.SettingValue.ToString()).FirstOrDefault();
                 string mapVendorFromFile = Settings.Where(p => p.SettingKey == "BankImportMapVendorFromFile").Select(p => p.SettingValue.ToString()).FirstOrDefault();
@@ -144,7 +143,7 @@ namespace JalraBex.IntegrationApp.Classes
                 // The key sent for comment mapping is the category description when the setting is
                 // "YES", and otherwise Comments, which is always empty here. The comparison is
                 // case sensitive.
-                if (mapCategoryToComments.Equals("YES"))
+                if ("YES".Equals(mapCategoryToComments))
                 {
                     // UserEmail carries the numeric user id, not an address, so Convert.ToInt32
                     // throws if it is not numeric. Distinct with the comparer sends each (comment,
@@ -172,7 +171,7 @@ namespace JalraBex.IntegrationApp.Classes
                 BankCommentMapping[] BankCommentMappingCollection = wcfExpense.GetBankCommentsMappingList(bankmappings.ToArray(), Global.Username, Global.password);
 
                 List<XmlExpenseDetaill> dtMerchantMappings = new List<XmlExpenseDetaill>();
-                if (mapCategoryToComments.Equals("YES"))
+                if ("YES".Equals(mapCategoryToComments))
                 {
                     // This is a cross join filtered on comment and user id, so it costs lines
                     // times mappings. A line with no matching mapping is dropped. A line that
@@ -196,7 +195,7 @@ namespace JalraBex.IntegrationApp.Classes
                            City = c.acc.City,
                            State = c.acc.State,
                            ExpenseType = c.c.ExpenseType,
-                           Vendor = mapVendorFromFile.Equals("YES") ? c.acc.Vendor : c.c.VendorName,
+                           Vendor = "YES".Equals(mapVendorFromFile) ? c.acc.Vendor : c.c.VendorName,
                            TransactionSource = "Bank",
                            Category = c.acc.Category,
                            PostingDate = c.acc.PostingDate,
@@ -226,7 +225,7 @@ namespace JalraBex.IntegrationApp.Classes
                            City = c.acc.City,
                            State = c.acc.State,
                            ExpenseType = c.c.ExpenseType,
-                           Vendor = mapVendorFromFile.Equals("YES") ? c.acc.Vendor : c.c.VendorName,
+                           Vendor = "YES".Equals(mapVendorFromFile) ? c.acc.Vendor : c.c.VendorName,
                            TransactionSource = "Bank",
                            Category = c.acc.Category,
                            PostingDate = c.acc.PostingDate,
