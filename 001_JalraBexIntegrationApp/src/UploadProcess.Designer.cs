@@ -7,7 +7,7 @@ namespace JalraBex.IntegrationApp
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-#if false // A repeat of Dispose and InitializeComponent: the build uses those of UploadProcess.6.cs, which wire this form's own handlers.
+#if false // A repeat of Dispose and InitializeComponent: the build uses those of UploadProcess.ActionsAndDesigner.cs, which wire this form's own handlers.
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
