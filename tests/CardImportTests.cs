@@ -1,4 +1,4 @@
-// Card and bank file imports (issue 5): each window loads a small made file through its own
+// Card and bank file imports: each window loads a small made file through its own
 // handlers (Reload, Select all, Import) and sends its rows to the expense service stand-in.
 using System;
 using System.ComponentModel;

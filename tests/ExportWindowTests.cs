@@ -1,4 +1,4 @@
-// Expense and timesheet export windows (issue 14): UploadProcess and UploadProcessTimesheets are
+// Expense and timesheet export windows: UploadProcess and UploadProcessTimesheets are
 // created, load the approved reports / timesheets of the expense service stand-in, get rows ticked
 // and a status chosen, and their own export handler is invoked; each test then checks the
 // accounting system's stand-in and the status the service stand-in recorded. The reports are

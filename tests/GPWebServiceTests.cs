@@ -1,4 +1,4 @@
-// Dynamics GP web services (issue 10): the program's own proxies and its web-service upload
+// Dynamics GP web services: the program's own proxies and its web-service upload
 // classes (Global.Selection 4 and 5), called per report with validation first as
 // ValidateExpenseReports and UploadProcess call them, with the approved reports of the expense
 // service stand-in, against the GP web-service stand-in (stubs/DynamicsGPWebService) on a copy

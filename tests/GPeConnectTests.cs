@@ -1,4 +1,4 @@
-// Dynamics GP through eConnect (issue 9): the program's eConnect upload classes, called per report
+// Dynamics GP through eConnect: the program's eConnect upload classes, called per report
 // (and per timesheet) as UploadProcess and UploadProcessTimesheets call them, with the approved
 // reports and timesheets of the expense service stand-in; the documents are then read back from
 // the GP database stand-in (gpdb, table eConnect_Document, kept by stubs/eConnect).

@@ -1,4 +1,4 @@
-// Main window (issue 15): after the sign-in, FrmMain names its menu items with the labels the
+// Main window: after the sign-in, FrmMain names its menu items with the labels the
 // expense service stand-in configures, and each menu item opens its window once as an MDI child.
 using System.Linq;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// The connector's Settings window (issue 19): opened by the Settings button of the project
+// The connector's Settings window: opened by the Settings button of the project
 // window for NAV, GP and SL, its date saved and shown again.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Master data imports (issue 7): each window reads its rows (Excel or the accounting system's
+// Master data imports: each window reads its rows (Excel or the accounting system's
 // connector), ticks them with Select All and sends them through its own worker handler to the
 // expense service stand-in; each file holds a row the stand-in or the code refuses.
 using System;

@@ -1,4 +1,4 @@
-// NAV, Business Central and Dynamics 365 exports (issue 11): the program's export classes, called
+// NAV, Business Central and Dynamics 365 exports: the program's export classes, called
 // as UploadProcess (Global.Selection 3 and 9) and UploadProcessTimesheets call them, against the
 // NAV stand-in (stubs/NAVWebService, its exe on a fresh copy of its seed data) and the expense
 // service stand-in (the settings the classes read from it); each test checks what the NAV

@@ -1,4 +1,4 @@
-// QuickBooks export (issue 8): the program's upload classes post approved expense reports into the
+// QuickBooks export: the program's upload classes post approved expense reports into the
 // stand-in company of stubs/InQB, one class instance per report as UploadProcess does.
 using System;
 using System.Collections.Generic;

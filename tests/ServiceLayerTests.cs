@@ -1,4 +1,4 @@
-// Service layer (issue 3): the program's own proxies (ServiceHelper) against the running expense
+// Service layer: the program's own proxies (ServiceHelper) against the running expense
 // service stand-in, one test per group of operations that a job rests on.
 using System;
 using System.Linq;

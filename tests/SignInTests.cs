@@ -1,4 +1,4 @@
-// Sign-in (issue 2): the program's sign-in window against the running expense service stand-in.
+// Sign-in: the program's sign-in window against the running expense service stand-in.
 using JalraBex.IntegrationApp;
 using Xunit;
 
