@@ -138,8 +138,8 @@ namespace JalraBex.IntegrationApp.Classes
                     (ex.Message == "Balance Sheet Account") ||
                     (ex.Message == "InActive Account"))
                 {
-                    MoneyAmount debitAmount = (MoneyAmount)pd.DebitAmount;
-                    MoneyAmount creditAmount = (MoneyAmount)pd.CreditAmount;
+                    MoneyAmount debitAmount = pd.DebitAmount;
+                    MoneyAmount creditAmount = pd.CreditAmount;
 
                     // The amount reported is the debit if it is positive, otherwise the credit. A
                     // distribution with both amounts at zero records no error.
@@ -150,7 +150,7 @@ namespace JalraBex.IntegrationApp.Classes
                 }
                 else
                 {
-                    MoneyAmount otherAmount = ((MoneyAmount)pd.DebitAmount).Value > 0 ? (MoneyAmount)pd.DebitAmount : (MoneyAmount)pd.CreditAmount;
+                    MoneyAmount otherAmount = pd.DebitAmount.Value > 0 ? pd.DebitAmount : pd.CreditAmount;
                     ValidationErrors.Add("GLCODE_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + otherAmount.Value.ToString() + "#" + pd.GLAccountKey.Id);
                 }
             }

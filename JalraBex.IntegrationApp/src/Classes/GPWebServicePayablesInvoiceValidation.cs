@@ -113,8 +113,8 @@ namespace JalraBex.IntegrationApp.Classes
                 // breaks this mapping.
                 if ((ex.Message != null && ex.Message == "Business object not found.") || (ex.Message == "Balance Sheet Account") || ex.Message == "InActive Account")
                 {
-                    MoneyAmount DebitAmount = (MoneyAmount)pd.DebitAmount;
-                    MoneyAmount CreditAmount = (MoneyAmount)pd.CreditAmount;
+                    MoneyAmount DebitAmount = pd.DebitAmount;
+                    MoneyAmount CreditAmount = pd.CreditAmount;
                     // Only one entry is added per distribution, with debit taking precedence over
                     // credit. If neither amount is positive, nothing is recorded.
                     if (DebitAmount.Value > 0)
@@ -124,7 +124,7 @@ namespace JalraBex.IntegrationApp.Classes
                 }
                 else
                 {
-                    MoneyAmount otherAmount = ((MoneyAmount)pd.DebitAmount).Value > 0 ? (MoneyAmount)pd.DebitAmount : (MoneyAmount)pd.CreditAmount;
+                    MoneyAmount otherAmount = pd.DebitAmount.Value > 0 ? pd.DebitAmount : pd.CreditAmount;
                     ValidationErrors.Add("GLCODE_ERROR#" + PaybleInvoiceData.VendorDocumentNumber + "#" + otherAmount.Value.ToString() + "#" + pd.GLAccountKey.Id);
                 }
             }

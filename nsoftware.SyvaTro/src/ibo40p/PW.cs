@@ -1810,7 +1810,7 @@ namespace ibo40p
 						bytesReceived += data.Length;
 						if (bodyMode == 3 || bodyMode == 1)
 						{
-							remainingLength -= System.Math.Min((long)data.Length, remainingLength);
+							remainingLength -= System.Math.Min(data.Length, remainingLength);
 						}
 					}
 
