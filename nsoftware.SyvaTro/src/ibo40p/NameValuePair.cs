@@ -3,9 +3,9 @@ namespace ibo40p {
   /// Holds one name=value pair; ToString always wraps the value in double quotes without escaping
   /// inner quotes.
   /// </summary>
-  sealed class QB {
+  sealed class NameValuePair {
     string name="" , value="" ;
-    public QB( string name,string value) {
+    public NameValuePair( string name,string value) {
       this.name=name;
       this.value=value;
     }
@@ -86,7 +86,7 @@ namespace ibo40p {
             quoted=!quoted;
           } else if (c==separator&&!quoted) {
             value=Extract(chars,start,pos,true,true);
-            list.I(new QB(name,value));
+            list.I(new NameValuePair(name,value));
             start=pos+1;
             state=0;
           }
@@ -97,10 +97,10 @@ namespace ibo40p {
       // pair.
       if (state==1) {
         value=Extract(chars,start,pos,true,true);
-        list.I(new QB(name,value));
+        list.I(new NameValuePair(name,value));
       }
       for (int i=0;i<list.t();i++) {
-        QB param=(QB)list.L(i);
+        NameValuePair param=(NameValuePair)list.L(i);
         // Only a name ending "*0*" starts a join; for "title*0*", parts "title*1*", "title*2*" are
         // appended in that numeric order.
         if (param.U().EndsWith("*0*")) {
@@ -109,7 +109,7 @@ namespace ibo40p {
           value=param.J();
           int part=1;
           for (int j=0;j<list.t();j++) {
-            QB next=(QB)list.L(j);
+            NameValuePair next=(NameValuePair)list.L(j);
             if (next.C(name+"*"+part+"*")) {
               value+=next.J();
               list.RemoveAt(j);
@@ -147,7 +147,7 @@ namespace ibo40p {
     }
     public static bool P(fJ v,string w) {
       for (int i=0;i<v.t();i++) {
-        QB param=(QB)v.L(i);
+        NameValuePair param=(NameValuePair)v.L(i);
         if (param.C(w)) {
           return true;
         }
@@ -156,7 +156,7 @@ namespace ibo40p {
     }
     public static string m(fJ v,string w) {
       for (int i=0;i<v.t();i++) {
-        QB param=(QB)v.L(i);
+        NameValuePair param=(NameValuePair)v.L(i);
         if (param.C(w)) {
           return param.J();
         }
