@@ -7,7 +7,7 @@ namespace ibo40p
 	using System.Text;
 	using System.ComponentModel;
 
-	internal class PW : Ps
+	internal class PW : TcpTransport
 	{
 		internal static string vu = "1.0";
 		internal static string vv = "1.1";

@@ -9,7 +9,7 @@ namespace ibo40p
 	using System.Net.Sockets;
 	using System.Security.Cryptography.X509Certificates;
 
-	internal class Ps : Qx
+	internal class TcpTransport : Qx
 	{
 		/// <summary>How received data is cut: kt sets the block length (0 means any), kB marks a reply being read.</summary>
 		internal sealed class Receive
@@ -65,7 +65,7 @@ namespace ibo40p
 		FileStream localFile;
 		YH acceptCert, clientCert, serverCert;
 
-		public Ps(object parent, object context) : base(parent, context)
+		public TcpTransport(object parent, object context) : base(parent, context)
 		{
 		}
 
