@@ -63,7 +63,7 @@ namespace ibo40p
 		MemoryStream received = new MemoryStream();
 		string localFileName = "";
 		FileStream localFile;
-		YH acceptCert, clientCert, serverCert;
+		CertificateSetting acceptCert, clientCert, serverCert;
 
 		public TcpTransport(object parent, object context) : base(parent, context)
 		{
@@ -89,11 +89,11 @@ namespace ibo40p
 
 		public QW kJ() { return nt; }
 		public void kN(QW value) { nt = value; }
-		public YH kA() { return acceptCert; }
-		public void kB(YH value) { acceptCert = value; }
-		public YH kk() { return clientCert; }
-		public void kg(YH value) { clientCert = value; }
-		public new YH kN() { return serverCert; }
+		public CertificateSetting kA() { return acceptCert; }
+		public void kB(CertificateSetting value) { acceptCert = value; }
+		public CertificateSetting kk() { return clientCert; }
+		public void kg(CertificateSetting value) { clientCert = value; }
+		public new CertificateSetting kN() { return serverCert; }
 
 		/// <summary>Connects to the host and port set with kJ/kE, with TLS when the mode is 1.</summary>
 		public void OJ()
@@ -117,7 +117,7 @@ namespace ibo40p
 					X509CertificateCollection certs = new X509CertificateCollection();
 					if (clientCert != null) certs.Add(clientCert.cert);
 					ssl.AuthenticateAsClient(remoteHost, certs, System.Security.Authentication.SslProtocols.Tls12, false);
-					serverCert = new YH(ssl.RemoteCertificate);
+					serverCert = new CertificateSetting(ssl.RemoteCertificate);
 					stream = ssl;
 				}
 				client = tcp;
@@ -366,9 +366,9 @@ namespace ibo40p
 	}
 
 	/// <summary>A certificate setting.</summary>
-	internal class YH
+	internal class CertificateSetting
 	{
 		internal readonly X509Certificate cert;
-		internal YH(X509Certificate cert) { this.cert = cert; }
+		internal CertificateSetting(X509Certificate cert) { this.cert = cert; }
 	}
 }

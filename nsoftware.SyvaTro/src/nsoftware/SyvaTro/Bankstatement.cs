@@ -459,7 +459,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public Certificate SSLAcceptServerCert {
 		get {
 			try {
-				ibo40p.YH val6 = obj.kA();
+				ibo40p.CertificateSetting val6 = obj.kA();
 				return val6 != null ? new Certificate(val6) : null;
 			}
 			catch (ft err) {
@@ -488,7 +488,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public Certificate SSLCert {
 		get {
 			try {
-				ibo40p.YH val6 = obj.kk();
+				ibo40p.CertificateSetting val6 = obj.kk();
 				return val6 != null ? new Certificate(val6) : null;
 			}
 			catch (ft err) {
@@ -517,7 +517,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public Certificate SSLServerCert {
 		get {
 			try {
-				ibo40p.YH val6 = obj.kN();
+				ibo40p.CertificateSetting val6 = obj.kN();
 				return val6 != null ? new Certificate(val6) : null;
 			}
 			catch (ft err) {

@@ -572,7 +572,7 @@ namespace nsoftware.SyvaTro {
     public Certificate SSLAcceptServerCert {
       get {
         try {
-          ibo40p.YH ret = (ibo40p.YH)obj.kA();
+          ibo40p.CertificateSetting ret = (ibo40p.CertificateSetting)obj.kA();
           return (ret == null) ? null : new Certificate(ret);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
@@ -600,7 +600,7 @@ namespace nsoftware.SyvaTro {
     public Certificate SSLCert {
       get {
         try {
-          ibo40p.YH ret = (ibo40p.YH)obj.kk();
+          ibo40p.CertificateSetting ret = (ibo40p.CertificateSetting)obj.kk();
           return (ret == null) ? null : new Certificate(ret);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
@@ -628,7 +628,7 @@ namespace nsoftware.SyvaTro {
     public Certificate SSLServerCert {
       get {
         try {
-          ibo40p.YH ret = (ibo40p.YH)obj.kN();
+          ibo40p.CertificateSetting ret = (ibo40p.CertificateSetting)obj.kN();
           return (ret == null) ? null : new Certificate(ret);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);

@@ -39,9 +39,9 @@ namespace nsoftware.SyvaTro {
   /// <summary>A certificate setting of a component.</summary>
   [TypeConverter(typeof(ExpandableObjectConverter))]
   public class Certificate {
-    readonly ibo40p.YH cert;
-    internal Certificate(ibo40p.YH cert) { this.cert = cert; }
-    internal ibo40p.YH Unwrap() { return cert; }
+    readonly ibo40p.CertificateSetting cert;
+    internal Certificate(ibo40p.CertificateSetting cert) { this.cert = cert; }
+    internal ibo40p.CertificateSetting Unwrap() { return cert; }
   }
 
   /// <summary>The firewall (proxy) settings of a component.</summary>

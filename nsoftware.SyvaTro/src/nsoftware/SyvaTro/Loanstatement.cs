@@ -499,7 +499,7 @@ namespace nsoftware.SyvaTro {
     public Certificate SSLAcceptServerCert {
       get {
         try {
-          ibo40p.YH val = this.obj.kA();
+          ibo40p.CertificateSetting val = this.obj.kA();
           return val != null ? new Certificate(val) : null;
         }
         catch (ibo40p.ft e) {
@@ -534,7 +534,7 @@ namespace nsoftware.SyvaTro {
     public Certificate SSLCert {
       get {
         try {
-          ibo40p.YH val = this.obj.kk();
+          ibo40p.CertificateSetting val = this.obj.kk();
           return val != null ? new Certificate(val) : null;
         }
         catch (ibo40p.ft e) {
@@ -569,7 +569,7 @@ namespace nsoftware.SyvaTro {
     public Certificate SSLServerCert {
       get {
         try {
-          ibo40p.YH val = this.obj.kN();
+          ibo40p.CertificateSetting val = this.obj.kN();
           return val != null ? new Certificate(val) : null;
         }
         catch (ibo40p.ft e) {

@@ -426,7 +426,7 @@ public SecurityDetailList Securities {get {
  public Certificate SSLAcceptServerCert {
   get {
     try {
-      ibo40p.YH ret = obj.kA();
+      ibo40p.CertificateSetting ret = obj.kA();
       return (ret == null) ? null : new Certificate(ret);
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
@@ -451,7 +451,7 @@ private bool ShouldSerializeSSLAcceptServerCert() { return (SSLAcceptServerCert 
  public Certificate SSLCert {
   get {
     try {
-      ibo40p.YH ret = obj.kk();
+      ibo40p.CertificateSetting ret = obj.kk();
       return (ret == null) ? null : new Certificate(ret);
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
@@ -476,7 +476,7 @@ private bool ShouldSerializeSSLCert() { return (SSLCert != null); }
  public Certificate SSLServerCert {
   get {
     try {
-      ibo40p.YH ret = obj.kN();
+      ibo40p.CertificateSetting ret = obj.kN();
       return (ret == null) ? null : new Certificate(ret);
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
