@@ -110,9 +110,9 @@ namespace JalraBex.IntegrationApp.Tests
         [Fact]
         public void RedirectBodyIsReadToItsAnnouncedLengthOnly()
         {
-            var http = new ibo40p.PW(null, null);
+            var http = new ibo40p.HttpClient(null, null);
             http.Qg(1);
-            typeof(ibo40p.PW).GetField("statusLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(http, "HTTP/1.1 302 Found");
+            typeof(ibo40p.HttpClient).GetField("statusLine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(http, "HTTP/1.1 302 Found");
             http.vy = 1;
             foreach (string line in new[] { "Location: http://127.0.0.1/b", "Content-Length: 10", "" })
                 http.P(System.Text.Encoding.ASCII.GetBytes(line), true);

@@ -1,4 +1,4 @@
-// The TCP transport under the HTTP client PW (written for the build from what PW and the OFX classes
+// The TCP transport under the HTTP client HttpClient (written for the build from what HttpClient and the OFX classes
 // call): connection, TLS, sending, a receive pump that hands data to P() line by line or in blocks,
 // upload sources, download to a local file, progress counters, firewall and certificate settings.
 namespace ibo40p

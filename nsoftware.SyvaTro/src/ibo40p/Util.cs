@@ -1,4 +1,4 @@
-// Small helpers of the component (written for the build from what PW, NameValuePair and the OFX classes call):
+// Small helpers of the component (written for the build from what HttpClient, NameValuePair and the OFX classes call):
 // constants, string and byte utilities, lists, buffers, a tokenizer and stream wrappers.
 namespace ibo40p
 {

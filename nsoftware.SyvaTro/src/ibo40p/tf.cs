@@ -1,6 +1,6 @@
 // Base of the OFX components' inner objects (written for the build from what the components call):
 // the financial institution and sign-on settings, the OFX request and response, reading and
-// writing OFX data files, and sending a request to the institution over HTTP (PW).
+// writing OFX data files, and sending a request to the institution over HTTP (HttpClient).
 // Its accessors keep the short names the components call; subclasses reuse some of those names
 // for their own fields, which is why the components cast to tf for these.
 namespace ibo40p
@@ -10,7 +10,7 @@ namespace ibo40p
 	using System.IO;
 	using System.Text;
 
-	internal class tf : PW
+	internal class tf : HttpClient
 	{
 		string fiUrl = "", fiId = "", fiOrganization = "", imageFileName = "", accessKey = "";
 		string appId = "", appVersion = "", password = "", user = "", version = "102";
@@ -225,8 +225,8 @@ namespace ibo40p
 		{
 			if (fiUrl.Length == 0) throw new ft(610, "No FIUrl is set: the institution's OFX address is needed to send a request.");
 			request = ofxRequest;
-			((PW)this).fN("application/x-ofx");
-			((PW)this).fI(IsXml() ? Encoding.UTF8.GetBytes(request) : ibo40p.fs.kP(request));
+			((HttpClient)this).fN("application/x-ofx");
+			((HttpClient)this).fI(IsXml() ? Encoding.UTF8.GetBytes(request) : ibo40p.fs.kP(request));
 			this.OJ(fiUrl);
 			Qt(OfxReader.Decode(this.fD()));
 		}

@@ -7,7 +7,7 @@ namespace ibo40p
 	using System.Text;
 	using System.ComponentModel;
 
-	internal class PW : TcpTransport
+	internal class HttpClient : TcpTransport
 	{
 		internal static string vu = "1.0";
 		internal static string vv = "1.1";
@@ -101,7 +101,7 @@ namespace ibo40p
 		protected internal string kv = "HTTPS";
 		bool allowIdenticalRedirectUrl = false;
 
-		public PW(object parent, object context) : base(parent, context)
+		public HttpClient(object parent, object context) : base(parent, context)
 		{
 			if (parent is PA) {
 				owner = (PA)parent;
