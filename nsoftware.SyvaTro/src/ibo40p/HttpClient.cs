@@ -129,7 +129,7 @@ namespace ibo40p
 		{
 			keepAlive = value;
 			if (!value && this.Of()) {
-				((Qx)this).kB();
+				((InnerObjectBase)this).kB();
 			}
 		}
 
@@ -697,7 +697,7 @@ namespace ibo40p
 					{
 						this.CheckAborted(request);
 
-						((Qx)this).kN();
+						((InnerObjectBase)this).kN();
 						asyncResult.AsyncWaitHandle.WaitOne(100, false);
 					}
 
@@ -796,7 +796,7 @@ namespace ibo40p
 				{
 					this.CheckAborted(request);
 
-					((Qx)this).kN();
+					((InnerObjectBase)this).kN();
 					asyncResult.AsyncWaitHandle.WaitOne(100, false);
 				}
 
@@ -1159,7 +1159,7 @@ namespace ibo40p
 					this.kZ(true);
 					while (this.Of() && vy == 1)
 					{
-						((Qx)this).kN();
+						((InnerObjectBase)this).kN();
 					}
 				}
 
@@ -1167,7 +1167,7 @@ namespace ibo40p
 					// Stop when the body is done, or when a HEAD has its headers.
 					if (!(vy != 3 && (currentAction != 3 || !(vy == 2)))) break;
 
-					((Qx)this).kN();
+					((InnerObjectBase)this).kN();
 				}
 
 				this.CheckStatus();
@@ -2114,7 +2114,7 @@ namespace ibo40p
 		{
 			if (action == 0)
 			{
-				((Qx)this).kB();
+				((InnerObjectBase)this).kB();
 				return;
 			}
 			// Only one action may run at a time; currentAction is cleared in the finally block.
@@ -2265,7 +2265,7 @@ namespace ibo40p
 						// Also waits while a firewall tunnel is still active.
 						while (this.Of() || ((nt != null) ? nt.kg() : false))
 						{
-							((Qx)this).kN();
+							((InnerObjectBase)this).kN();
 						}
 					}
 

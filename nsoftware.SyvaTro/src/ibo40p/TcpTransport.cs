@@ -9,7 +9,7 @@ namespace ibo40p
 	using System.Net.Sockets;
 	using System.Security.Cryptography.X509Certificates;
 
-	internal class TcpTransport : Qx
+	internal class TcpTransport : InnerObjectBase
 	{
 		/// <summary>How received data is cut: kt sets the block length (0 means any), kB marks a reply being read.</summary>
 		internal sealed class Receive
@@ -142,7 +142,7 @@ namespace ibo40p
 			return acceptCert != null && acceptCert.cert != null && certificate != null && acceptCert.cert.Equals(certificate);
 		}
 
-		int TimeoutSeconds() { return ((Qx)this).kx(); }
+		int TimeoutSeconds() { return ((InnerObjectBase)this).kx(); }
 
 		/// <summary>Closes the connection.</summary>
 		public void H(bool graceful, bool raise)

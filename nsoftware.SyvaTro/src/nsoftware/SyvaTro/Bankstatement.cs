@@ -1050,7 +1050,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public int Timeout {
 		get {
 			try {
-				return ((ibo40p.Qx)obj).kx();
+				return ((ibo40p.InnerObjectBase)obj).kx();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);

@@ -912,7 +912,7 @@ namespace nsoftware.SyvaTro {
       // Defaults to 60, the value set in the constructor and named in DefaultValue.
       get {
         try {
-          return ((ibo40p.Qx)obj).kx();
+          return ((ibo40p.InnerObjectBase)obj).kx();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }

@@ -1210,7 +1210,7 @@ namespace nsoftware.SyvaTro {
     public int Timeout {
       get {
         try {
-          return ((ibo40p.Qx) this.obj).kx();
+          return ((ibo40p.InnerObjectBase) this.obj).kx();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);

@@ -1078,9 +1078,9 @@ public string StatementDate {
 public int Timeout {
   get {
     try {
-      // The getter reads through the ibo40p.Qx view of obj, while the setter uses obj.D. Both
+      // The getter reads through the ibo40p.InnerObjectBase view of obj, while the setter uses obj.D. Both
       // refer to the same timeout, whose default of 60 is set in the constructor.
-      return ((ibo40p.Qx)obj).kx();
+      return ((ibo40p.InnerObjectBase)obj).kx();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }

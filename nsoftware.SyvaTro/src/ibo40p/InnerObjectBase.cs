@@ -4,7 +4,7 @@ namespace ibo40p
 {
 	using System;
 
-	internal class Qx : IDisposable
+	internal class InnerObjectBase : IDisposable
 	{
 		protected internal object component;
 		object syncRoot;
@@ -13,7 +13,7 @@ namespace ibo40p
 		bool interrupted;
 		protected internal ft kp;
 
-		public Qx(object parent, object context)
+		public InnerObjectBase(object parent, object context)
 		{
 			component = parent;
 			syncRoot = context ?? new object();
