@@ -2,7 +2,7 @@
 // account to ask for, and what a loan statement response gives.
 namespace ibo40p
 {
-	internal class tD : tf
+	internal class tD : OfxClient
 	{
 		static readonly string[] AccountTypes = { "AUTO", "CONSUMER", "MORTGAGE", "COMMERCIAL", "STUDENT", "MILITARY", "SMB", "CONSTR", "HOMEEQUITY" };
 
@@ -89,7 +89,7 @@ namespace ibo40p
 		{
 			OfxElement include = Agg("INCTRAN", Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)), Field("INCLUDE", "Y"));
 			SendTransaction("LOANMSGSRQV1", "LOANSTMTTRNRQ",
-				Agg("LOANSTMTRQ", AccountFrom(), include, ((tf)this).QA() ? Field("INCTRANIMG", "Y") : null));
+				Agg("LOANSTMTRQ", AccountFrom(), include, ((OfxClient)this).QA() ? Field("INCTRANIMG", "Y") : null));
 		}
 
 		/// <summary>Asks the institution for the loan's closing information between StartDate and EndDate.</summary>

@@ -3,7 +3,7 @@
 // information). CreditCardStatement, below, reads credit card statements the same way.
 namespace ibo40p
 {
-	internal class tH : tf
+	internal class tH : OfxClient
 	{
 		static readonly string[] AccountTypes = { "CHECKING", "SAVINGS", "MONEYMRKT", "CREDITLINE" };
 
@@ -100,7 +100,7 @@ namespace ibo40p
 		{
 			OfxElement include = Agg("INCTRAN", Field("DTSTART", OfxReader.ToOfx(startDate)), Field("DTEND", OfxReader.ToOfx(endDate)), Field("INCLUDE", "Y"));
 			SendTransaction(requestSet, statementRq.Replace("RQ", "TRNRQ"),
-				Agg(statementRq, AccountFrom(), include, ((tf)this).QA() ? Field("INCTRANIMG", "Y") : null));
+				Agg(statementRq, AccountFrom(), include, ((OfxClient)this).QA() ? Field("INCTRANIMG", "Y") : null));
 		}
 
 		/// <summary>Asks the institution for the account's closing information between StartDate and EndDate.</summary>

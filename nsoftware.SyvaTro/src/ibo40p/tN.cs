@@ -2,7 +2,7 @@
 // account and what to include in a request, and what an investment statement response gives.
 namespace ibo40p
 {
-	internal class tN : tf
+	internal class tN : OfxClient
 	{
 		string accountId = "", brokerId = "", asOfDate = "", startDate = "", endDate = "";
 		bool includeBalances = true, includeOpenOrders = true, includePositions = true, includeTransactions = true;
@@ -120,7 +120,7 @@ namespace ibo40p
 					Field("INCOO", YesNo(includeOpenOrders)),
 					Agg("INCPOS", Field("DTASOF", OfxReader.ToOfx(asOfDate)), Field("INCLUDE", YesNo(includePositions))),
 					Field("INCBAL", YesNo(includeBalances)),
-					((tf)this).QA() ? Field("INCTRANIMG", "Y") : null));
+					((OfxClient)this).QA() ? Field("INCTRANIMG", "Y") : null));
 		}
 
 		/// <summary>Asks the broker for the account's closing information between StartDate and EndDate.</summary>

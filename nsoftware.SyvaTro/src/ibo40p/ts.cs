@@ -20,7 +20,7 @@ namespace ibo40p
 		}
 	}
 
-	internal class ts : tf
+	internal class ts : OfxClient
 	{
 		tC payee;
 		tZ payment;

@@ -55,14 +55,14 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 			obj.fN((int)0);
 			obj.fL("");
 			obj.fD("");
-			((ibo40p.tf)obj).fL("");
+			((ibo40p.OfxClient)obj).fL("");
 			obj.fN("");
-			((ibo40p.tf)obj).fI("");
+			((ibo40p.OfxClient)obj).fI("");
 			obj.Qx("");
 			obj.Qs(false);
 			obj.QP("");
-			((ibo40p.tf)obj).fD("");
-			((ibo40p.tf)obj).fU("");
+			((ibo40p.OfxClient)obj).fD("");
+			((ibo40p.OfxClient)obj).fU("");
 			obj.fr("");
 			obj.fE("");
 			obj.fJ("102");
@@ -693,7 +693,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string FIId {
 		get {
 			try {
-				return ((ibo40p.tf)obj).Qk();
+				return ((ibo40p.OfxClient)obj).Qk();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -701,7 +701,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 		}
 		set {
 			try {
-				((ibo40p.tf)obj).fL(value);
+				((ibo40p.OfxClient)obj).fL(value);
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -716,7 +716,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string FIOrganization {
 		get {
 			try {
-				return ((ibo40p.tf)obj).Qg();
+				return ((ibo40p.OfxClient)obj).Qg();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -739,7 +739,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string FIUrl {
 		get {
 			try {
-				return ((ibo40p.tf)obj).fZ();
+				return ((ibo40p.OfxClient)obj).fZ();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -747,7 +747,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 		}
 		set {
 			try {
-				((ibo40p.tf)obj).fI(value);
+				((ibo40p.OfxClient)obj).fI(value);
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -762,7 +762,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string ImageFileName {
 		get {
 			try {
-				return ((ibo40p.tf)obj).QB();
+				return ((ibo40p.OfxClient)obj).QB();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -785,7 +785,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public bool IncludeImages {
 		get {
 			try {
-				return ((ibo40p.tf)obj).QA();
+				return ((ibo40p.OfxClient)obj).QA();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -842,7 +842,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string OFXAccessKey {
 		get {
 			try {
-				return ((ibo40p.tf)obj).Qs();
+				return ((ibo40p.OfxClient)obj).Qs();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -865,7 +865,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string OFXAppId {
 		get {
 			try {
-				return ((ibo40p.tf)obj).QO();
+				return ((ibo40p.OfxClient)obj).QO();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -873,7 +873,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 		}
 		set {
 			try {
-				((ibo40p.tf)obj).fD(value);
+				((ibo40p.OfxClient)obj).fD(value);
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -888,7 +888,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string OFXAppVersion {
 		get {
 			try {
-				return ((ibo40p.tf)obj).Qf();
+				return ((ibo40p.OfxClient)obj).Qf();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -896,7 +896,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 		}
 		set {
 			try {
-				((ibo40p.tf)obj).fU(value);
+				((ibo40p.OfxClient)obj).fU(value);
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -911,7 +911,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string OFXPassword {
 		get {
 			try {
-				return ((ibo40p.tf)obj).Qm();
+				return ((ibo40p.OfxClient)obj).Qm();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -975,7 +975,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string OFXUser {
 		get {
 			try {
-				return ((ibo40p.tf)obj).QP();
+				return ((ibo40p.OfxClient)obj).QP();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);
@@ -1001,7 +1001,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public string OFXVersion {
 		get {
 			try {
-				return ((ibo40p.tf)obj).QQ();
+				return ((ibo40p.OfxClient)obj).QQ();
 			}
 			catch (ft err) {
 				throw new SyvaTroBankstatementException(err);

@@ -50,15 +50,15 @@ namespace nsoftware.SyvaTro {
         // Fire methods lock on the same instance.
         syncObj = new Object();
         obj = new ibo40p.ts(this, syncObj);
-        ((ibo40p.tf)obj).fL("");
+        ((ibo40p.OfxClient)obj).fL("");
         obj.fN("");
         obj.fI("");
         obj.QP("");
         obj.fD("");
         obj.fU("");
-        ((ibo40p.tf)obj).fr("");
-        ((ibo40p.tf)obj).fE("");
-        ((ibo40p.tf)obj).fJ("102");
+        ((ibo40p.OfxClient)obj).fr("");
+        ((ibo40p.OfxClient)obj).fE("");
+        ((ibo40p.OfxClient)obj).fJ("102");
         // Errors raised by the engine while these defaults are applied are swallowed, so the
         // constructor still finishes and reaches the license check.
         obj.D(60);
@@ -678,14 +678,14 @@ namespace nsoftware.SyvaTro {
     public string FIId {
       get {
         try {
-          return ((ibo40p.tf)obj).Qk();
+          return ((ibo40p.OfxClient)obj).Qk();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
       }
       set {
         try {
-          ((ibo40p.tf)obj).fL(value);
+          ((ibo40p.OfxClient)obj).fL(value);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -698,7 +698,7 @@ namespace nsoftware.SyvaTro {
     public string FIOrganization {
       get {
         try {
-          return ((ibo40p.tf)obj).Qg();
+          return ((ibo40p.OfxClient)obj).Qg();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -718,7 +718,7 @@ namespace nsoftware.SyvaTro {
     public string FIUrl {
       get {
         try {
-          return ((ibo40p.tf)obj).fZ();
+          return ((ibo40p.OfxClient)obj).fZ();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -754,7 +754,7 @@ namespace nsoftware.SyvaTro {
     public string OFXAccessKey {
       get {
         try {
-          return ((ibo40p.tf)obj).Qs();
+          return ((ibo40p.OfxClient)obj).Qs();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -774,7 +774,7 @@ namespace nsoftware.SyvaTro {
     public string OFXAppId {
       get {
         try {
-          return ((ibo40p.tf)obj).QO();
+          return ((ibo40p.OfxClient)obj).QO();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -794,7 +794,7 @@ namespace nsoftware.SyvaTro {
     public string OFXAppVersion {
       get {
         try {
-          return ((ibo40p.tf)obj).Qf();
+          return ((ibo40p.OfxClient)obj).Qf();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -814,14 +814,14 @@ namespace nsoftware.SyvaTro {
     public string OFXPassword {
       get {
         try {
-          return ((ibo40p.tf)obj).Qm();
+          return ((ibo40p.OfxClient)obj).Qm();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
       }
       set {
         try {
-          ((ibo40p.tf)obj).fr(value);
+          ((ibo40p.OfxClient)obj).fr(value);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -871,14 +871,14 @@ namespace nsoftware.SyvaTro {
     public string OFXUser {
       get {
         try {
-          return ((ibo40p.tf)obj).QP();
+          return ((ibo40p.OfxClient)obj).QP();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
       }
       set {
         try {
-          ((ibo40p.tf)obj).fE(value);
+          ((ibo40p.OfxClient)obj).fE(value);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
@@ -891,14 +891,14 @@ namespace nsoftware.SyvaTro {
     public string OFXVersion {
       get {
         try {
-          return ((ibo40p.tf)obj).QQ();
+          return ((ibo40p.OfxClient)obj).QQ();
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }
       }
       set {
         try {
-          ((ibo40p.tf)obj).fJ(value);
+          ((ibo40p.OfxClient)obj).fJ(value);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
         }

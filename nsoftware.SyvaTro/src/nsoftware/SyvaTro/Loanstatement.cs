@@ -75,13 +75,13 @@ namespace nsoftware.SyvaTro {
         obj.fI("");
         obj.fN(0);
         obj.fL("");
-        ((ibo40p.tf) obj).fL("");
+        ((ibo40p.OfxClient) obj).fL("");
         obj.fN("");
-        ((ibo40p.tf) obj).fI("");
+        ((ibo40p.OfxClient) obj).fI("");
         obj.Qx("");
         obj.Qs(false);
         obj.QP("");
-        ((ibo40p.tf) obj).fD("");
+        ((ibo40p.OfxClient) obj).fD("");
         obj.fU("");
         obj.fr("");
         obj.fE("");
@@ -773,7 +773,7 @@ namespace nsoftware.SyvaTro {
     public string FIId {
       get {
         try {
-          return ((ibo40p.tf) this.obj).Qk();
+          return ((ibo40p.OfxClient) this.obj).Qk();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -781,7 +781,7 @@ namespace nsoftware.SyvaTro {
       }
       set {
         try {
-          ((ibo40p.tf) this.obj).fL(value);
+          ((ibo40p.OfxClient) this.obj).fL(value);
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -801,7 +801,7 @@ namespace nsoftware.SyvaTro {
     public string FIOrganization {
       get {
         try {
-          return ((ibo40p.tf) this.obj).Qg();
+          return ((ibo40p.OfxClient) this.obj).Qg();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -829,7 +829,7 @@ namespace nsoftware.SyvaTro {
     public string FIUrl {
       get {
         try {
-          return ((ibo40p.tf) this.obj).fZ();
+          return ((ibo40p.OfxClient) this.obj).fZ();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -837,7 +837,7 @@ namespace nsoftware.SyvaTro {
       }
       set {
         try {
-          ((ibo40p.tf) this.obj).fI(value);
+          ((ibo40p.OfxClient) this.obj).fI(value);
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -857,7 +857,7 @@ namespace nsoftware.SyvaTro {
     public string ImageFileName {
       get {
         try {
-          return ((ibo40p.tf) this.obj).QB();
+          return ((ibo40p.OfxClient) this.obj).QB();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -885,7 +885,7 @@ namespace nsoftware.SyvaTro {
     public bool IncludeImages {
       get {
         try {
-          return ((ibo40p.tf) this.obj).QA();
+          return ((ibo40p.OfxClient) this.obj).QA();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -913,7 +913,7 @@ namespace nsoftware.SyvaTro {
     public string OFXAccessKey {
       get {
         try {
-          return ((ibo40p.tf) this.obj).Qs();
+          return ((ibo40p.OfxClient) this.obj).Qs();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -941,7 +941,7 @@ namespace nsoftware.SyvaTro {
     public string OFXAppId {
       get {
         try {
-          return ((ibo40p.tf) this.obj).QO();
+          return ((ibo40p.OfxClient) this.obj).QO();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -949,7 +949,7 @@ namespace nsoftware.SyvaTro {
       }
       set {
         try {
-          ((ibo40p.tf) this.obj).fD(value);
+          ((ibo40p.OfxClient) this.obj).fD(value);
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -969,7 +969,7 @@ namespace nsoftware.SyvaTro {
     public string OFXAppVersion {
       get {
         try {
-          return ((ibo40p.tf) this.obj).Qf();
+          return ((ibo40p.OfxClient) this.obj).Qf();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -997,7 +997,7 @@ namespace nsoftware.SyvaTro {
     public string OFXPassword {
       get {
         try {
-          return ((ibo40p.tf) this.obj).Qm();
+          return ((ibo40p.OfxClient) this.obj).Qm();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -1076,7 +1076,7 @@ namespace nsoftware.SyvaTro {
     public string OFXUser {
       get {
         try {
-          return ((ibo40p.tf) this.obj).QP();
+          return ((ibo40p.OfxClient) this.obj).QP();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);
@@ -1104,7 +1104,7 @@ namespace nsoftware.SyvaTro {
     public string OFXVersion {
       get {
         try {
-          return ((ibo40p.tf) this.obj).QQ();
+          return ((ibo40p.OfxClient) this.obj).QQ();
         }
         catch (ibo40p.ft e) {
           throw new SyvaTroLoanstatementException(e);

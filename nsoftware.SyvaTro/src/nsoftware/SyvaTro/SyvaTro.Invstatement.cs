@@ -44,9 +44,9 @@ namespace nsoftware.SyvaTro {
         obj.fE("");
         obj.fN("");
         obj.fL("");
-        ((ibo40p.tf)obj).fL("");
-        ((ibo40p.tf)obj).fN("");
-        ((ibo40p.tf)obj).fI("");
+        ((ibo40p.OfxClient)obj).fL("");
+        ((ibo40p.OfxClient)obj).fN("");
+        ((ibo40p.OfxClient)obj).fI("");
         obj.Qx("");
         obj.fC(true);
         obj.Qs(false);
@@ -54,10 +54,10 @@ namespace nsoftware.SyvaTro {
         obj.fJ(true);
         obj.fU(true);
         obj.QP("");
-        ((ibo40p.tf)obj).fD("");
+        ((ibo40p.OfxClient)obj).fD("");
         obj.fU("");
         obj.fr("");
-        ((ibo40p.tf)obj).fE("");
+        ((ibo40p.OfxClient)obj).fE("");
         obj.fJ("102");
         obj.fD("");
         obj.D(60);
@@ -640,14 +640,14 @@ public string EndDate {
 public string FIId {
   get {
     try {
-      return ((ibo40p.tf)obj).Qk();
+      return ((ibo40p.OfxClient)obj).Qk();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
   }
   set {
     try {
-      ((ibo40p.tf)obj).fL(value);
+      ((ibo40p.OfxClient)obj).fL(value);
     } catch (ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -661,14 +661,14 @@ public string FIId {
 public string FIOrganization {
   get {
     try {
-      return ((ibo40p.tf)obj).Qg();
+      return ((ibo40p.OfxClient)obj).Qg();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
   }
   set {
     try {
-      ((ibo40p.tf)obj).fN(value);
+      ((ibo40p.OfxClient)obj).fN(value);
     } catch (ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -682,14 +682,14 @@ public string FIOrganization {
 public string FIUrl {
   get {
     try {
-      return ((ibo40p.tf)obj).fZ();
+      return ((ibo40p.OfxClient)obj).fZ();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
   }
   set {
     try {
-      ((ibo40p.tf)obj).fI(value);
+      ((ibo40p.OfxClient)obj).fI(value);
     } catch (ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -703,7 +703,7 @@ public string FIUrl {
 public string ImageFileName {
   get {
     try {
-      return ((ibo40p.tf)obj).QB();
+      return ((ibo40p.OfxClient)obj).QB();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -745,7 +745,7 @@ public bool IncludeBalances {
 public bool IncludeImages {
   get {
     try {
-      return ((ibo40p.tf)obj).QA();
+      return ((ibo40p.OfxClient)obj).QA();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -861,7 +861,7 @@ public string MarketingInfo {
 public string OFXAccessKey {
   get {
     try {
-      return ((ibo40p.tf)obj).Qs();
+      return ((ibo40p.OfxClient)obj).Qs();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -882,14 +882,14 @@ public string OFXAccessKey {
 public string OFXAppId {
   get {
     try {
-      return ((ibo40p.tf)obj).QO();
+      return ((ibo40p.OfxClient)obj).QO();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
   }
   set {
     try {
-      ((ibo40p.tf)obj).fD(value);
+      ((ibo40p.OfxClient)obj).fD(value);
     } catch (ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -903,7 +903,7 @@ public string OFXAppId {
 public string OFXAppVersion {
   get {
     try {
-      return ((ibo40p.tf)obj).Qf();
+      return ((ibo40p.OfxClient)obj).Qf();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -924,7 +924,7 @@ public string OFXAppVersion {
 public string OFXPassword {
   get {
     try {
-      return ((ibo40p.tf)obj).Qm();
+      return ((ibo40p.OfxClient)obj).Qm();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -947,7 +947,7 @@ public string OFXPassword {
 public string OFXRequest {
   get {
     try {
-      return ((ibo40p.tf)obj).QE();
+      return ((ibo40p.OfxClient)obj).QE();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -962,7 +962,7 @@ public string OFXRequest {
 public string OFXResponse {
   get {
     try {
-      return ((ibo40p.tf)obj).QJ();
+      return ((ibo40p.OfxClient)obj).QJ();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -983,14 +983,14 @@ public string OFXResponse {
 public string OFXUser {
   get {
     try {
-      return ((ibo40p.tf)obj).QP();
+      return ((ibo40p.OfxClient)obj).QP();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
   }
   set {
     try {
-      ((ibo40p.tf)obj).fE(value);
+      ((ibo40p.OfxClient)obj).fE(value);
     } catch (ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }
@@ -1004,7 +1004,7 @@ public string OFXUser {
 public string OFXVersion {
   get {
     try {
-      return ((ibo40p.tf)obj).QQ();
+      return ((ibo40p.OfxClient)obj).QQ();
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
     }

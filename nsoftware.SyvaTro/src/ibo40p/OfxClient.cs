@@ -2,7 +2,7 @@
 // the financial institution and sign-on settings, the OFX request and response, reading and
 // writing OFX data files, and sending a request to the institution over HTTP (HttpClient).
 // Its accessors keep the short names the components call; subclasses reuse some of those names
-// for their own fields, which is why the components cast to tf for these.
+// for their own fields, which is why the components cast to OfxClient for these.
 namespace ibo40p
 {
 	using System;
@@ -10,7 +10,7 @@ namespace ibo40p
 	using System.IO;
 	using System.Text;
 
-	internal class tf : HttpClient
+	internal class OfxClient : HttpClient
 	{
 		string fiUrl = "", fiId = "", fiOrganization = "", imageFileName = "", accessKey = "";
 		string appId = "", appVersion = "", password = "", user = "", version = "102";
@@ -21,7 +21,7 @@ namespace ibo40p
 		/// <summary>The parsed response, or null before one is read.</summary>
 		protected internal OfxElement ofx;
 
-		public tf(object parent, object context) : base(parent, context)
+		public OfxClient(object parent, object context) : base(parent, context)
 		{
 			// Requests go through the platform's HTTP client, which also handles TLS; replies are
 			// asked for uncompressed, since that client path keeps the body as it arrives.
