@@ -19,7 +19,7 @@ namespace JalraBex.IntegrationApp.Tests
             return Path.Combine(Path.GetDirectoryName(source), "data", "ofx", name);
         }
 
-        static ibo40p.tH Read(ibo40p.tH statement, string text)
+        static ibo40p.BankStatement Read(ibo40p.BankStatement statement, string text)
         {
             statement.Qt(text);
             return statement;
@@ -49,7 +49,7 @@ namespace JalraBex.IntegrationApp.Tests
         [Fact]
         public void BankQboGivesTheAccountIdAndTransactionsImportExcelReads()
         {
-            var bank = new ibo40p.tH(null, null);
+            var bank = new ibo40p.BankStatement(null, null);
             bank.QU(Data("bank.qbo"));
             var transactions = new TransactionDetailList(bank.QH(), true);
 
@@ -72,7 +72,7 @@ namespace JalraBex.IntegrationApp.Tests
         [Fact]
         public void SgmlFieldWithoutValueOrEndTagIsAnEmptyField()
         {
-            var bank = Read(new ibo40p.tH(null, null), Ofx("<BANKMSGSRSV1><STMTTRNRS><STMTRS><BANKACCTFROM><ACCTID>77</BANKACCTFROM><BANKTRANLIST>"
+            var bank = Read(new ibo40p.BankStatement(null, null), Ofx("<BANKMSGSRSV1><STMTTRNRS><STMTRS><BANKACCTFROM><ACCTID>77</BANKACCTFROM><BANKTRANLIST>"
                 + "<STMTTRN><MEMO><FITID>A1<TRNAMT>-1.00</STMTTRN><STMTTRN><FITID>A2<MEMO>paid</STMTTRN></BANKTRANLIST></STMTRS></STMTTRNRS></BANKMSGSRSV1>"));
             var transactions = new TransactionDetailList(bank.QH(), true);
 
@@ -84,7 +84,7 @@ namespace JalraBex.IntegrationApp.Tests
         [Fact]
         public void ErrorStatusInTheResponseIsRaisedWithItsCode()
         {
-            var error = Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.tH(null, null), Ofx("<BANKMSGSRSV1><STMTTRNRS><STATUS><CODE>2003<SEVERITY>ERROR"
+            var error = Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.BankStatement(null, null), Ofx("<BANKMSGSRSV1><STMTTRNRS><STATUS><CODE>2003<SEVERITY>ERROR"
                 + "<MESSAGE>Account not found</STATUS></STMTTRNRS></BANKMSGSRSV1>")));
 
             Assert.Equal(2003, error.s());
@@ -94,17 +94,17 @@ namespace JalraBex.IntegrationApp.Tests
         [Fact]
         public void CreditCardFileReadAsBankStatementIsRefused()
         {
-            var error = Assert.Throws<ibo40p.ft>(() => new ibo40p.tH(null, null).QU(Data("cc.qbo")));
+            var error = Assert.Throws<ibo40p.ft>(() => new ibo40p.BankStatement(null, null).QU(Data("cc.qbo")));
             Assert.Equal(611, error.s());
         }
 
         [Fact]
         public void DataThatIsNotOfxOrIsCutShortIsRefused()
         {
-            Assert.Equal(602, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.tH(null, null), "Date,Amount\r\n2024-01-05,-45.20")).s());
-            Assert.Equal(604, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.tH(null, null), Ofx("<BANKMSGSRSV1><STMTTRNRS>").Replace("</OFX>", ""))).s());
-            Assert.Equal(605, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.tH(null, null), Ofx("</STMTRS>"))).s());
-            Assert.Equal(601, Assert.Throws<ibo40p.ft>(() => new ibo40p.tH(null, null).QU(Data("missing.qbo"))).s());
+            Assert.Equal(602, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.BankStatement(null, null), "Date,Amount\r\n2024-01-05,-45.20")).s());
+            Assert.Equal(604, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.BankStatement(null, null), Ofx("<BANKMSGSRSV1><STMTTRNRS>").Replace("</OFX>", ""))).s());
+            Assert.Equal(605, Assert.Throws<ibo40p.ft>(() => Read(new ibo40p.BankStatement(null, null), Ofx("</STMTRS>"))).s());
+            Assert.Equal(601, Assert.Throws<ibo40p.ft>(() => new ibo40p.BankStatement(null, null).QU(Data("missing.qbo"))).s());
         }
 
         [Fact]

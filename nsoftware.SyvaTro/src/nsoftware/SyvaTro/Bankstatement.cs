@@ -46,7 +46,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 			// The same sync object is handed to the inner object and later locked by every Fire
 			// method, so both sides share one monitor.
 			syncObj = new object();
-			obj = new ibo40p.tH(this, syncObj);
+			obj = new ibo40p.BankStatement(this, syncObj);
 			// These calls seed the inner object with the values the properties advertise as
 			// defaults: empty strings, account type 0, IncludeImages false, OFX version "102" and
 			// a 60 second timeout. Keep them matched with the DefaultValue attributes, or the
@@ -185,7 +185,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public delegate void OnSSLServerAuthenticationHandler(object sender, BankstatementSSLServerAuthenticationEventArgs e);
 	public delegate void OnSSLStatusHandler(object sender, BankstatementSSLStatusEventArgs e);
 
-	private ibo40p.tH obj;
+	private ibo40p.BankStatement obj;
 	private object syncObj;
 	private string rtk;
 	private static readonly object licenseManagerLock = new object();

@@ -3,7 +3,7 @@
 // information). CreditCardStatement, below, reads credit card statements the same way.
 namespace ibo40p
 {
-	internal class tH : OfxClient
+	internal class BankStatement : OfxClient
 	{
 		static readonly string[] AccountTypes = { "CHECKING", "SAVINGS", "MONEYMRKT", "CREDITLINE" };
 
@@ -16,7 +16,7 @@ namespace ibo40p
 		string availableBalance = "", availableBalanceDate = "", currencyCode = "", ledgerBalance = "", ledgerBalanceDate = "";
 		fJ transactions = new fJ(), closings = new fJ();
 
-		public tH(object parent, object context) : base(parent, context)
+		public BankStatement(object parent, object context) : base(parent, context)
 		{
 		}
 
@@ -112,7 +112,7 @@ namespace ibo40p
 	}
 
 	/// <summary>Inner object of Ccstatement: a credit card statement, read like a bank statement.</summary>
-	internal class CreditCardStatement : tH
+	internal class CreditCardStatement : BankStatement
 	{
 		public CreditCardStatement(object parent, object context) : base(parent, context)
 		{
