@@ -18,7 +18,7 @@ namespace nsoftware.SyvaTro {
     /// </summary>
     private static readonly object licenseManagerLock = new object();
 
-    private ibo40p.tD obj;
+    private ibo40p.LoanStatement obj;
     private object syncObj;
     private string rtk;
     private System.ComponentModel.License lob;
@@ -71,7 +71,7 @@ namespace nsoftware.SyvaTro {
       // construction never fails on a default value.
       try {
         syncObj = new object();
-        obj = new ibo40p.tD(this, syncObj);
+        obj = new ibo40p.LoanStatement(this, syncObj);
         obj.fI("");
         obj.fN(0);
         obj.fL("");

@@ -2,7 +2,7 @@
 // account to ask for, and what a loan statement response gives.
 namespace ibo40p
 {
-	internal class tD : OfxClient
+	internal class LoanStatement : OfxClient
 	{
 		static readonly string[] AccountTypes = { "AUTO", "CONSUMER", "MORTGAGE", "COMMERCIAL", "STUDENT", "MILITARY", "SMB", "CONSTR", "HOMEEQUITY" };
 
@@ -12,7 +12,7 @@ namespace ibo40p
 		string principalLtd = "", principalYtd = "";
 		fJ transactions = new fJ(), closings = new fJ();
 
-		public tD(object parent, object context) : base(parent, context)
+		public LoanStatement(object parent, object context) : base(parent, context)
 		{
 		}
 
