@@ -8,7 +8,7 @@ namespace nsoftware.SyvaTro {
   [LicenseProvider(typeof(InvstatementExtraValues))]
   [DefaultEvent("OnSSLStatus")]
   public class Invstatement : System.ComponentModel.Component, ibo40p.BB, ibo40p.QA  {
-    ibo40p.tN obj;
+    ibo40p.InvestmentStatement obj;
     private object syncObj;
 
     /// <summary>Empty constructor</summary>
@@ -34,7 +34,7 @@ namespace nsoftware.SyvaTro {
 
       try {
         syncObj = new object();
-        obj = new ibo40p.tN(this,syncObj);
+        obj = new ibo40p.InvestmentStatement(this,syncObj);
         // These calls set the defaults that the DefaultValue attributes advertise: empty strings,
         // the Include flags (images off), OFX version "102" and a 60 s Timeout. If one of these
         // changes, the matching attribute must change too, or the designer will serialize wrong

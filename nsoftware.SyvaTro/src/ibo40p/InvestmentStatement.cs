@@ -2,14 +2,14 @@
 // account and what to include in a request, and what an investment statement response gives.
 namespace ibo40p
 {
-	internal class tN : OfxClient
+	internal class InvestmentStatement : OfxClient
 	{
 		string accountId = "", brokerId = "", asOfDate = "", startDate = "", endDate = "";
 		bool includeBalances = true, includeOpenOrders = true, includePositions = true, includeTransactions = true;
 		string availableCash = "", buyingPower = "", currencyCode = "", marginBalance = "", marketingInfo = "", shortBalance = "", statementDate = "";
 		fJ balances = new fJ(), closings = new fJ(), openOrders = new fJ(), positions = new fJ(), securities = new fJ(), transactions = new fJ();
 
-		public tN(object parent, object context) : base(parent, context)
+		public InvestmentStatement(object parent, object context) : base(parent, context)
 		{
 		}
 
