@@ -26,7 +26,7 @@ namespace nsoftware.SyvaTro {
         return null;
       }
     }
-    private ibo40p.ts obj;
+    private ibo40p.BillPayment obj;
     private Object syncObj;
     private static readonly Object licenseManagerLock = new Object();
     public Billpayment() : this((IContainer)null) {
@@ -49,7 +49,7 @@ namespace nsoftware.SyvaTro {
         // The lock object is created before the engine because the engine receives it, and the
         // Fire methods lock on the same instance.
         syncObj = new Object();
-        obj = new ibo40p.ts(this, syncObj);
+        obj = new ibo40p.BillPayment(this, syncObj);
         ((ibo40p.OfxClient)obj).fL("");
         obj.fN("");
         obj.fI("");

@@ -20,14 +20,14 @@ namespace ibo40p
 		}
 	}
 
-	internal class ts : OfxClient
+	internal class BillPayment : OfxClient
 	{
 		tC payee;
 		tZ payment;
 		bool lostSync;
 		fJ payees = new fJ(), payments = new fJ();
 
-		public ts(object parent, object context) : base(parent, context)
+		public BillPayment(object parent, object context) : base(parent, context)
 		{
 		}
 
