@@ -3,18 +3,18 @@
 namespace ibo40p
 {
 	/// <summary>A payee (the OFX PAYEE aggregate, with its PAYEELSTID and PAYACCT when known).</summary>
-	internal class tC : OfxElement
+	internal class PayeeElement : OfxElement
 	{
-		internal tC(OfxElement source) : base("PAYEE")
+		internal PayeeElement(OfxElement source) : base("PAYEE")
 		{
 			if (source != null) Children.AddRange(source.Children);
 		}
 	}
 
 	/// <summary>A payment (the OFX PMTINFO aggregate, with its SRVRTID and status when known).</summary>
-	internal class tZ : OfxElement
+	internal class PaymentElement : OfxElement
 	{
-		internal tZ(OfxElement source) : base("PMTINFO")
+		internal PaymentElement(OfxElement source) : base("PMTINFO")
 		{
 			if (source != null) Children.AddRange(source.Children);
 		}
@@ -22,8 +22,8 @@ namespace ibo40p
 
 	internal class BillPayment : OfxClient
 	{
-		tC payee;
-		tZ payment;
+		PayeeElement payee;
+		PaymentElement payment;
 		bool lostSync;
 		fJ payees = new fJ(), payments = new fJ();
 
@@ -31,10 +31,10 @@ namespace ibo40p
 		{
 		}
 
-		public tC fr() { return payee; }
-		public void fI(tC value) { payee = value; }
-		public tZ fC() { return payment; }
-		public void fN(tZ value) { payment = value; }
+		public PayeeElement fr() { return payee; }
+		public void fI(PayeeElement value) { payee = value; }
+		public PaymentElement fC() { return payment; }
+		public void fN(PaymentElement value) { payment = value; }
 		public new fJ QQ() { return payees; }
 		public new fJ Qf() { return payments; }
 		public new bool QO() { return lostSync; }
@@ -93,7 +93,7 @@ namespace ibo40p
 		/// <summary>Keeps what a payee response returns (list id, account, payee) as the current payee.</summary>
 		void TakePayee(OfxElement rs)
 		{
-			tC result = new tC(rs.Child("PAYEE"));
+			PayeeElement result = new PayeeElement(rs.Child("PAYEE"));
 			if (rs.Child("PAYEELSTID") != null) result.Children.Add(rs.Child("PAYEELSTID"));
 			if (rs.Child("PAYACCT") != null) result.Children.Add(rs.Child("PAYACCT"));
 			payee = result;
@@ -101,7 +101,7 @@ namespace ibo40p
 
 		void TakePayment(OfxElement rs)
 		{
-			tZ result = new tZ(rs.Child("PMTINFO"));
+			PaymentElement result = new PaymentElement(rs.Child("PMTINFO"));
 			if (rs.Child("SRVRTID") != null) result.Children.Add(rs.Child("SRVRTID"));
 			if (rs.Child("PMTPRCSTS") != null) result.Children.Add(rs.Child("PMTPRCSTS"));
 			payment = result;
@@ -147,7 +147,7 @@ namespace ibo40p
 		public new void fr(string paymentId)
 		{
 			OfxElement rs = Transaction("PMTINQTRNRQ", Agg("PMTINQRQ", Required("SRVRTID", paymentId)), "PMTINQRS");
-			tZ result = new tZ(payment);
+			PaymentElement result = new PaymentElement(payment);
 			result.Children.RemoveAll(c => ibo40p.fs.U(c.Name, "PMTPRCSTS") || ibo40p.fs.U(c.Name, "SRVRTID"));
 			result.Children.Add(Field("SRVRTID", paymentId));
 			if (rs.Child("PMTPRCSTS") != null) result.Children.Add(rs.Child("PMTPRCSTS"));
@@ -174,7 +174,7 @@ namespace ibo40p
 				if (!ibo40p.fs.U(trn.Name, "PAYEETRNRS")) continue;
 				OfxElement rs = trn.Child("PAYEERS") ?? trn.Child("PAYEEMODRS") ?? trn.Child("PAYEEDELRS");
 				if (rs == null) continue;
-				tC item = new tC(rs.Child("PAYEE"));
+				PayeeElement item = new PayeeElement(rs.Child("PAYEE"));
 				payees.I(item);
 				if (events != null)
 					events.FireSyncPayees(item.ToString(), TxType(rs.Name, "PAYEE"),
@@ -200,7 +200,7 @@ namespace ibo40p
 				if (!ibo40p.fs.U(trn.Name, "PMTTRNRS")) continue;
 				OfxElement rs = trn.Child("PMTRS") ?? trn.Child("PMTMODRS") ?? trn.Child("PMTCANCRS");
 				if (rs == null) continue;
-				tZ item = new tZ(rs.Child("PMTINFO"));
+				PaymentElement item = new PaymentElement(rs.Child("PMTINFO"));
 				payments.I(item);
 				OfxElement payeeElement = item.Child("PAYEE");
 				if (events != null)

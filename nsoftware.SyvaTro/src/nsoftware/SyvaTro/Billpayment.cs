@@ -517,7 +517,7 @@ namespace nsoftware.SyvaTro {
       // instance.
       get {
         try {
-          ibo40p.tC ret = (ibo40p.tC)obj.fr();
+          ibo40p.PayeeElement ret = (ibo40p.PayeeElement)obj.fr();
           return (ret == null) ? null : new PayeeDetail(ret);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);
@@ -544,7 +544,7 @@ namespace nsoftware.SyvaTro {
     public PaymentDetail Payment {
       get {
         try {
-          ibo40p.tZ ret = (ibo40p.tZ)obj.fC();
+          ibo40p.PaymentElement ret = (ibo40p.PaymentElement)obj.fC();
           return (ret == null) ? null : new PaymentDetail(ret);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);

@@ -28,16 +28,16 @@ namespace nsoftware.SyvaTro {
 
   /// <summary>A payee of a bill payment.</summary>
   public class PayeeDetail {
-    readonly tC payee;
-    internal PayeeDetail(tC payee) { this.payee = payee; }
-    internal tC Unwrap() { return payee; }
+    readonly PayeeElement payee;
+    internal PayeeDetail(PayeeElement payee) { this.payee = payee; }
+    internal PayeeElement Unwrap() { return payee; }
   }
 
   /// <summary>A bill payment.</summary>
   public class PaymentDetail {
-    readonly tZ payment;
-    internal PaymentDetail(tZ payment) { this.payment = payment; }
-    internal tZ Unwrap() { return payment; }
+    readonly PaymentElement payment;
+    internal PaymentDetail(PaymentElement payment) { this.payment = payment; }
+    internal PaymentElement Unwrap() { return payment; }
   }
 
   // The lists are built from the inner object's current data on each read; every caller asks for
@@ -64,9 +64,9 @@ namespace nsoftware.SyvaTro {
     internal SecurityDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new SecurityDetail(e))) {}
   }
   public class PayeeDetailList : ReadOnlyCollection<PayeeDetail> {
-    internal PayeeDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PayeeDetail((tC)e))) {}
+    internal PayeeDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PayeeDetail((PayeeElement)e))) {}
   }
   public class PaymentDetailList : ReadOnlyCollection<PaymentDetail> {
-    internal PaymentDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PaymentDetail((tZ)e))) {}
+    internal PaymentDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PaymentDetail((PaymentElement)e))) {}
   }
 }
