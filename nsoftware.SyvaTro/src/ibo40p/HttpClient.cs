@@ -85,7 +85,7 @@ namespace ibo40p
 		fI receivedHeaders = new fI();
 		fI transferredData = new fI();
 		protected internal Pf yg = new Pf();
-		PA owner = null;
+		IHttpClientEvents owner = null;
 		int maxCookies = -1;
 		int maxHeaders = -1;
 		protected internal fJ yk = new fJ();
@@ -103,8 +103,8 @@ namespace ibo40p
 
 		public HttpClient(object parent, object context) : base(parent, context)
 		{
-			if (parent is PA) {
-				owner = (PA)parent;
+			if (parent is IHttpClientEvents) {
+				owner = (IHttpClientEvents)parent;
 			}
 			urlEncoder = new Qr(null, context);
 			urlEncoder.OL(3);
@@ -683,7 +683,7 @@ namespace ibo40p
 				}
 			}
 			System.IAsyncResult asyncResult = null;
-			Pt state = new Pt();
+			AsyncCallState state = new AsyncCallState();
 
 			if (sendBody)
 			{
@@ -916,7 +916,7 @@ namespace ibo40p
 
 		void OnAsyncComplete(System.IAsyncResult result)
 		{
-			Pt state = result.AsyncState as Pt;
+			AsyncCallState state = result.AsyncState as AsyncCallState;
 			state.g = true;
 		}
 
@@ -1431,11 +1431,11 @@ namespace ibo40p
 			{
 				if (value.IndexOf("gzip") > -1)
 				{
-					compressionType = PI.O;
+					compressionType = CompressionTypes.O;
 				}
 				else if (value.IndexOf("deflate") > -1)
 				{
-					compressionType = PI.g;
+					compressionType = CompressionTypes.g;
 				}
 
 				if (compressionType != -1)
@@ -1676,7 +1676,7 @@ namespace ibo40p
 						if (inflater != null)
 						{
 							int position = 0;
-							if (compressionType == PI.O && !gzipHeaderRead)
+							if (compressionType == CompressionTypes.O && !gzipHeaderRead)
 							{
 								// The header is parsed only from the first body block, so that
 								// block must hold at least the fixed 10 header bytes.
