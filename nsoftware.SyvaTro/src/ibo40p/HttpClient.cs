@@ -84,7 +84,7 @@ namespace ibo40p
 		string cookieHeader = ibo40p.fH.jz;
 		fI receivedHeaders = new fI();
 		fI transferredData = new fI();
-		protected internal Pf yg = new Pf();
+		protected internal ProxySettings yg = new ProxySettings();
 		IHttpClientEvents owner = null;
 		int maxCookies = -1;
 		int maxHeaders = -1;
@@ -248,8 +248,8 @@ namespace ibo40p
 		/// </summary>
 		string GetProxyHost(string scheme)
 		{
-			if (!(Pf.OZ(pm))) return ibo40p.fH.jz;
-			fC entries = new fC(Pf.fg(pm), ";");
+			if (!(ProxySettings.OZ(pm))) return ibo40p.fH.jz;
+			fC entries = new fC(ProxySettings.fg(pm), ";");
 			while (entries.A())
 			{
 				string entry = entries.I();
@@ -268,8 +268,8 @@ namespace ibo40p
 
 		int GetProxyPort(string scheme)
 		{
-			if (!(Pf.OZ(pm))) return 0;
-			fC entries = new fC(Pf.fg(pm), ";");
+			if (!(ProxySettings.OZ(pm))) return 0;
+			fC entries = new fC(ProxySettings.fg(pm), ";");
 			while (entries.A())
 			{
 				string entry = entries.I();
@@ -2573,12 +2573,12 @@ namespace ibo40p
 			return urlPath;
 		}
 
-		public Pf fP()
+		public ProxySettings fP()
 		{
 			return yg;
 		}
 
-		public void fA(Pf proxy)
+		public void fA(ProxySettings proxy)
 		{
 			yg = proxy;
 		}
