@@ -215,7 +215,7 @@ namespace ibo40p
 			}
 			this.systemProxyScheme = scheme;
 			if (nt == null) {
-				nt = new QW();
+				nt = new FirewallSettings();
 			}
 			nt.E(this.GetProxyHost(scheme));
 			nt.C(this.GetProxyPort(scheme));

@@ -34,7 +34,7 @@ namespace ibo40p
 		}
 
 		protected internal int vt = 80;
-		protected internal QW nt = new QW();
+		protected internal FirewallSettings nt = new FirewallSettings();
 		protected internal string pm = "";
 		protected internal bool pl = true;
 		protected internal string np = "";
@@ -87,8 +87,8 @@ namespace ibo40p
 		/// <summary>Service name for Negotiate; none is configured.</summary>
 		public new string kx() { return ""; }
 
-		public QW kJ() { return nt; }
-		public void kN(QW value) { nt = value; }
+		public FirewallSettings kJ() { return nt; }
+		public void kN(FirewallSettings value) { nt = value; }
 		public CertificateSetting kA() { return acceptCert; }
 		public void kB(CertificateSetting value) { acceptCert = value; }
 		public CertificateSetting kk() { return clientCert; }

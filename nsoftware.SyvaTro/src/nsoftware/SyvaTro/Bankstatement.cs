@@ -428,7 +428,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 	public Firewall Firewall {
 		get {
 			try {
-				ibo40p.QW val6 = obj.kJ();
+				ibo40p.FirewallSettings val6 = obj.kJ();
 				return val6 != null ? new Firewall(val6) : null;
 			}
 			catch (ft err) {

@@ -487,7 +487,7 @@ namespace nsoftware.SyvaTro {
       // wrapped.
       get {
         try {
-          ibo40p.QW ret = (ibo40p.QW)obj.kJ();
+          ibo40p.FirewallSettings ret = (ibo40p.FirewallSettings)obj.kJ();
           return (ret == null) ? null : new Firewall(ret);
         } catch (ibo40p.ft ex) {
           throw new SyvaTroBillpaymentException(ex);

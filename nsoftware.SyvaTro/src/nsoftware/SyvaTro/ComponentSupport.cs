@@ -47,8 +47,8 @@ namespace nsoftware.SyvaTro {
   /// <summary>The firewall (proxy) settings of a component.</summary>
   [TypeConverter(typeof(ExpandableObjectConverter))]
   public class Firewall {
-    readonly ibo40p.QW firewall;
-    internal Firewall(ibo40p.QW firewall) { this.firewall = firewall; }
-    internal ibo40p.QW Unwrap() { return firewall; }
+    readonly ibo40p.FirewallSettings firewall;
+    internal Firewall(ibo40p.FirewallSettings firewall) { this.firewall = firewall; }
+    internal ibo40p.FirewallSettings Unwrap() { return firewall; }
   }
 }

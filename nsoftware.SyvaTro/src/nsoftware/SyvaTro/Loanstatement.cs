@@ -461,7 +461,7 @@ namespace nsoftware.SyvaTro {
     public Firewall Firewall {
       get {
         try {
-          ibo40p.QW val = this.obj.kJ();
+          ibo40p.FirewallSettings val = this.obj.kJ();
           // A null from obj stays null rather than becoming an empty Firewall.
           return val != null ? new Firewall(val) : null;
         }

@@ -365,7 +365,7 @@ public ClosingDetailList ClosingDetails {get {
     try {
       // A null inner object becomes a null Firewall, and setting null passes null through.
       // ShouldSerializeFirewall therefore emits designer code only when a value exists.
-      ibo40p.QW ret = obj.kJ();
+      ibo40p.FirewallSettings ret = obj.kJ();
       return (ret == null) ? null : new Firewall(ret);
     } catch(ibo40p.ft e) {
       throw new SyvaTroInvstatementException(e);
