@@ -172,7 +172,7 @@ namespace ibo40p
 			this.ft(5);
 		}
 
-		public int Or(PB cookie)
+		public int Or(HttpCookie cookie)
 		{
 			int index = 0;
 			while (index < cookies.t())
@@ -198,7 +198,7 @@ namespace ibo40p
 			int index = 0;
 			while (index < cookies.t())
 			{
-				PB cookie = (PB)cookies.D(index);
+				HttpCookie cookie = (HttpCookie)cookies.D(index);
 				if (cookie.OZ())
 				{
 					kept.I(cookie);
@@ -1482,7 +1482,7 @@ namespace ibo40p
 			}
 			else if (name.StartsWith("set-cookie"))
 			{
-				PB cookie = PB.OD(value);
+				HttpCookie cookie = HttpCookie.OD(value);
 				if (cookie != null)
 				{
 					this.QQ(cookie);
@@ -2880,10 +2880,10 @@ namespace ibo40p
 			transferredDataLimit = value >= 0 ? value : 0;
 		}
 
-		public PB QO(int index)
+		public HttpCookie QO(int index)
 		{
 			this.Qf(index);
-			return (PB)cookies.L(index);
+			return (HttpCookie)cookies.L(index);
 		}
 
 		internal void Qf(int index)
@@ -2893,7 +2893,7 @@ namespace ibo40p
 			}
 			if (cookies.L(index) == null)
 			{
-				cookies.m(new PB(), index);
+				cookies.m(new HttpCookie(), index);
 			}
 		}
 
@@ -3264,7 +3264,7 @@ namespace ibo40p
 		/// A cookie equal to a stored one replaces it; new cookies are added only under maxCookies,
 		/// with -1 meaning no limit.
 		/// </summary>
-		public void QQ(PB cookie)
+		public void QQ(HttpCookie cookie)
 		{
 			int index = this.Or(cookie);
 			if (index != -1)
