@@ -618,7 +618,7 @@ namespace ibo40p
 
 			fJ headers = new fJ();
 			PY.W(headers, this.B(method, false));
-			foreach (Qt header in headers)
+			foreach (HttpHeader header in headers)
 			{
 				switch (header.U()) {
 				case "Authorization":
@@ -2068,7 +2068,7 @@ namespace ibo40p
 							this.L(null);
 						}
 
-						Qt connection = PY.t(yk, "Proxy-Connection");
+						HttpHeader connection = PY.t(yk, "Proxy-Connection");
 						// A proxy that asked to close cannot continue the handshake on this
 						// socket.
 						closeConnection[0] = connection != null && ibo40p.fs.U(connection.J(), "close");
@@ -3235,11 +3235,11 @@ namespace ibo40p
 		public void C(string name, string value)
 		{
 			if (name.Length == 0 && (maxHeaders == -1 || yk.t() <= maxHeaders)) {
-				((Qt)yk.B()).J(value);
+				((HttpHeader)yk.B()).J(value);
 			}
 			else if (maxHeaders == -1 || yk.t() < maxHeaders)
 			{
-				yk.I(new Qt(name, value));
+				yk.I(new HttpHeader(name, value));
 			}
 
 			this.W(name, value);
