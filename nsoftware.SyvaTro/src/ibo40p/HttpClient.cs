@@ -617,7 +617,7 @@ namespace ibo40p
 			request.AllowWriteStreamBuffering = false;
 
 			fJ headers = new fJ();
-			PY.W(headers, this.B(method, false));
+			HeaderParser.W(headers, this.B(method, false));
 			foreach (HttpHeader header in headers)
 			{
 				switch (header.U()) {
@@ -1499,9 +1499,9 @@ namespace ibo40p
 					receivedHeaders.L(data).U(ibo40p.fH.ke);
 					string line = ibo40p.fs.kQ(data);
 
-					string name = PY.ON(line);
+					string name = HeaderParser.ON(line);
 
-					string value = PY.OL(line);
+					string value = HeaderParser.OL(line);
 
 					this.ProcessHeader(name, value);
 				}
@@ -1643,9 +1643,9 @@ namespace ibo40p
 						receivedHeaders.L(data).U(ibo40p.fH.ke);
 						string line = ibo40p.fs.kQ(data);
 
-						string name = PY.ON(line);
+						string name = HeaderParser.ON(line);
 
-						string value = PY.OL(line);
+						string value = HeaderParser.OL(line);
 
 						if (redirectLocation.Length == 0)
 						{
@@ -2068,7 +2068,7 @@ namespace ibo40p
 							this.L(null);
 						}
 
-						HttpHeader connection = PY.t(yk, "Proxy-Connection");
+						HttpHeader connection = HeaderParser.t(yk, "Proxy-Connection");
 						// A proxy that asked to close cannot continue the handshake on this
 						// socket.
 						closeConnection[0] = connection != null && ibo40p.fs.U(connection.J(), "close");
