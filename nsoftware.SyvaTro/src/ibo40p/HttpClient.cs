@@ -89,7 +89,7 @@ namespace ibo40p
 		int maxCookies = -1;
 		int maxHeaders = -1;
 		protected internal fJ yk = new fJ();
-		PN inflater = null;
+		Inflater inflater = null;
 		int compressionType = -1;
 		QQ decompressedData = null;
 		byte[] inflateBuffer = ibo40p.fH.jx;
@@ -1440,7 +1440,7 @@ namespace ibo40p
 
 				if (compressionType != -1)
 				{
-					inflater = new PN();
+					inflater = new Inflater();
 					decompressedData = new QQ();
 					inflateBuffer = new byte[65536];
 					gzipHeaderRead = false;
