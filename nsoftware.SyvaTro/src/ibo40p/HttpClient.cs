@@ -30,7 +30,7 @@ namespace ibo40p
 		string urlScheme = "";
 		string urlServer = "";
 		string urlPath = "";
-		Qr urlEncoder = null;
+		UrlEncoder urlEncoder = null;
 		bool encodeUrl = false;
 		bool encodeQueryString = true;
 		bool encodeRedirectLocation = false;
@@ -106,7 +106,7 @@ namespace ibo40p
 			if (parent is IHttpClientEvents) {
 				owner = (IHttpClientEvents)parent;
 			}
-			urlEncoder = new Qr(null, context);
+			urlEncoder = new UrlEncoder(null, context);
 			urlEncoder.OL(3);
 
 			urlEncoder.B('&', true);

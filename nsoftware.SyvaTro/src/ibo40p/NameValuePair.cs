@@ -134,7 +134,7 @@ namespace ibo40p {
             byte b=bytes[k++];
             // Each '%' takes the next two bytes as one encoded byte.
             if (b=='%') {
-              b=Qr.A(bytes,k);
+              b=UrlEncoder.A(bytes,k);
               k+=2;
             }
             decoder.J(b);
