@@ -14,7 +14,7 @@ namespace ibo40p
 		string accountId = "", bankId = "", startDate = "", endDate = "";
 		int accountType;
 		string availableBalance = "", availableBalanceDate = "", currencyCode = "", ledgerBalance = "", ledgerBalanceDate = "";
-		fJ transactions = new fJ(), closings = new fJ();
+		ObjectList transactions = new ObjectList(), closings = new ObjectList();
 
 		public BankStatement(object parent, object context) : base(parent, context)
 		{
@@ -35,14 +35,14 @@ namespace ibo40p
 		public new string Qf() { return currencyCode; }
 		public new string QQ() { return ledgerBalance; }
 		public new string Qm() { return ledgerBalanceDate; }
-		public fJ QH() { return transactions; }
-		public fJ Qx() { return closings; }
+		public ObjectList QH() { return transactions; }
+		public ObjectList Qx() { return closings; }
 
 		protected internal override void Clear()
 		{
 			availableBalance = availableBalanceDate = currencyCode = ledgerBalance = ledgerBalanceDate = "";
-			transactions = new fJ();
-			closings = new fJ();
+			transactions = new ObjectList();
+			closings = new ObjectList();
 		}
 
 		protected internal override void ResetFields()

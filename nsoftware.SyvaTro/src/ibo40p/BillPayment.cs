@@ -25,7 +25,7 @@ namespace ibo40p
 		PayeeElement payee;
 		PaymentElement payment;
 		bool lostSync;
-		fJ payees = new fJ(), payments = new fJ();
+		ObjectList payees = new ObjectList(), payments = new ObjectList();
 
 		public BillPayment(object parent, object context) : base(parent, context)
 		{
@@ -35,14 +35,14 @@ namespace ibo40p
 		public void fI(PayeeElement value) { payee = value; }
 		public PaymentElement fC() { return payment; }
 		public void fN(PaymentElement value) { payment = value; }
-		public new fJ QQ() { return payees; }
-		public new fJ Qf() { return payments; }
+		public new ObjectList QQ() { return payees; }
+		public new ObjectList Qf() { return payments; }
 		public new bool QO() { return lostSync; }
 
 		protected internal override void Clear()
 		{
-			payees = new fJ();
-			payments = new fJ();
+			payees = new ObjectList();
+			payments = new ObjectList();
 		}
 
 		protected internal override void ResetFields()

@@ -80,7 +80,7 @@ namespace ibo40p
 		long transferredDataLimit = 0;
 		protected internal byte[] yb = null;
 		protected internal fI yc = null;
-		fJ cookies = new fJ();
+		ObjectList cookies = new ObjectList();
 		string cookieHeader = ibo40p.fH.jz;
 		fI receivedHeaders = new fI();
 		fI transferredData = new fI();
@@ -88,7 +88,7 @@ namespace ibo40p
 		IHttpClientEvents owner = null;
 		int maxCookies = -1;
 		int maxHeaders = -1;
-		protected internal fJ yk = new fJ();
+		protected internal ObjectList yk = new ObjectList();
 		Inflater inflater = null;
 		int compressionType = -1;
 		QQ decompressedData = null;
@@ -194,7 +194,7 @@ namespace ibo40p
 			if (keepCookiesOnUrlChange || cookies.t() == 0) {
 				return;
 			}
-			fJ kept = new fJ();
+			ObjectList kept = new ObjectList();
 			int index = 0;
 			while (index < cookies.t())
 			{
@@ -616,7 +616,7 @@ namespace ibo40p
 			// Buffering is turned off so large uploads stream out instead of being held in memory.
 			request.AllowWriteStreamBuffering = false;
 
-			fJ headers = new fJ();
+			ObjectList headers = new ObjectList();
 			HeaderParser.W(headers, this.B(method, false));
 			foreach (HttpHeader header in headers)
 			{

@@ -7,7 +7,7 @@ namespace ibo40p
 		string accountId = "", brokerId = "", asOfDate = "", startDate = "", endDate = "";
 		bool includeBalances = true, includeOpenOrders = true, includePositions = true, includeTransactions = true;
 		string availableCash = "", buyingPower = "", currencyCode = "", marginBalance = "", marketingInfo = "", shortBalance = "", statementDate = "";
-		fJ balances = new fJ(), closings = new fJ(), openOrders = new fJ(), positions = new fJ(), securities = new fJ(), transactions = new fJ();
+		ObjectList balances = new ObjectList(), closings = new ObjectList(), openOrders = new ObjectList(), positions = new ObjectList(), securities = new ObjectList(), transactions = new ObjectList();
 
 		public InvestmentStatement(object parent, object context) : base(parent, context)
 		{
@@ -38,22 +38,22 @@ namespace ibo40p
 		public new string Qf() { return marketingInfo; }
 		public new string QA() { return shortBalance; }
 		public string QH() { return statementDate; }
-		public fJ QN() { return balances; }
-		public fJ Qx() { return closings; }
-		public fJ Qt() { return openOrders; }
-		public fJ QW() { return positions; }
-		public fJ QL() { return securities; }
-		public new fJ Qs() { return transactions; }
+		public ObjectList QN() { return balances; }
+		public ObjectList Qx() { return closings; }
+		public ObjectList Qt() { return openOrders; }
+		public ObjectList QW() { return positions; }
+		public ObjectList QL() { return securities; }
+		public new ObjectList Qs() { return transactions; }
 
 		protected internal override void Clear()
 		{
 			availableCash = buyingPower = currencyCode = marginBalance = marketingInfo = shortBalance = statementDate = "";
-			balances = new fJ();
-			closings = new fJ();
-			openOrders = new fJ();
-			positions = new fJ();
-			securities = new fJ();
-			transactions = new fJ();
+			balances = new ObjectList();
+			closings = new ObjectList();
+			openOrders = new ObjectList();
+			positions = new ObjectList();
+			securities = new ObjectList();
+			transactions = new ObjectList();
 		}
 
 		protected internal override void ResetFields()

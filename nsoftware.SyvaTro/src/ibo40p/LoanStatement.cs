@@ -10,7 +10,7 @@ namespace ibo40p
 		int accountType;
 		string currencyCode = "", availableBalance = "", availableBalanceDate = "", principalBalance = "", principalBalanceDate = "";
 		string principalLtd = "", principalYtd = "";
-		fJ transactions = new fJ(), closings = new fJ();
+		ObjectList transactions = new ObjectList(), closings = new ObjectList();
 
 		public LoanStatement(object parent, object context) : base(parent, context)
 		{
@@ -31,14 +31,14 @@ namespace ibo40p
 		public string QY() { return principalBalanceDate; }
 		public new string QP() { return principalLtd; }
 		public new string QQ() { return principalYtd; }
-		public fJ Qx() { return transactions; }
-		public new fJ Qs() { return closings; }
+		public ObjectList Qx() { return transactions; }
+		public new ObjectList Qs() { return closings; }
 
 		protected internal override void Clear()
 		{
 			currencyCode = availableBalance = availableBalanceDate = principalBalance = principalBalanceDate = principalLtd = principalYtd = "";
-			transactions = new fJ();
-			closings = new fJ();
+			transactions = new ObjectList();
+			closings = new ObjectList();
 		}
 
 		protected internal override void ResetFields()

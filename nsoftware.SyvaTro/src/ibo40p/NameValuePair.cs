@@ -50,15 +50,15 @@ namespace ibo40p {
       }
       return new string(chars,start,end-start);
     }
-    public static fJ J(string v) {
+    public static ObjectList J(string v) {
       return Q(v,';');
     }
     /// <summary>
     /// State 0 reads a name up to '=', state 1 reads a value up to the separator; a separator
     /// inside quotes stays part of the value.
     /// </summary>
-    public static fJ Q(string v,char separator) {
-      fJ list=new fJ();
+    public static ObjectList Q(string v,char separator) {
+      ObjectList list=new ObjectList();
       int state=0;
       int start=0,pos=0;
       string name="" , value="" ;
@@ -145,7 +145,7 @@ namespace ibo40p {
       }
       return list;
     }
-    public static bool P(fJ v,string w) {
+    public static bool P(ObjectList v,string w) {
       for (int i=0;i<v.t();i++) {
         NameValuePair param=(NameValuePair)v.L(i);
         if (param.C(w)) {
@@ -154,7 +154,7 @@ namespace ibo40p {
       }
       return false;
     }
-    public static string m(fJ v,string w) {
+    public static string m(ObjectList v,string w) {
       for (int i=0;i<v.t();i++) {
         NameValuePair param=(NameValuePair)v.L(i);
         if (param.C(w)) {

@@ -49,9 +49,9 @@ namespace ibo40p
 
 		/// <summary>The children of the element found by name, except the named fields (for example a
 		/// transaction list's DTSTART and DTEND); empty when the element is missing.</summary>
-		internal fJ List(string name, params string[] except)
+		internal ObjectList List(string name, params string[] except)
 		{
-			fJ items = new fJ();
+			ObjectList items = new ObjectList();
 			OfxElement list = fs.U(Name, name) ? this : Find(name);
 			if (list == null) return items;
 			foreach (OfxElement child in list.Children)
@@ -90,7 +90,7 @@ namespace ibo40p
 			text.Append("</").Append(element.Name).Append(">\r\n");
 		}
 
-		internal static List<T> Wrap<T>(fJ items, Func<OfxElement, T> make)
+		internal static List<T> Wrap<T>(ObjectList items, Func<OfxElement, T> make)
 		{
 			List<T> wrapped = new List<T>();
 			if (items != null)

@@ -115,7 +115,7 @@ namespace ibo40p
 	}
 
 	/// <summary>An object list with the short accessors the component uses.</summary>
-	internal class fJ : System.Collections.ArrayList
+	internal class ObjectList : System.Collections.ArrayList
 	{
 		internal void I(object item) { Add(item); }
 		internal object L(int index) { return this[index]; }

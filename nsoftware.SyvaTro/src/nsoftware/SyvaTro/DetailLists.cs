@@ -43,30 +43,30 @@ namespace nsoftware.SyvaTro {
   // The lists are built from the inner object's current data on each read; every caller asks for
   // a read-only list.
   public class TransactionDetailList : ReadOnlyCollection<TransactionDetail> {
-    internal TransactionDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new TransactionDetail(e))) {}
+    internal TransactionDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new TransactionDetail(e))) {}
   }
   public class ClosingDetailList : ReadOnlyCollection<ClosingDetail> {
-    internal ClosingDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new ClosingDetail(e))) {}
+    internal ClosingDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new ClosingDetail(e))) {}
   }
   public class BalanceDetailList : ReadOnlyCollection<BalanceDetail> {
-    internal BalanceDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new BalanceDetail(e))) {}
+    internal BalanceDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new BalanceDetail(e))) {}
   }
   public class InvTransactionDetailList : ReadOnlyCollection<InvTransactionDetail> {
-    internal InvTransactionDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new InvTransactionDetail(e))) {}
+    internal InvTransactionDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new InvTransactionDetail(e))) {}
   }
   public class OpenOrderDetailList : ReadOnlyCollection<OpenOrderDetail> {
-    internal OpenOrderDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new OpenOrderDetail(e))) {}
+    internal OpenOrderDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new OpenOrderDetail(e))) {}
   }
   public class PositionDetailList : ReadOnlyCollection<PositionDetail> {
-    internal PositionDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PositionDetail(e))) {}
+    internal PositionDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new PositionDetail(e))) {}
   }
   public class SecurityDetailList : ReadOnlyCollection<SecurityDetail> {
-    internal SecurityDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new SecurityDetail(e))) {}
+    internal SecurityDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new SecurityDetail(e))) {}
   }
   public class PayeeDetailList : ReadOnlyCollection<PayeeDetail> {
-    internal PayeeDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PayeeDetail((PayeeElement)e))) {}
+    internal PayeeDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new PayeeDetail((PayeeElement)e))) {}
   }
   public class PaymentDetailList : ReadOnlyCollection<PaymentDetail> {
-    internal PaymentDetailList(fJ items, bool readOnly) : base(OfxElement.Wrap(items, e => new PaymentDetail((PaymentElement)e))) {}
+    internal PaymentDetailList(ObjectList items, bool readOnly) : base(OfxElement.Wrap(items, e => new PaymentDetail((PaymentElement)e))) {}
   }
 }
