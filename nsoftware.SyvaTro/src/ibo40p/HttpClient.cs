@@ -79,11 +79,11 @@ namespace ibo40p
 		string requestMethod = "";
 		long transferredDataLimit = 0;
 		protected internal byte[] yb = null;
-		protected internal fI yc = null;
+		protected internal ByteBuffer yc = null;
 		ObjectList cookies = new ObjectList();
 		string cookieHeader = ibo40p.fH.jz;
-		fI receivedHeaders = new fI();
-		fI transferredData = new fI();
+		ByteBuffer receivedHeaders = new ByteBuffer();
+		ByteBuffer transferredData = new ByteBuffer();
 		protected internal ProxySettings yg = new ProxySettings();
 		IHttpClientEvents owner = null;
 		int maxCookies = -1;
@@ -2607,7 +2607,7 @@ namespace ibo40p
 		{
 			if (enabled)
 			{
-				yc = new fI();
+				yc = new ByteBuffer();
 			}
 			else {
 				yc = null;

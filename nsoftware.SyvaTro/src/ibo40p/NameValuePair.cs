@@ -127,7 +127,7 @@ namespace ibo40p {
           string charset=fs.H(value,0,first);
           string language=fs.H(value,first+1,second);
           byte[] bytes=fs.km(fs.D(value,second+1));
-          fI decoder=new fI();
+          ByteBuffer decoder=new ByteBuffer();
           decoder.A(charset);
           int k=0;
           while (k<bytes.Length) {

@@ -87,15 +87,15 @@ namespace ibo40p
 	}
 
 	/// <summary>A growable byte buffer; A(charset) and A() turn its bytes into text.</summary>
-	internal class fI
+	internal class ByteBuffer
 	{
 		MemoryStream data = new MemoryStream();
 		string charset = "";
 
 		internal void s() { data.SetLength(0); }
 		internal void O(byte[] buffer, int offset, int count) { data.Write(buffer, offset, count); }
-		internal fI L(byte[] bytes) { data.Write(bytes, 0, bytes.Length); return this; }
-		internal fI U(byte[] bytes) { return L(bytes); }
+		internal ByteBuffer L(byte[] bytes) { data.Write(bytes, 0, bytes.Length); return this; }
+		internal ByteBuffer U(byte[] bytes) { return L(bytes); }
 		internal void J(byte b) { data.WriteByte(b); }
 		internal byte[] W() { return data.ToArray(); }
 		internal void A(string name) { charset = name ?? ""; }
