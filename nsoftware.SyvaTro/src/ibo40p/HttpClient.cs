@@ -249,7 +249,7 @@ namespace ibo40p
 		string GetProxyHost(string scheme)
 		{
 			if (!(ProxySettings.OZ(pm))) return ibo40p.fH.jz;
-			fC entries = new fC(ProxySettings.fg(pm), ";");
+			Tokenizer entries = new Tokenizer(ProxySettings.fg(pm), ";");
 			while (entries.A())
 			{
 				string entry = entries.I();
@@ -269,7 +269,7 @@ namespace ibo40p
 		int GetProxyPort(string scheme)
 		{
 			if (!(ProxySettings.OZ(pm))) return 0;
-			fC entries = new fC(ProxySettings.fg(pm), ";");
+			Tokenizer entries = new Tokenizer(ProxySettings.fg(pm), ";");
 			while (entries.A())
 			{
 				string entry = entries.I();
@@ -1088,7 +1088,7 @@ namespace ibo40p
 		{
 			try
 			{
-				fC tokens = new fC(line);
+				Tokenizer tokens = new Tokenizer(line);
 				tokens.I();
 				return tokens.I();
 			}
@@ -1109,7 +1109,7 @@ namespace ibo40p
 		{
 			try
 			{
-				fC tokens = new fC(line);
+				Tokenizer tokens = new Tokenizer(line);
 				tokens.I();
 				string code = tokens.I();
 				return ibo40p.fs.D(line, line.IndexOf(code) + code.Length + 1);
@@ -1315,7 +1315,7 @@ namespace ibo40p
 			// first leg of the handshake.
 			if (lower.StartsWith("ntlm") || lower.StartsWith("negotiate"))
 			{
-				fC tokens = new fC(challenge);
+				Tokenizer tokens = new Tokenizer(challenge);
 				ntlmScheme = tokens.I();
 				if (tokens.A())
 				{

@@ -126,14 +126,14 @@ namespace ibo40p
 	}
 
 	/// <summary>Splits text into tokens on the given delimiters (white space by default).</summary>
-	internal class fC
+	internal class Tokenizer
 	{
 		readonly string[] tokens;
 		int next;
 
-		internal fC(string text) : this(text, " \t\r\n") { }
+		internal Tokenizer(string text) : this(text, " \t\r\n") { }
 
-		internal fC(string text, string delimiters)
+		internal Tokenizer(string text, string delimiters)
 		{
 			tokens = (text ?? "").Split(delimiters.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 		}
