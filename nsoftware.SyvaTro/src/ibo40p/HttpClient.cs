@@ -400,7 +400,7 @@ namespace ibo40p
 				isDefaultPort = urlPort == 443;
 			}
 
-			QO request = new QO();
+			TextBuilder request = new TextBuilder();
 			if (includeRequestLine) {
 				request.A(method + " ");
 
@@ -570,7 +570,7 @@ namespace ibo40p
 			return ko.L(this.fO(method));
 		}
 
-		protected internal virtual void fQ(QO request)
+		protected internal virtual void fQ(TextBuilder request)
 		{
 		}
 
@@ -2724,7 +2724,7 @@ namespace ibo40p
 				return ibo40p.fH.jz;
 			}
 			else {
-				QO header = new QO("Digest username=\"" + userName + "\"");
+				TextBuilder header = new TextBuilder("Digest username=\"" + userName + "\"");
 				header.A(", realm=\"" + this.digestRealm + "\"");
 				if (this.digestQop.Length > 0)
 				{

@@ -148,12 +148,12 @@ namespace ibo40p
 	}
 
 	/// <summary>A string builder whose A(...) calls chain.</summary>
-	internal class QO
+	internal class TextBuilder
 	{
 		readonly StringBuilder text;
-		internal QO() { text = new StringBuilder(); }
-		internal QO(string start) { text = new StringBuilder(start); }
-		internal QO A(string s) { text.Append(s); return this; }
+		internal TextBuilder() { text = new StringBuilder(); }
+		internal TextBuilder(string start) { text = new StringBuilder(start); }
+		internal TextBuilder A(string s) { text.Append(s); return this; }
 		internal string I() { return text.ToString(); }
 		public override string ToString() { return text.ToString(); }
 	}
