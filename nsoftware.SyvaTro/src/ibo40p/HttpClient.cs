@@ -91,7 +91,7 @@ namespace ibo40p
 		protected internal ObjectList yk = new ObjectList();
 		Inflater inflater = null;
 		int compressionType = -1;
-		QQ decompressedData = null;
+		OutputBuffer decompressedData = null;
 		byte[] inflateBuffer = ibo40p.fH.jx;
 		bool gzipHeaderRead = false;
 		bool absoluteUri = false;
@@ -1441,7 +1441,7 @@ namespace ibo40p
 				if (compressionType != -1)
 				{
 					inflater = new Inflater();
-					decompressedData = new QQ();
+					decompressedData = new OutputBuffer();
 					inflateBuffer = new byte[65536];
 					gzipHeaderRead = false;
 				}

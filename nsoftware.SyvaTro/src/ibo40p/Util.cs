@@ -159,7 +159,7 @@ namespace ibo40p
 	}
 
 	/// <summary>Collects output bytes: f appends, U takes them, J clears.</summary>
-	internal class QQ
+	internal class OutputBuffer
 	{
 		MemoryStream data = new MemoryStream();
 		internal void f(byte[] buffer, int offset, int count) { data.Write(buffer, offset, count); }
