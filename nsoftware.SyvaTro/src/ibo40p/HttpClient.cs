@@ -1006,7 +1006,7 @@ namespace ibo40p
 					{
 						try
 						{
-							this.UploadStream((Qf)(System.IO.Stream)new fZ((System.IO.Stream)(Qf)new Qm(vm)), "AttachedFile", true);
+							this.UploadStream((ReadOnlyStream)(System.IO.Stream)new fZ((System.IO.Stream)(ReadOnlyStream)new Qm(vm)), "AttachedFile", true);
 						}
 						catch (IOException ex)
 						{
@@ -1034,7 +1034,7 @@ namespace ibo40p
 			}
 		}
 
-		void UploadStream(Qf source, string sourceName, bool closeSource)
+		void UploadStream(ReadOnlyStream source, string sourceName, bool closeSource)
 		{
 			try
 			{

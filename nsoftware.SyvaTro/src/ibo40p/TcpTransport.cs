@@ -39,7 +39,7 @@ namespace ibo40p
 		protected internal bool pl = true;
 		protected internal string np = "";
 		protected internal int vq = 0;
-		protected internal Qf vl;
+		protected internal ReadOnlyStream vl;
 		protected internal string vm = "";
 		protected internal bool og;
 		protected internal long vr;

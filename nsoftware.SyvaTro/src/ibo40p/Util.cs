@@ -168,11 +168,11 @@ namespace ibo40p
 	}
 
 	/// <summary>A readable stream of the component: O reads, N closes.</summary>
-	internal class Qf : Stream
+	internal class ReadOnlyStream : Stream
 	{
 		protected Stream inner;
-		internal Qf() { }
-		internal Qf(Stream inner) { this.inner = inner; }
+		internal ReadOnlyStream() { }
+		internal ReadOnlyStream(Stream inner) { this.inner = inner; }
 		internal int O(byte[] buffer, int offset, int count) { return Read(buffer, offset, count); }
 		internal void N() { Close(); }
 		public override bool CanRead { get { return true; } }
@@ -193,19 +193,19 @@ namespace ibo40p
 	}
 
 	/// <summary>Reads a file.</summary>
-	internal class Qm : Qf
+	internal class Qm : ReadOnlyStream
 	{
 		internal Qm(string fileName) : base(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read)) { }
 	}
 
 	/// <summary>Reads a byte array.</summary>
-	internal class QP : Qf
+	internal class QP : ReadOnlyStream
 	{
 		internal QP(byte[] data) : base(new MemoryStream(data, false)) { }
 	}
 
 	/// <summary>Reads another stream through a buffer.</summary>
-	internal class fZ : Qf
+	internal class fZ : ReadOnlyStream
 	{
 		internal fZ(Stream source) : base(new BufferedStream(source)) { }
 	}
