@@ -992,7 +992,7 @@ namespace ibo40p
 					}
 					if (postData.Length > 0)
 					{
-						this.UploadStream(new QP(postData), "PostData", true);
+						this.UploadStream(new ByteArrayReadStream(postData), "PostData", true);
 					}
 					if (vl != null)
 					{
@@ -1006,7 +1006,7 @@ namespace ibo40p
 					{
 						try
 						{
-							this.UploadStream((ReadOnlyStream)(System.IO.Stream)new fZ((System.IO.Stream)(ReadOnlyStream)new Qm(vm)), "AttachedFile", true);
+							this.UploadStream((ReadOnlyStream)(System.IO.Stream)new BufferedReadStream((System.IO.Stream)(ReadOnlyStream)new FileReadStream(vm)), "AttachedFile", true);
 						}
 						catch (IOException ex)
 						{

@@ -193,21 +193,21 @@ namespace ibo40p
 	}
 
 	/// <summary>Reads a file.</summary>
-	internal class Qm : ReadOnlyStream
+	internal class FileReadStream : ReadOnlyStream
 	{
-		internal Qm(string fileName) : base(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read)) { }
+		internal FileReadStream(string fileName) : base(new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read)) { }
 	}
 
 	/// <summary>Reads a byte array.</summary>
-	internal class QP : ReadOnlyStream
+	internal class ByteArrayReadStream : ReadOnlyStream
 	{
-		internal QP(byte[] data) : base(new MemoryStream(data, false)) { }
+		internal ByteArrayReadStream(byte[] data) : base(new MemoryStream(data, false)) { }
 	}
 
 	/// <summary>Reads another stream through a buffer.</summary>
-	internal class fZ : ReadOnlyStream
+	internal class BufferedReadStream : ReadOnlyStream
 	{
-		internal fZ(Stream source) : base(new BufferedStream(source)) { }
+		internal BufferedReadStream(Stream source) : base(new BufferedStream(source)) { }
 	}
 
 	/// <summary>A configuration setting "Name" (a read) or "Name=Value" (a write).</summary>
