@@ -2902,7 +2902,7 @@ namespace ibo40p
 			return transferredData.W();
 		}
 
-		protected internal override string v(fx setting)
+		protected internal override string v(ConfigurationSetting setting)
 		{
 			if (setting.A("UsePlatformHTTPClient")) {
 				if (setting.W())

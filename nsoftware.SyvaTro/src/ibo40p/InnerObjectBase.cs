@@ -87,10 +87,10 @@ namespace ibo40p
 		/// <summary>Reads ("Name") or writes ("Name=Value") a configuration setting.</summary>
 		public string OD(string configurationString)
 		{
-			return v(new fx(configurationString ?? ""));
+			return v(new ConfigurationSetting(configurationString ?? ""));
 		}
 
-		protected internal virtual string v(fx setting)
+		protected internal virtual string v(ConfigurationSetting setting)
 		{
 			if (setting.A("Charset") || setting.A("CodePage"))
 			{

@@ -340,7 +340,7 @@ namespace ibo40p
 			this.x(direction, bytes, fs.k(buffer, offset, count));
 		}
 
-		protected internal override string v(fx setting)
+		protected internal override string v(ConfigurationSetting setting)
 		{
 			if (setting.A("InBufferSize"))
 			{

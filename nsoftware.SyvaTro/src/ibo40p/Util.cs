@@ -211,12 +211,12 @@ namespace ibo40p
 	}
 
 	/// <summary>A configuration setting "Name" (a read) or "Name=Value" (a write).</summary>
-	internal class fx
+	internal class ConfigurationSetting
 	{
 		readonly string name;
 		readonly string value;
 
-		internal fx(string setting)
+		internal ConfigurationSetting(string setting)
 		{
 			int equals = setting.IndexOf('=');
 			name = (equals < 0 ? setting : setting.Substring(0, equals)).Trim();
