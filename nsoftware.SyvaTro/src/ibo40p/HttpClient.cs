@@ -1353,10 +1353,10 @@ namespace ibo40p
 					}
 				}
 				// A client nonce starting with "*" is fixed by the caller and kept; otherwise a
-				// new one is derived from the challenge plus fD.t() and the nonce count restarts.
+				// new one is derived from the challenge plus Clock.t() and the nonce count restarts.
 				if (this.digestQop.Length > 0 && !this.digestCnonce.StartsWith("*"))
 				{
-					this.digestCnonce = this.digestQop + this.digestAlgorithm + this.digestRealm + this.digestNonce + this.digestOpaque + ibo40p.fD.t();
+					this.digestCnonce = this.digestQop + this.digestAlgorithm + this.digestRealm + this.digestNonce + this.digestOpaque + ibo40p.Clock.t();
 					this.digestCnonce = HashHex(6, this.digestCnonce);
 					digestNonceCount = 0;
 				}

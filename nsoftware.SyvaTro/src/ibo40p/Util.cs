@@ -251,7 +251,7 @@ namespace ibo40p
 	}
 
 	/// <summary>Clock value used to vary client nonces.</summary>
-	internal static class fD
+	internal static class Clock
 	{
 		internal static long t() { return DateTime.UtcNow.Ticks; }
 	}
