@@ -257,7 +257,7 @@ namespace ibo40p
 	}
 
 	/// <summary>Waits on a monitor the caller holds.</summary>
-	internal static class fB
+	internal static class MonitorWait
 	{
 		internal static void Q(object syncObj, int milliseconds)
 		{

@@ -259,13 +259,13 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 			try {
 				if (invoker != null && invoker.InvokeRequired) {
 					// syncObj stays locked while waiting, and completion is polled in 10 ms steps
-					// through fB.Q on the same monitor.
+					// through MonitorWait.Q on the same monitor.
 					lock (syncObj) {
 						#pragma warning disable 0618
 						IAsyncResult iar = invoker.BeginInvoke(connectionStatusEvent, new Object[] {this, e} );
 						#pragma warning restore 0618
 						while (!iar.IsCompleted)
-							fB.Q(syncObj, 0x0a);
+							MonitorWait.Q(syncObj, 0x0a);
 						// EndInvoke rethrows any exception the handler raised on the UI thread, so
 						// the catch below sees it just like a direct call.
 						invoker.EndInvoke(iar);
@@ -304,7 +304,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 						IAsyncResult iar = invoker.BeginInvoke(errorEvent, new Object[] {this, e} );
 						#pragma warning restore 0618
 						while (!iar.IsCompleted)
-							fB.Q(syncObj, 0x0a);
+							MonitorWait.Q(syncObj, 0x0a);
 						invoker.EndInvoke(iar);
 					}
 				}
@@ -338,7 +338,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 						IAsyncResult iar = invoker.BeginInvoke(sslServerAuthenticationEvent, new Object[] {this, e} );
 						#pragma warning restore 0618
 						while (!iar.IsCompleted)
-							fB.Q(syncObj, 0x0a);
+							MonitorWait.Q(syncObj, 0x0a);
 						invoker.EndInvoke(iar);
 					}
 				}
@@ -374,7 +374,7 @@ public class Bankstatement : System.ComponentModel.Component, ibo40p.BH,ibo40p.Q
 						IAsyncResult iar = invoker.BeginInvoke(sslStatusEvent, new Object[] {this, e} );
 						#pragma warning restore 0618
 						while (!iar.IsCompleted)
-							fB.Q(syncObj, 0x0a);
+							MonitorWait.Q(syncObj, 0x0a);
 						invoker.EndInvoke(iar);
 					}
 				}

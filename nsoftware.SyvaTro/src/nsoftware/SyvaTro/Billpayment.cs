@@ -279,7 +279,7 @@ namespace nsoftware.SyvaTro {
               while (!iar.IsCompleted) {
                 // Polls in short steps until the marshalled call completes. EndInvoke then
                 // rethrows any exception the handler threw, so the catch below sees it.
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(iar);
             }
@@ -313,7 +313,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult iar = invoker.BeginInvoke(errorEvent, new object[] { this, e });
               while (!iar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(iar);
             }
@@ -341,7 +341,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult iar = invoker.BeginInvoke(sslServerAuthenticationEvent, new object[] { this, e });
               while (!iar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(iar);
             }
@@ -374,7 +374,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult iar = invoker.BeginInvoke(sslStatusEvent, new object[] { this, e });
               while (!iar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(iar);
             }
@@ -418,7 +418,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult iar = invoker.BeginInvoke(syncPayeesEvent, new object[] { this, e });
               while (!iar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(iar);
             }
@@ -458,7 +458,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult iar = invoker.BeginInvoke(syncPaymentsEvent, new object[] { this, e });
               while (!iar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(iar);
             }

@@ -301,7 +301,7 @@ namespace nsoftware.SyvaTro {
             // this one. Handlers therefore run one at a time and in order.
             lock(syncObj) {
               ar = invoker.BeginInvoke((Delegate) OnConnectionStatus, new object[]{this, e});
-              while (! ar.IsCompleted) ibo40p.fB.Q(syncObj, 10);
+              while (! ar.IsCompleted) ibo40p.MonitorWait.Q(syncObj, 10);
               // EndInvoke rethrows any exception from the handler, so the catch below handles
               // UI-thread and direct calls alike.
               invoker.EndInvoke(ar);
@@ -337,7 +337,7 @@ namespace nsoftware.SyvaTro {
             IAsyncResult ar;
             lock(syncObj) {
               ar = invoker.BeginInvoke((Delegate) OnError, new object[]{this, e});
-              while (! ar.IsCompleted) ibo40p.fB.Q(syncObj, 10);
+              while (! ar.IsCompleted) ibo40p.MonitorWait.Q(syncObj, 10);
               invoker.EndInvoke(ar);
             }
           } else {
@@ -370,7 +370,7 @@ namespace nsoftware.SyvaTro {
             IAsyncResult ar;
             lock(syncObj) {
               ar = invoker.BeginInvoke((Delegate) OnSSLServerAuthentication, new object[]{this, e});
-              while (! ar.IsCompleted) ibo40p.fB.Q(syncObj, 10);
+              while (! ar.IsCompleted) ibo40p.MonitorWait.Q(syncObj, 10);
               invoker.EndInvoke(ar);
             }
           } else {
@@ -404,7 +404,7 @@ namespace nsoftware.SyvaTro {
             IAsyncResult ar;
             lock(syncObj) {
               ar = invoker.BeginInvoke((Delegate) OnSSLStatus, new object[]{this, e});
-              while (! ar.IsCompleted) ibo40p.fB.Q(syncObj, 10);
+              while (! ar.IsCompleted) ibo40p.MonitorWait.Q(syncObj, 10);
               invoker.EndInvoke(ar);
             }
           } else {

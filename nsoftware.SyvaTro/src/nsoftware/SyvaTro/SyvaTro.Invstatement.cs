@@ -206,13 +206,13 @@ namespace nsoftware.SyvaTro {
         try {
           // When InvokeThrough is set and the caller is on another thread, the handler is
           // marshalled to the control's thread. syncObj is held for the whole wait, and completion
-          // is polled every 10 ms through ibo40p.fB.Q. EndInvoke then rethrows any exception
+          // is polled every 10 ms through ibo40p.MonitorWait.Q. EndInvoke then rethrows any exception
           // raised by the handler, so it reaches the catch below.
           if (invoker != null && invoker.InvokeRequired) {
             lock (syncObj) {
               IAsyncResult ar = invoker.BeginInvoke(this.OnConnectionStatus, new object[] {this, e} );
               while (!ar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(ar);
             }
@@ -243,7 +243,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult ar = invoker.BeginInvoke(this.OnError, new object[] {this, e} );
               while (!ar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(ar);
             }
@@ -273,7 +273,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult ar = invoker.BeginInvoke(this.OnSSLServerAuthentication, new object[] {this, e});
               while (!ar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(ar);
             }
@@ -306,7 +306,7 @@ namespace nsoftware.SyvaTro {
             lock (syncObj) {
               IAsyncResult ar = invoker.BeginInvoke(this.OnSSLStatus, new object[] {this, e} );
               while (!ar.IsCompleted) {
-                ibo40p.fB.Q(syncObj, 10);
+                ibo40p.MonitorWait.Q(syncObj, 10);
               }
               invoker.EndInvoke(ar);
             }
