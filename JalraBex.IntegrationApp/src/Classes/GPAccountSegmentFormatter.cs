@@ -66,7 +66,7 @@ namespace JalraBex.IntegrationApp.Classes
                 String regex = "\\bTBA\\b";
                 if (!(expense.TRNBusinessActivityCode.Equals("NA")) && expense.TRNBusinessActivityCode.Trim().Length > 0) account = Regex.Replace(account, regex, expense.TRNBusinessActivityCode); else account = Regex.Replace(account, regex, "");
             }
-            for (int i = 0; i < held.Count; i++) account = account.Replace("\u0001" + i + "\u0002", held[i]);
+            account = Release(held, account);
 
             // Removed segments leave repeated hyphens. For example, "TCC--GL" collapses to
             // "TCC-GL", and "a---b" becomes "a-b".
@@ -86,6 +86,12 @@ namespace JalraBex.IntegrationApp.Classes
         {
             held.Add(value);
             return "\u0001" + (held.Count - 1) + "\u0002";
+        }
+
+        internal static string Release(List<string> held, string account)
+        {
+            for (int i = 0; i < held.Count; i++) account = account.Replace("\u0001" + i + "\u0002", held[i]);
+            return account;
         }
     }
 }

@@ -165,7 +165,7 @@ namespace JalraBex.IntegrationApp.Classes
                 else
                     account = System.Text.RegularExpressions.Regex.Replace(account, pattern, "");
             }
-            for (int i = 0; i < held.Count; i++) account = account.Replace("\u0001" + i + "\u0002", held[i]);
+            account = GPAccountSegmentFormatter.Release(held, account);
 
             // Collapses the empty segments left by blanked tokens. For example, "10--6100" becomes
             // "10-6100", and "10---6100" also ends as "10-6100" because the loop repeats until no
