@@ -26,7 +26,7 @@ namespace JalraBex.IntegrationApp.Classes
                     OleDbConnection excelConn = new OleDbConnection(ConnectionString);
                     // Columns are read by position from Sheet1; the sheet must keep this order of
                     // 19 columns, and rows with fewer columns throw IndexOutOfRangeException.
-                    OleDbDataAdapter OleAdap = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), excelConn);
+                    OleDbDataAdapter OleAdap = new OleDbDataAdapter("Select * from " + SheetTable(FileName), excelConn);
                     DataSet oleDs = new DataSet();
 
                     OleAdap.Fill(oleDs);
@@ -75,7 +75,7 @@ namespace JalraBex.IntegrationApp.Classes
                     OleDbConnection excelConn = new OleDbConnection(ConnectionString);
                     // Bank profiles use positions 0 to 23 of Sheet1, so the sheet needs at least
                     // 24 columns in this order.
-                    OleDbDataAdapter OleAdap = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), excelConn);
+                    OleDbDataAdapter OleAdap = new OleDbDataAdapter("Select * from " + SheetTable(FileName), excelConn);
                     DataSet oleDs = new DataSet();
 
                     OleAdap.Fill(oleDs);

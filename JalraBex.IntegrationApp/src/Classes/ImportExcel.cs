@@ -86,6 +86,14 @@ namespace JalraBex.IntegrationApp.Classes
             }
         }
         /// <summary>
+        /// The table a query names: Sheet1 of a workbook, or the file itself, which is the table
+        /// of the text provider.
+        /// </summary>
+        internal static string SheetTable(string FileName)
+        {
+            return FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]";
+        }
+        /// <summary>
         /// Reads Sheet1 into one ImportUserModal per row. Columns 0 to 54 are required in this
         /// fixed order, and a narrower sheet throws when a row is indexed. Columns 55 to 63, the
         /// manager levels 3 to 5, are optional and become "" when they are absent or blank.
@@ -102,8 +110,7 @@ namespace JalraBex.IntegrationApp.Classes
                     // propagates to the caller.
                     OleDbConnection con = new OleDbConnection(ConnectionString);
 
-                    string table = FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]";
-                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + table, con);
+                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + SheetTable(FileName), con);
                     DataSet dst = new DataSet();
                     da.Fill(dst);
 
@@ -223,7 +230,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     OleDbConnection con = new OleDbConnection(ConnectionString);
 
-                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), con);
+                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + SheetTable(FileName), con);
                     DataSet dst = new DataSet();
                     da.Fill(dst);
                     int columns = dst.Tables[0].Columns.Count;
@@ -277,7 +284,7 @@ namespace JalraBex.IntegrationApp.Classes
                 {
                     OleDbConnection con = new OleDbConnection(ConnectionString);
 
-                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), con);
+                    OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + SheetTable(FileName), con);
                     DataSet dst = new DataSet();
                     da.Fill(dst);
                     dataSource = dst.Tables[0].AsEnumerable().Select(row => new TblCurrencyRateData

@@ -96,7 +96,7 @@ namespace JalraBex.IntegrationApp.ImportCCCustomCSV
                     }
 
                     OleDbConnection oCon = new OleDbConnection(this.ConnectionString);
-                    OleDbDataAdapter oda = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), oCon);
+                    OleDbDataAdapter oda = new OleDbDataAdapter("Select * from " + ImportExcel.SheetTable(FileName), oCon);
                     DataSet ds = new DataSet();
                     oda.Fill(ds);
                     // A column count above 7 means the optional currency column at index 7 is

@@ -79,7 +79,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 // Enabled is "YES" only for a case-insensitive yes. Any other value, empty
@@ -102,7 +102,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 // Columns 6 to 13 are optional. Sheets with only the first six columns still load,
@@ -137,7 +137,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 int columnsCount = (data.Tables[0]).Columns.Count;
@@ -174,7 +174,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 projectUser = data.Tables[0].AsEnumerable().Select(row =>
@@ -195,7 +195,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 projectUser = data.Tables[0].AsEnumerable().Select(row =>
@@ -1839,7 +1839,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 cashAdv = data.Tables[0].AsEnumerable().Select(row =>
@@ -1868,7 +1868,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 projectRoleMapping = data.Tables[0].AsEnumerable().Select(row =>
@@ -2697,7 +2697,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
             if (SetConnectionString(FileName))
             {
                 OleDbConnection connection = new OleDbConnection(ConnectionString);
-                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + (FileName.ToLower().Contains(".xls") ? "[Sheet1$]" : "[" + Path.GetFileName(FileName) + "]"), connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter("Select * from " + Classes.ImportExcel.SheetTable(FileName), connection);
                 DataSet data = new DataSet();
                 adapter.Fill(data);
                 var columnCount = data.Tables[0].Columns.Count;
