@@ -184,7 +184,9 @@ public class CardImportTests
         using (FileStream stream = File.OpenRead(log))
         {
             stream.Seek(before, SeekOrigin.Begin);
-            Assert.Contains("license of " + component, new StreamReader(stream).ReadToEnd());
+            string written = new StreamReader(stream).ReadToEnd();
+            Assert.Contains("license of " + component, written);
+            Assert.Contains("(MainIntegrationExcelImport, FileSystem) Import Exception:", written);
         }
     }
 }

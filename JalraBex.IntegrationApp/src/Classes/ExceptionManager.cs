@@ -20,6 +20,8 @@ namespace JalraBex.IntegrationApp.Classes
             entry.EventId = (int)eventid;
             entry.Title = title;
             entry.Priority = (int)priority;
+            entry.Categories.Add(category.ToString());
+            entry.Categories.Add(loggingSource.ToString());
 
             Logger.Write(entry);
         }
