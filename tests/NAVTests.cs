@@ -203,6 +203,19 @@ public class NAVTests : IClassFixture<NAVTests.NavServer>, IClassFixture<StandIn
     }
 
     [Fact]
+    public void NavGL_ProjectTaskDimension_TakesTheTask_NotTheProject()
+    {
+        Save(s => { s.NAVCreatePurchaseInvoice = false; s.NAVEnableDimension1 = true; s.NAVDimension1 = "Project Task"; });
+        ExpenseInfo line = Line("NT-1", "E0001001", "6100", 50m);
+        line.TRNProject = "J0001";
+        line.TRNProjectTask = "100";
+
+        Assert.True(Export(new List<ExpenseInfo> { line }));
+
+        Assert.Equal("100", (string)nav.Records("GenJournalLine").Single(r => (string)r.Element("Document_No") == "NT-1-1").Element("Shortcut_Dimension_1_Code"));
+    }
+
+    [Fact]
     public void Dynamics365_PostsPurchaseInvoices()
     {
         Save(s => s.NAVVersion = "Dynamics365");

@@ -589,8 +589,7 @@ namespace JalraBex.IntegrationApp.Classes
                 // Branch order matters, because every test uses Contains and only the first match
                 // applies. "Customer[H]" and "Project[H]" are tested before "Customer" and
                 // "Project", or the plain tests would catch them. A setting holding "Project Task"
-                // also contains "Project", so it takes the TRNProject branch whenever TRNProject
-                // is not "NA".
+                // also contains "Project", so the plain "Project" test excludes it.
                 if (NAVEnableDimension1)
                 {
                     if (dimension1.Contains("Expense Type Code [1]"))
@@ -638,7 +637,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.Shortcut_Dimension_1_Code = expense.HRDProjectNumber;
                     else if (dimension1.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.Shortcut_Dimension_1_Code = expense.TRNCustomer;
-                    else if (dimension1.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension1.Contains("Project") && !dimension1.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.Shortcut_Dimension_1_Code = expense.TRNProject;
                     else if (dimension1.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.Shortcut_Dimension_1_Code = expense.TRNProjectTask;
@@ -698,7 +697,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.Shortcut_Dimension_2_Code = expense.HRDProjectNumber;
                     else if (dimension2.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.Shortcut_Dimension_2_Code = expense.TRNCustomer;
-                    else if (dimension2.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension2.Contains("Project") && !dimension2.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.Shortcut_Dimension_2_Code = expense.TRNProject;
                     else if (dimension2.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.Shortcut_Dimension_2_Code = expense.TRNProjectTask;
@@ -759,7 +758,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.ShortcutDimCode3 = expense.HRDProjectNumber;
                     else if (dimension3.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.ShortcutDimCode3 = expense.TRNCustomer;
-                    else if (dimension3.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension3.Contains("Project") && !dimension3.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.ShortcutDimCode3 = expense.TRNProject;
                     else if (dimension3.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.ShortcutDimCode3 = expense.TRNProjectTask;
@@ -820,7 +819,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.ShortcutDimCode4 = expense.HRDProjectNumber;
                     else if (dimension4.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.ShortcutDimCode4 = expense.TRNCustomer;
-                    else if (dimension4.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension4.Contains("Project") && !dimension4.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.ShortcutDimCode4 = expense.TRNProject;
                     else if (dimension4.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.ShortcutDimCode4 = expense.TRNProjectTask;
@@ -880,7 +879,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.ShortcutDimCode5 = expense.HRDProjectNumber;
                     else if (dimension5.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.ShortcutDimCode5 = expense.TRNCustomer;
-                    else if (dimension5.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension5.Contains("Project") && !dimension5.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.ShortcutDimCode5 = expense.TRNProject;
                     else if (dimension5.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.ShortcutDimCode5 = expense.TRNProjectTask;
@@ -940,7 +939,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.ShortcutDimCode6 = expense.HRDProjectNumber;
                     else if (dimension6.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.ShortcutDimCode6 = expense.TRNCustomer;
-                    else if (dimension6.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension6.Contains("Project") && !dimension6.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.ShortcutDimCode6 = expense.TRNProject;
                     else if (dimension6.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.ShortcutDimCode6 = expense.TRNProjectTask;
@@ -1000,7 +999,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.ShortcutDimCode7 = expense.HRDProjectNumber;
                     else if (dimension7.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.ShortcutDimCode7 = expense.TRNCustomer;
-                    else if (dimension7.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension7.Contains("Project") && !dimension7.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.ShortcutDimCode7 = expense.TRNProject;
                     else if (dimension7.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.ShortcutDimCode7 = expense.TRNProjectTask;
@@ -1060,7 +1059,7 @@ namespace JalraBex.IntegrationApp.Classes
                         glEntry.ShortcutDimCode8 = expense.HRDProjectNumber;
                     else if (dimension8.Contains("Customer") && !(expense.TRNCustomer.Equals("NA")))
                         glEntry.ShortcutDimCode8 = expense.TRNCustomer;
-                    else if (dimension8.Contains("Project") && !(expense.TRNProject.Equals("NA")))
+                    else if (dimension8.Contains("Project") && !dimension8.Contains("Project Task") && !(expense.TRNProject.Equals("NA")))
                         glEntry.ShortcutDimCode8 = expense.TRNProject;
                     else if (dimension8.Contains("Project Task") && !(expense.TRNProjectTask.Equals("NA")))
                         glEntry.ShortcutDimCode8 = expense.TRNProjectTask;
