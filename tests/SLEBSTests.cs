@@ -139,6 +139,20 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal(new[] { "GL|202403|12", "GL|202403|120", "GL|202403|55" }, Rows("sldb", "SELECT Module, PerPost, CtrlTot FROM Batch ORDER BY BatNbr"));
         }
 
+        [Theory]
+        [InlineData("2011")]
+        public void SL_AGLReportWhoseSecondGroupFails_LeavesNoBatch(string version)
+        {
+            Save(s => { s.SLVersion = version; s.GPCreateProjectExpense = true; s.GPGetGLInfoFromTranx = true; s.SegmentAccountFormat = "TDEPT"; });
+            var report = new List<ExpenseInfo> { Line("ER2101", "V1001", "6010", 40m, "CORPCARD", true), Line("ER2101", "V1001", "6020", 25m) };
+            report[1].TRNCostCenter = "99-999-99";
+
+            Assert.Equal(new[] { false }, ExportSL(report));
+
+            Assert.Empty(Rows("sldb", "SELECT 1 FROM GLTran"));
+            Assert.Empty(Rows("sldb", "SELECT 1 FROM Batch"));
+        }
+
         [Fact]
         public void SLValidation_FailsForAnUnknownVendorAndPassesForAKnownOne()
         {

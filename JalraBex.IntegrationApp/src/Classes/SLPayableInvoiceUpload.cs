@@ -172,10 +172,12 @@ namespace JalraBex.IntegrationApp.Classes
                         }
                     }
                     else if (GLEntry)
+                    using (TransactionScope reportScope = new TransactionScope())
                     {
                         // GL path. Non-reimbursable (corporate) lines are grouped by payment
                         // method, and each group becomes its own GL batch with its own balancing
-                        // line.
+                        // line. The groups share the report's transaction, so a group that fails
+                        // rolls back the groups posted before it.
                         List<string> distinctMethodIds = ListExpenseInfo.Where(s => s.TRNNotReimbursable==true).Select(s => s.TRNMethodID).Distinct().ToList();
 
                         foreach (string method in distinctMethodIds)
@@ -228,6 +230,7 @@ namespace JalraBex.IntegrationApp.Classes
                                 success = true;
 
                         }
+                        reportScope.Complete();
                     }
 
 
