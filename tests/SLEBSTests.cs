@@ -141,6 +141,7 @@ namespace JalraBex.IntegrationApp.Tests
 
         [Theory]
         [InlineData("2011")]
+        [InlineData("2015")]
         public void SL_AGLReportWhoseSecondGroupFails_LeavesNoBatch(string version)
         {
             Save(s => { s.SLVersion = version; s.GPCreateProjectExpense = true; s.GPGetGLInfoFromTranx = true; s.SegmentAccountFormat = "TDEPT"; });

@@ -216,7 +216,10 @@ namespace JalraBex.IntegrationApp.Classes
                             success = true;
                     }
                     else if (GLEntry)
+                    using (TransactionScope reportScope = new TransactionScope())
                     {
+                        // The groups share the report's transaction, so a group that fails rolls
+                        // back the groups posted before it.
                         //process non reimbursable expenses in the batch
                         var listReim = ListExpenseInfo
                             .Where(s => s.TRNNotReimbursable == true)
@@ -272,6 +275,7 @@ namespace JalraBex.IntegrationApp.Classes
                             if (success)
                                 success = true;
                         }
+                        reportScope.Complete();
                     }
                 }
 
@@ -1161,7 +1165,7 @@ namespace JalraBex.IntegrationApp.Classes
         }
 
         /// <summary>
-        /// Posts one GL batch for one payment-method group in its own transaction: one line per
+        /// Posts one GL batch for one payment-method group in the report's transaction: one line per
         /// item, then an offset line for the group total. A zero or negative total is passed with
         /// isCreditMemo, which reverses the side of the offset.
         /// </summary>
@@ -1608,7 +1612,7 @@ namespace JalraBex.IntegrationApp.Classes
                     Logger.Write(log);
                     success = false;
                     // Rethrown with its original stack, so the caller logs it and returns false.
-                    // Groups already committed stay posted.
+                    // The report's transaction then rolls back the groups posted before it.
                     throw;
                 }
                 finally
