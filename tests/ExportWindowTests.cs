@@ -288,6 +288,35 @@ public class ExportWindowTests : IDisposable
     }
 
     [Fact]
+    public void GPWebServices_InterCompany_AFirstCompanyThatFails_FailsTheReport()
+    {
+        string store = Path.GetTempFileName();
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gpstore.xml"), store, true);
+        int port = StandInFixture.FreePort();
+        DynamicsGPWebService.GPStandIn gp = new DynamicsGPWebService.GPStandIn(port, store);
+        gp.Start();
+        try
+        {
+            Save(s => { s.ValdeBex_DynamicsGPService_DynamicsGP = "http://127.0.0.1:" + port + "/DynamicsGPWebServices/DynamicsGPService.asmx"; s.GPCompanyID = "1"; s.BatchName = "EXPENSES"; s.TRNPostingAccountReim = "000-2010-00"; s.GPGetGLInfoFromUser = true; s.SegmentAccountFormat = "000-GL-00"; s.EnableInterCompanyPosting = true; });
+            // EXW-0101's airfare, its first line, is company JDC2's and names an account GP lacks.
+            Reports(r =>
+            {
+                GPAccount(r);
+                Set(r, "TRNCompanyConnectionString", "");
+                if (Store.Get(r, "TRNExpenseType") == "Airfare")
+                    Set(r, "TRNCompany", "JDC2", "TRNSAPExpenseTypeID", "6999");
+            });
+
+            Assert.Equal(new[] { "EXW-0101 Red Manager Approved", "EXW-0102 Green Exported" }, ExportReports(4));
+        }
+        finally
+        {
+            gp.Stop();
+            File.Delete(store);
+        }
+    }
+
+    [Fact]
     public void EBS_WritesAnOpenInterfaceInvoicePerReport()
     {
         new SLEBSTests();
@@ -337,6 +366,46 @@ public class ExportWindowTests : IDisposable
         Assert.Equal(BothExported, ExportReports(14));
 
         Assert.Equal(new[] { "EMP001 730.40", "EMP002 86.25" }, Sage300StandIn.CompanyFile.Load().Company("SAMLTD").Batches.SelectMany(b => b.Invoices).Select(i => i.Vendor + " " + i.Total));
+    }
+
+    [Fact]
+    public void AReportThatThrows_LeavesTheNextReportToBeExported()
+    {
+        using (NAVTests.NavServer nav = new NAVTests.NavServer())
+        {
+            Save(s => { s.ValdeBex_NAVGLService_GLEntry_Service = nav.Page("PurchaseInvoiceSer"); s.userName = "NAVUSER"; s.password = "Nav#2024"; s.BatchName = "EXPENSES"; });
+            ServiceSetting("IntegrationGroupByField", "BusinessPurpose");
+            // EXW-0101's lines have no business purpose to group by, as the seed's lines have none.
+            Reports(r =>
+            {
+                Set(r, "TRNProject", "NA", "TRNProjectTask", "NA", "TRNCustomer", "NA");
+                if (Store.Get(r, "HRDValdeBexRefNo") == "EXW-0102")
+                    Set(r, "TRNBPPurpose", "Team lunch");
+            });
+
+            Assert.Equal(new[] { "EXW-0101 0 Manager Approved", "EXW-0102 Green Exported" }, ExportReports(9));
+        }
+    }
+
+    [Fact]
+    public void TheGridRowsOfAnExport_AreChangedOnTheWindowsThread()
+    {
+        new Sage300Tests();
+        Reports(r => Set(r, "HRDVendorNumber", Store.Get(r, "HRDVendorNumber") == "V1001" ? "EMP001" : "EMP002", "TRNSAPExpenseTypeID", "6100-100",
+            "HRDUserCompanyAdditionalId", "SAMLTD", "TRNCompany", "SAMLTD", "TRNCompanyAdditionalId", "SAMLTD", "TRNCompanyConnectionString", ""));
+        Global.Selection = 14;
+        using (UploadProcess form = new UploadProcess())
+        {
+            form.Show();
+            DataGridView grid = Field<DataGridView>(form, "DgvExpenseApproved");
+            List<bool> offThread = new List<bool>();
+            grid.CellValueChanged += (sender, e) => { if (grid.Columns[e.ColumnIndex].Name == "DownloadPDFStatus") offThread.Add(grid.InvokeRequired); };
+            Run(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "BtnUpdateSelected_Click");
+
+            Assert.Equal(BothExported, Results(form, "DgvExpenseApproved", "DisplayExpenseConfirmationNo", "EXW", "Expenses", "HRDValdeBexRefNo", "HRDExpenseStatus"));
+            Assert.NotEmpty(offThread);
+            Assert.DoesNotContain(true, offThread);
+        }
     }
 
     // ---- one export per timesheet target

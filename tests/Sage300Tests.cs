@@ -56,7 +56,7 @@ namespace JalraBex.IntegrationApp.Tests
             bool result = true;
             if (new ProjectSettings().EnableInterCompanyPosting)
                 foreach (var company in report.GroupBy(c => c.TRNCompany))
-                    result = upload.Sage300ProcessSingleExpense(report.Where(c => c.TRNCompany == company.Key).ToList(), memo, labels, false);
+                    result &= upload.Sage300ProcessSingleExpense(report.Where(c => c.TRNCompany == company.Key).ToList(), memo, labels, false);
             else
                 result = upload.Sage300ProcessSingleExpense(report, memo, labels, false);
             return result;

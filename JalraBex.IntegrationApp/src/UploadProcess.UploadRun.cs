@@ -19,9 +19,10 @@ namespace JalraBex.IntegrationApp
     {
         /// <summary>
         /// Runs on the BackgroundWorker thread: every control change goes through
-        /// SetControlPropertyValue, yet the grid rows' cell values and styles are set directly.
-        /// Each selected row is posted, its status is updated and its PDF is exported or emailed;
-        /// one row's failure colours that row red and moves on.
+        /// SetControlPropertyValue, and the grid rows' cell values and styles are set through
+        /// DgvExpenseApproved.Invoke. Each selected row is posted, its status is updated and its
+        /// PDF is exported or emailed; one row's failure colours that row red and moves on, and a
+        /// row that throws is logged and the next row is taken.
         /// </summary>
         private void StartUploadProcess(DoWorkEventArgs e)
         {
@@ -62,6 +63,8 @@ namespace JalraBex.IntegrationApp
 
                 foreach (DataGridViewRow row in DgvExpenseApproved.Rows)
                 {
+                    try
+                    {
 
                     if (((DataGridViewRow)(row)).Cells["IsSelected"].Value != null && Convert.ToBoolean(((DataGridViewRow)(row)).Cells["IsSelected"].Value != null && ((DataGridViewRow)(row)).Cells["IsSelected"].Value.Equals(true)))
                     {
@@ -164,7 +167,7 @@ namespace JalraBex.IntegrationApp
                                             // purpose; reimbursable lines are posted together
                                             // afterwards as one invoice. A null TRNBPPurpose
                                             // throws here on g.Key.ToString() and lands in the
-                                            // outer catch.
+                                            // row's catch.
                                             var listBPPurpose = LocExpenseData.Where(c => c.TRNNotReimbursable == true).GroupBy(c => c.TRNBPPurpose).Select(g => new { BPPurpose = g.Key.ToString() }).ToList();
                                             List<string> BPPurposeNameOnly = new List<string>();
 
@@ -252,9 +255,8 @@ namespace JalraBex.IntegrationApp
                                         {
                                             if (setc.EnableInterCompanyPosting)
                                             {
-                                                // Posts each company separately, but Result is
-                                                // overwritten each time, so only the last company's
-                                                // outcome decides success. The connection-string
+                                                // Posts each company separately; any company that
+                                                // fails fails the report. The connection-string
                                                 // field is built but never read; First() is safe
                                                 // because GroupBy never yields an empty group.
                                                 var listCompany = LocExpenseData.GroupBy(c => c.TRNCompany).Select(g => new { company = g.Key.ToString(), connectionstring = g.Select(t => t.TRNCompanyConnectionString).First().ToString() }).ToList();
@@ -262,7 +264,7 @@ namespace JalraBex.IntegrationApp
                                                 {
                                                     var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                                    Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
+                                                    Result &= objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
 
                                                 }
                                             }
@@ -349,7 +351,7 @@ namespace JalraBex.IntegrationApp
                                                 {
                                                     var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                                    Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
+                                                    Result &= objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
 
                                                 }
                                             }
@@ -370,21 +372,20 @@ namespace JalraBex.IntegrationApp
                                             {
 
                                                 // Unlike the NAV branches, a failed group here
-                                                // neither stops the loop nor rolls anything back.
-                                                // Result is overwritten by each call, so only the
-                                                // reimbursable post decides the row's colour.
+                                                // neither stops the loop nor rolls anything back,
+                                                // but it still fails the report.
                                                 var listBPPurpose = LocExpenseData.Where(c => c.TRNNotReimbursable == true).GroupBy(c => c.TRNBPPurpose).Select(g => new { BPPurpose = g.Key.ToString() }).ToList();
 
                                                 foreach (var BPPurposeData in listBPPurpose)
                                                 {
                                                     List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNNotReimbursable == true && c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
-                                                    Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
+                                                    Result &= objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
 
                                                 }
 
                                                 List<ExpenseInfo> LocExpenseDataNotGrouped = LocExpenseData.Where(t => t.TRNNotReimbursable == false).ToList();
 
-                                                Result = objLOC.NAVProcessSingleExpense(LocExpenseDataNotGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
+                                                Result &= objLOC.NAVProcessSingleExpense(LocExpenseDataNotGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
                                             }
                                             else
                                             {
@@ -395,7 +396,7 @@ namespace JalraBex.IntegrationApp
                                                     {
                                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                                        Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
+                                                        Result &= objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, IntegrationGroupByField);
 
                                                     }
                                                 }
@@ -431,12 +432,12 @@ namespace JalraBex.IntegrationApp
 
                                 {
                                     // Groups every line, reimbursable or not, by business purpose.
-                                    // Result keeps only the last group's outcome.
+                                    // A group that fails fails the report.
                                     var listBPPurpose = LocExpenseData.GroupBy(c => c.TRNBPPurpose).Select(g => new { BPPurpose = g.Key.ToString() }).ToList();
                                     foreach (var BPPurposeData in listBPPurpose)
                                     {
                                         List<ExpenseInfo> LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNBPPurpose == BPPurposeData.BPPurpose).ToList();
-                                        Result = objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
+                                        Result &= objLOC.NAVProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo);
                                     }
                                 }
                                 else
@@ -454,7 +455,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -473,7 +474,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -492,7 +493,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -503,7 +504,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -531,7 +532,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -550,7 +551,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.GPProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -623,7 +624,7 @@ namespace JalraBex.IntegrationApp
                                     {
                                         var LocExpenseDataGrouped = LocExpenseData.Where(c => c.TRNCompany == companyData.company).ToList();
 
-                                        Result = objLOC.Sage300ProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
+                                        Result &= objLOC.Sage300ProcessSingleExpense(LocExpenseDataGrouped, ListSettings, listConfigurationLabelInfo, false);
 
                                     }
                                 }
@@ -662,9 +663,12 @@ namespace JalraBex.IntegrationApp
                                     log.Priority = 1;
                                     Logger.Write(log);
 
+                                    DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                    {
                                     row.DefaultCellStyle.BackColor = Color.Red;
                                     row.DefaultCellStyle.ForeColor = Color.White;
                                     row.Selected = false;
+                                    });
                                 }
                                 else
                                 {
@@ -682,10 +686,13 @@ namespace JalraBex.IntegrationApp
                                     log.Priority = 1;
                                     Logger.Write(log);
 
+                                    DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                    {
                                     row.DefaultCellStyle.BackColor = Color.Green;
                                     row.DefaultCellStyle.ForeColor = Color.White;
                                     row.Selected = false;
                                     row.Cells["DownloadPDFStatus"].Value = "In progress";
+                                    });
                                     // A PDF is produced when either PDF generation or receipt
                                     // export is set to "YES", in any letter case.
                                     if ((!string.IsNullOrEmpty(pdfGenerationenabled) && pdfGenerationenabled.ToUpper() == "YES")
@@ -717,8 +724,11 @@ namespace JalraBex.IntegrationApp
                                                     log.Title = "Success";
                                                     log.Priority = 1;
                                                     Logger.Write(log);
+                                                    DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                                    {
                                                     row.Selected = false;
                                                     row.Cells["DownloadPDFStatus"].Value = "Successful";
+                                                    });
                                                 }
                                                 else
                                                 {
@@ -730,12 +740,15 @@ namespace JalraBex.IntegrationApp
                                                     log.Title = "Failed";
                                                     log.Priority = 1;
                                                     Logger.Write(log);
+                                                    DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                                    {
                                                     row.Selected = false;
                                                     row.Cells["DownloadPDFStatus"].Value = "Failed";
 
                                                     SetControlPropertyValue(btnDownloadReceipts, "Visible", true);
                                                     SetControlPropertyValue(btnDownloadReceipts, "Enabled", true);
                                                     RepositionBottomButtons();
+                                                    });
 
                                                     // Failed exports are kept as (expense number, PDF
                                                     // path) pairs so the Download Receipts button can
@@ -757,8 +770,11 @@ namespace JalraBex.IntegrationApp
                                                     log.Title = "Success";
                                                     log.Priority = 1;
                                                     Logger.Write(log);
+                                                    DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                                    {
                                                     row.Selected = false;
                                                     row.Cells["DownloadPDFStatus"].Value = "Successful";
+                                                    });
                                                 }
                                                 else
                                                 {
@@ -770,12 +786,15 @@ namespace JalraBex.IntegrationApp
                                                     log.Title = "Failed";
                                                     log.Priority = 1;
                                                     Logger.Write(log);
+                                                    DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                                    {
                                                     row.Selected = false;
                                                     row.Cells["DownloadPDFStatus"].Value = "Failed";
 
                                                     SetControlPropertyValue(btnDownloadReceipts, "Visible", true);
                                                     SetControlPropertyValue(btnDownloadReceipts, "Enabled", true);
                                                     RepositionBottomButtons();
+                                                    });
 
                                                     PDFDownloadFailedList.Add(new KeyValuePair<string, string>(LocExpenseData[0].HRDValdeBexRefNo, LocExpenseData[0].HRDExpenseReportPDFExportPath));
                                                 }
@@ -791,12 +810,15 @@ namespace JalraBex.IntegrationApp
                                             log.Title = "Failed! PDF path is blank";
                                             log.Priority = 1;
                                             Logger.Write(log);
+                                            DgvExpenseApproved.Invoke((MethodInvoker)delegate
+                                            {
                                             row.Selected = false;
                                             row.Cells["DownloadPDFStatus"].Value = "Failed";
 
                                             SetControlPropertyValue(btnDownloadReceipts, "Visible", true);
                                             SetControlPropertyValue(btnDownloadReceipts, "Enabled", true);
                                             RepositionBottomButtons();
+                                            });
 
                                             PDFDownloadFailedList.Add(new KeyValuePair<string, string>(LocExpenseData[0].HRDValdeBexRefNo, LocExpenseData[0].HRDExpenseReportPDFExportPath));
                                         }
@@ -819,6 +841,19 @@ namespace JalraBex.IntegrationApp
 
                         }
 
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogEntry log = new LogEntry();
+
+                        log.Categories.Add("Update Exception");
+                        log.Severity = System.Diagnostics.TraceEventType.Critical;
+                        log.Message = "Update Exception " + ex.ToString();
+                        log.EventId = 101;
+                        log.Title = "Exception";
+                        log.Priority = 1;
+                        Logger.Write(log);
                     }
                 }
             }
