@@ -211,7 +211,7 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.True(new EBSOpenInterfaceInvoiceUpload().EBSProcessSingleExpense(first, Memo));
             Assert.True(new EBSOpenInterfaceInvoiceUpload().EBSProcessSingleExpense(second, Memo));
 
-            Assert.Equal(new[] { "ER6001--1|700|3|40|ER6001 travel|VALDEBEX|204", "ER6001--2|501|11|125.255|ER6001 travel|VALDEBEX|204", "ER6002--1|502||75|ER6002 travel|VALDEBEX|204" },
+            Assert.Equal(new[] { "ER6001--1|700|3|40|ER6001 travel|VALDEBEX|204", "ER6001--2|501|11|125.26|ER6001 travel|VALDEBEX|204", "ER6002--1|502||75|ER6002 travel|VALDEBEX|204" },
                 Rows("ebsdb", "SELECT invoice_num, vendor_id, vendor_site_id, invoice_amount, description, source, org_id FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
             Assert.Equal(new[] { "ER6001--1|1|40|13002|2024-03-04", "ER6001--2|2|100|13001|2024-03-05", "ER6001--2|3|25.26|13002|2024-03-04", "ER6002--1|1|60|13001|2024-03-04", "ER6002--1|2|15|13003|2024-03-04" },
                 Rows("ebsdb", "SELECT h.invoice_num, l.line_number, l.amount, l.dist_code_combination_id, to_char(l.accounting_date, 'YYYY-MM-DD') FROM AP_INVOICE_LINES_INTERFACE l JOIN AP_INVOICES_INTERFACE h USING (invoice_id) ORDER BY l.invoice_line_id"));

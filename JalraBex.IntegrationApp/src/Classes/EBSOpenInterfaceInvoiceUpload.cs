@@ -49,7 +49,7 @@ namespace JalraBex.IntegrationApp.Classes
                 IEnumerable<string> distinctMethod = ListExpenseInfo.Where(s => s.TRNNotReimbursable == true).Select(s => s.TRNMethodID).Distinct();
                 foreach (var method in distinctMethod)
                 {
-                    decimal total_amount = Convert.ToDecimal(ListExpenseInfo.Where(s => s.TRNNotReimbursable == true && s.TRNMethodID == method).Select(s => s.TRNUSDAMount).Sum());
+                    decimal total_amount = Convert.ToDecimal(ListExpenseInfo.Where(s => s.TRNNotReimbursable == true && s.TRNMethodID == method).Select(s => Decimal.Round(s.TRNUSDAMount ?? 0, 2)).Sum());
                     List<ExpenseInfo> Exp = ListExpenseInfo.Where(s => s.TRNNotReimbursable == true && s.TRNMethodID == method).ToList();
                     if (Exp != null && Exp.Count > 0 && total_amount > 0)
                     {
@@ -68,7 +68,7 @@ namespace JalraBex.IntegrationApp.Classes
                 IEnumerable<string> distinctMethod_Reim = ListExpenseInfo.Where(s => s.TRNNotReimbursable == false).Select(s => s.TRNMethodID).Distinct();
                 foreach (var method in distinctMethod_Reim)
                 {
-                    decimal total_amount = Convert.ToDecimal(ListExpenseInfo.Where(s => s.TRNNotReimbursable == false && s.TRNMethodID == method).Select(s => s.TRNUSDAMount).Sum());
+                    decimal total_amount = Convert.ToDecimal(ListExpenseInfo.Where(s => s.TRNNotReimbursable == false && s.TRNMethodID == method).Select(s => Decimal.Round(s.TRNUSDAMount ?? 0, 2)).Sum());
                     List<ExpenseInfo> Exp = ListExpenseInfo.Where(s => s.TRNNotReimbursable == false && s.TRNMethodID == method).ToList();
                     if (Exp != null && Exp.Count > 0 && total_amount > 0)
                     {
@@ -240,8 +240,8 @@ namespace JalraBex.IntegrationApp.Classes
                             }
                         }
 
-                        // The header total is the unrounded sum of the group's USD amounts, while
-                        // each line amount is rounded to two places on its own.
+                        // The header total is the sum of the group's USD amounts each rounded to
+                        // two places, as the line amounts are, so the header matches its lines.
                         Object invoice_amount = Convert.ToString(total_amount);
                         Object invoice_currency_code = ap.TRNCurrencyID;
                         Object description = ap.HRDComment;
