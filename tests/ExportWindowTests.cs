@@ -390,6 +390,20 @@ public class ExportWindowTests : IDisposable
         Assert.Equal(new[] { "GT1501|20", "GT1502|8" }, SLEBSTests.Rows("sldb", "SELECT user2, total_hrs FROM PJLABHDR ORDER BY user2"));
     }
 
+    [Theory]
+    [InlineData(3)]
+    [InlineData(13)]
+    public void Timesheets_WithoutTheTargetsSettings_StayUnexported(int selection)
+    {
+        // NAV: no timesheet version is saved after the Reset. SL: the company has no SL timesheet settings.
+        DataRow sl = standIn.Store.Find("IntegrationSettings", "Category", "DYNAMICS SL");
+        standIn.Store.Set(sl, "CompanyId", 2);
+        restore.Add(() => standIn.Store.Set(sl, "CompanyId", 1));
+        Timesheets(r => { });
+
+        Assert.Equal(new[] { "GT1501 Red Approved", "GT1502 Red Approved" }, ExportTimesheets(selection));
+    }
+
     [Fact]
     public void QuickBooksTimesheets_AreMarkedExported()
     {

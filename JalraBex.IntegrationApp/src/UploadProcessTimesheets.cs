@@ -239,6 +239,10 @@ namespace JalraBex.IntegrationApp
                                             Logger.Write(log);
                                         }
                                     }
+                                    else
+                                    {
+                                        Result = false;
+                                    }
 
                                 }
                                 catch (Exception ex)
@@ -279,6 +283,10 @@ namespace JalraBex.IntegrationApp
                                 {
                                     Classes.Dynamics365TimesheetUpload Naven = new Classes.Dynamics365TimesheetUpload();
                                     Result = Naven.ExportManagerApprovedTimesheets(ListTimesheetInfo, Listsettings, Global.Username);
+                                }
+                                else
+                                {
+                                    Result = false;
                                 }
 
 
