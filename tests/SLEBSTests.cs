@@ -351,6 +351,22 @@ namespace JalraBex.IntegrationApp.Tests
                 Assert.Equal(new[] { "GT501|1|PRJ001|T01|2024-03-04|8|8|N", "GT501|2|PRJ001|T01|2024-03-05|8|8|N", "GT501|3|PRJ001|T01|2024-03-06|4|4|N", "GT502|1|PRJ001|T01|2024-03-11|8|8|N" },
                     Rows("sldb", "SELECT h.user2, d.linenbr, d.project, d.pjt_entity, to_char(d.task_date, 'YYYY-MM-DD'), d.day1_hr, d.total_hrs, d.billable FROM PJLABDET d JOIN PJLABHDR h USING (docnbr) ORDER BY h.user2, d.linenbr"));
             }
+
+            [Fact]
+            public void SL2018_ALinesHoursGoToTheDaysTheyWereWorked()
+            {
+                IntegrationSettings setting = ServiceHelper.GetExpenseProxy().GetIntegrationSettings(Global.Username, Global.password, "DYNAMICS SL", "Timesheet(s)", 1);
+                // One line with 8 hours on Monday and 2 on Wednesday.
+                var timesheet = new[] { 4, 6 }.Select(day => new GorillaService_Timesheet.vw_ts_TimesheetDataGenericReport
+                {
+                    TimesheetHeaderId = 601, TimesheetDetailId = 6010, ERPId = "E001", ProjectERPId = "PRJ001", ProjectTaskERPId = "T01", CompanyConnectionString = SL,
+                    TimeEntryDate = new DateTime(2024, 3, day), Time = day == 4 ? 8 : 2, EndDate = new DateTime(2024, 3, 10),
+                }).ToList();
+
+                Assert.True(new DynamicsSL2018TimesheetUpload().ExportManagerApprovedTimesheets(timesheet, setting, "JDC"));
+
+                Assert.Equal(new[] { "2024-03-04|8|0|2|10" }, Rows("sldb", "SELECT to_char(task_date, 'YYYY-MM-DD'), day1_hr, day2_hr, day3_hr, total_hrs FROM PJLABDET"));
+            }
         }
 
         [Fact]

@@ -174,8 +174,9 @@ namespace JalraBex.IntegrationApp.Classes
                         {                    
 
                         // Each TimesheetDetailId becomes one time card line. Its rows fill
-                        // @day1_hr to @day7_hr in the order they arrive, not by date. For rows of
-                        // 8, 4 and 2 hours the line gets day1=8, day2=4, day3=2 and @total_hrs=14.
+                        // @day1_hr to @day7_hr by date, day1 being the line's earliest date. For
+                        // 8 hours on Monday and 2 on Wednesday the line gets day1=8, day3=2 and
+                        // @total_hrs=10.
                         List<IGrouping<int, vw_ts_TimesheetDataGenericReport>> transTimesheet = timesheet.GroupBy(s => s.TimesheetDetailId).ToList();
 
                         string WarningMsg = "";
@@ -282,7 +283,7 @@ namespace JalraBex.IntegrationApp.Classes
                                         }
 
                                         //update to what day it was worked
-                                        switch (j)
+                                        switch ((timesheetdetails.TimeEntryDate - element.Min(x => x.TimeEntryDate))?.Days ?? j)
                                         {
                                             case 0:
                                                 param7_1.Value = timesheetdetails.Time.Value;
@@ -309,8 +310,9 @@ namespace JalraBex.IntegrationApp.Classes
                                                 break;
                                         }                                    
                                     
-                                    // j counts every row in the group. Rows past the seventh get
-                                    // no day slot, but their hours still go into @total_hrs.
+                                    // j counts every row in the group. Rows more than six days
+                                    // after the earliest get no day slot, but their hours still go
+                                    // into @total_hrs.
                                     j++;
                                 }
                                 param14.Value = totalhours_1;
