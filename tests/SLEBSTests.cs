@@ -226,7 +226,7 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.True(new EBSOpenInterfaceInvoiceUpload().EBSProcessSingleExpense(first, Memo));
             Assert.True(new EBSOpenInterfaceInvoiceUpload().EBSProcessSingleExpense(second, Memo));
 
-            Assert.Equal(new[] { "ER6001--1|700|3|40|ER6001 travel|VALDEBEX|204", "ER6001--2|501|11|125.255|ER6001 travel|VALDEBEX|204", "ER6002--1|502||75|ER6002 travel|VALDEBEX|204" },
+            Assert.Equal(new[] { "ER6001--1|700|3|40|ER6001 travel|VALDEBEX|204", "ER6001--2|501|11|125.26|ER6001 travel|VALDEBEX|204", "ER6002--1|502||75|ER6002 travel|VALDEBEX|204" },
                 Rows("ebsdb", "SELECT invoice_num, vendor_id, vendor_site_id, invoice_amount, description, source, org_id FROM AP_INVOICES_INTERFACE ORDER BY invoice_id"));
             Assert.Equal(new[] { "ER6001--1|1|40|13002|2024-03-04", "ER6001--2|2|100|13001|2024-03-05", "ER6001--2|3|25.26|13002|2024-03-04", "ER6002--1|1|60|13001|2024-03-04", "ER6002--1|2|15|13003|2024-03-04" },
                 Rows("ebsdb", "SELECT h.invoice_num, l.line_number, l.amount, l.dist_code_combination_id, to_char(l.accounting_date, 'YYYY-MM-DD') FROM AP_INVOICE_LINES_INTERFACE l JOIN AP_INVOICES_INTERFACE h USING (invoice_id) ORDER BY l.invoice_line_id"));
@@ -365,6 +365,22 @@ namespace JalraBex.IntegrationApp.Tests
                     Rows("sldb", "SELECT user2, employee, CpnyId_home, to_char(pe_date, 'YYYY-MM-DD'), total_hrs FROM PJLABHDR ORDER BY user2"));
                 Assert.Equal(new[] { "GT501|1|PRJ001|T01|2024-03-04|8|8|N", "GT501|2|PRJ001|T01|2024-03-05|8|8|N", "GT501|3|PRJ001|T01|2024-03-06|4|4|N", "GT502|1|PRJ001|T01|2024-03-11|8|8|N" },
                     Rows("sldb", "SELECT h.user2, d.linenbr, d.project, d.pjt_entity, to_char(d.task_date, 'YYYY-MM-DD'), d.day1_hr, d.total_hrs, d.billable FROM PJLABDET d JOIN PJLABHDR h USING (docnbr) ORDER BY h.user2, d.linenbr"));
+            }
+
+            [Fact]
+            public void SL2018_ALinesHoursGoToTheDaysTheyWereWorked()
+            {
+                IntegrationSettings setting = ServiceHelper.GetExpenseProxy().GetIntegrationSettings(Global.Username, Global.password, "DYNAMICS SL", "Timesheet(s)", 1);
+                // One line with 8 hours on Monday and 2 on Wednesday.
+                var timesheet = new[] { 4, 6 }.Select(day => new GorillaService_Timesheet.vw_ts_TimesheetDataGenericReport
+                {
+                    TimesheetHeaderId = 601, TimesheetDetailId = 6010, ERPId = "E001", ProjectERPId = "PRJ001", ProjectTaskERPId = "T01", CompanyConnectionString = SL,
+                    TimeEntryDate = new DateTime(2024, 3, day), Time = day == 4 ? 8 : 2, EndDate = new DateTime(2024, 3, 10),
+                }).ToList();
+
+                Assert.True(new DynamicsSL2018TimesheetUpload().ExportManagerApprovedTimesheets(timesheet, setting, "JDC"));
+
+                Assert.Equal(new[] { "2024-03-04|8|0|2|10" }, Rows("sldb", "SELECT to_char(task_date, 'YYYY-MM-DD'), day1_hr, day2_hr, day3_hr, total_hrs FROM PJLABDET"));
             }
         }
 
