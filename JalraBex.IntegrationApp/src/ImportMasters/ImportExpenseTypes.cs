@@ -365,13 +365,18 @@ namespace JalraBex.IntegrationApp.ImportMasters
         {
             try
             {
+                System.Collections.Generic.List<DataGridViewRow> rows = new System.Collections.Generic.List<DataGridViewRow>();
+                DgvImportExpenseTypeData.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow oRow in this.DgvImportExpenseTypeData.Rows)
                 {
+                    rows.Add(oRow);
                     if (Convert.ToBoolean(oRow.Cells["IsSelected"].Value))
                     {
                         this.iCount++;
                     }
                 }
+                });
                 this.SetControlPropertyValue(this.ProgressTotal, "Maximum", this.iCount);
                 // The per-row bar has three steps: 1 before the loop, 2 once a row is picked, 3
                 // after the service call, then back to 0. The total bar counts checked rows. For
@@ -383,16 +388,16 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 // InitializeComponent. Cells[i] follows collection order, not display order, so
                 // user reordering does not move the status cell. Adding a column after Status
                 // would redirect the status text.
-                int gridCount = this.DgvImportExpenseTypeData.Columns.Count;
-                foreach (DataGridViewRow Selectedrow in this.DgvImportExpenseTypeData.Rows)
+                int gridCount = (int)DgvImportExpenseTypeData.Invoke(new Func<int>(() => this.DgvImportExpenseTypeData.Columns.Count));
+                foreach (DataGridViewRow Selectedrow in rows)
                 {
 
-                    if (Convert.ToBoolean(Selectedrow.Cells["IsSelected"].Value))
+                    if (Convert.ToBoolean(DgvImportExpenseTypeData.Invoke(new Func<object>(() => Selectedrow.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter++;
                         // A row whose bound item is not a ProjectRoleMappingInfo is skipped
                         // without a service call. It still counts toward TotalprogressCounter.
-                        GorillaService_Timesheet.ProjectRoleMappingInfo objProjectExpenseTypes = Selectedrow.DataBoundItem as GorillaService_Timesheet.ProjectRoleMappingInfo;
+                        GorillaService_Timesheet.ProjectRoleMappingInfo objProjectExpenseTypes = DgvImportExpenseTypeData.Invoke(new Func<object>(() => Selectedrow.DataBoundItem)) as GorillaService_Timesheet.ProjectRoleMappingInfo;
                         Thread.Sleep(100);
                         this.SetControlPropertyValue(this.ProgressUpload, "Value", 2);
                         if (objProjectExpenseTypes != null)
