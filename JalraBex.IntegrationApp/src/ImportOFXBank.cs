@@ -305,13 +305,18 @@ namespace JalraBex.IntegrationApp
         {
             try
             {
+                List<DataGridViewRow> rows = new List<DataGridViewRow>();
+                DgvImportExcelData.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow row in DgvImportExcelData.Rows)
                 {
+                    rows.Add(row);
                     if (Convert.ToBoolean(row.Cells["IsSelected"].Value))
                     {
                         iCount = iCount + 1;
                     }
                 }
+                });
                 // iCount is the number of checked rows. With 5 checked rows, ProgressTotal runs
                 // 0..5 and gains 1 per row sent.
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
@@ -323,14 +328,14 @@ namespace JalraBex.IntegrationApp
                 SetControlPropertyValue(ProgressUpload, "Value", 1);
 
                 int columnCount = 14;
-                foreach (DataGridViewRow row in DgvImportExcelData.Rows)
+                foreach (DataGridViewRow row in rows)
                 {
-                    if (Convert.ToBoolean(row.Cells["IsSelected"].Value))
+                    if (Convert.ToBoolean(DgvImportExcelData.Invoke(new Func<object>(() => row.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter = TotalprogressCounter + 1;
                         // DataBoundItem is the list object the grid is bound to. The "Default"
                         // fills below change that object, so the grid shows the filled values too.
-                        XmlExpenseDetaill objItem = row.DataBoundItem as XmlExpenseDetaill;
+                        XmlExpenseDetaill objItem = DgvImportExcelData.Invoke(new Func<object>(() => row.DataBoundItem)) as XmlExpenseDetaill;
 
                         // importExcelFileDialog is only assigned in Btntroubleshoot_Click. The
                         // Settings dialog must have been opened before an import, because its
