@@ -258,8 +258,12 @@ namespace JalraBex.IntegrationApp
         {
             try
             {
+                List<DataGridViewRow> rows = new List<DataGridViewRow>();
+                DgvEmployeeImport.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow dr in DgvEmployeeImport.Rows)
                 {
+                    rows.Add(dr);
                     if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
                     {
                         // With three ticked rows, ProgressTotal runs from 0 to 3 and moves to 1, 2
@@ -269,6 +273,7 @@ namespace JalraBex.IntegrationApp
                         iCount = iCount + 1;
                     }
                 }
+                });
 
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
 
@@ -280,9 +285,9 @@ namespace JalraBex.IntegrationApp
 
                 LoginSettins cLoginSettins = new LoginSettins();
 
-                foreach (DataGridViewRow dr in DgvEmployeeImport.Rows)
+                foreach (DataGridViewRow dr in rows)
                 {
-                    if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
+                    if (Convert.ToBoolean(DgvEmployeeImport.Invoke(new Func<object>(() => dr.Cells["IsSelected"].Value))))
                     {
                         // The counter advances for every ticked row, including ones that are
                         // skipped later. The bar itself is updated further down, so a skipped row
@@ -290,7 +295,7 @@ namespace JalraBex.IntegrationApp
                         TotalprogressCounter = TotalprogressCounter + 1;
                         // DataBoundItem is not an ImportUserModal for a row bound to something
                         // else. Such rows are counted but not sent.
-                        ImportUserModal item = dr.DataBoundItem as ImportUserModal;
+                        ImportUserModal item = DgvEmployeeImport.Invoke(new Func<object>(() => dr.DataBoundItem)) as ImportUserModal;
                         Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (item != null)
@@ -403,13 +408,18 @@ namespace JalraBex.IntegrationApp
 
             try
             {
+                List<DataGridViewRow> rows = new List<DataGridViewRow>();
+                DgvEmployeeImport.Invoke((MethodInvoker)delegate
+                {
                 foreach (DataGridViewRow dr in DgvEmployeeImport.Rows)
                 {
+                    rows.Add(dr);
                     if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
                     {
                         iCount = iCount + 1;
                     }
                 }
+                });
 
                 SetControlPropertyValue(ProgressTotal, "Maximum", iCount);
 
@@ -419,12 +429,12 @@ namespace JalraBex.IntegrationApp
 
                 LoginSettins cLoginSettins = new LoginSettins();
 
-                foreach (DataGridViewRow dr in DgvEmployeeImport.Rows)
+                foreach (DataGridViewRow dr in rows)
                 {
-                    if (Convert.ToBoolean(dr.Cells["IsSelected"].Value))
+                    if (Convert.ToBoolean(DgvEmployeeImport.Invoke(new Func<object>(() => dr.Cells["IsSelected"].Value))))
                     {
                         TotalprogressCounter = TotalprogressCounter + 1;
-                        ImportUserModal item = dr.DataBoundItem as ImportUserModal;
+                        ImportUserModal item = DgvEmployeeImport.Invoke(new Func<object>(() => dr.DataBoundItem)) as ImportUserModal;
                         Thread.Sleep(100);
                         SetControlPropertyValue(ProgressUpload, "Value", 2);
                         if (item != null)
@@ -994,12 +1004,12 @@ namespace JalraBex.IntegrationApp
                 if (FileName.ToLower().Contains(".xlsx"))
                 {
 
-                    ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=1\"";
+                    ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0;HDR=Yes\"";
                 }
                 else if (FileName.ToLower().Contains(".xls"))
                 {
 
-                    ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=1\"";
+                    ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=Yes\"";
                 }
                 else if (FileName.ToLower().Contains(".csv"))
                 {
