@@ -273,11 +273,11 @@ namespace JalraBex.IntegrationApp.ImportMasters
                 {
                     // ".xlsx" must be tested before ".xls". Contains(".xls") is also true for
                     // ".xlsx" names, which would get the Excel 8.0 setting.
-                    ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=1\"";
+                    ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0;HDR=Yes\"";
                 }
                 else if (FileName.ToLower().Contains(".xls"))
                 {
-                    ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=1\"";
+                    ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=Yes\"";
                 }
                 else if (FileName.ToLower().Contains(".csv"))
                 {
