@@ -325,6 +325,30 @@ public partial class MasterDataTests : IDisposable
     }
 
     [Fact]
+    public void NAV2017TaskTypesFollowTheirExpenseAndTimeSheetUsage()
+    {
+        using (NAVTests.NavServer nav = new NAVTests.NavServer())
+        {
+            Settings(s =>
+            {
+                foreach (SettingsProperty property in s.Properties)
+                    if (property.Name.StartsWith("ValdeBex_NAV"))
+                        s[property.Name] = ((string)s[property.Name]).Replace("http://127.0.0.1:7047/", nav.Url);
+                s.NAVEnableCustomFieldProjectTask2 = s.NAVEnableCustomFieldProjectTask3 = true;
+                s.NAVCustomFieldProjectTaskKey2 = "Expense_Sheet_Usage";
+                s.NAVCustomFieldProjectTaskKey3 = "Time_Sheet_Usage";
+                s.NAVCustomFieldProjectTaskValue2 = s.NAVCustomFieldProjectTaskValue3 = "Task Type Code";
+            });
+            // Task 100 of J0001 is used on expense sheets only, task 200 on time sheets only.
+            new System.Net.WebClient().UploadString(nav.Page("JobTaskLines2017"),
+                "<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body><Update xmlns='urn:microsoft-dynamics-schemas/page/jobtasklines2017'>"
+                + "<JobTaskLines2017><Key>JobTask;12</Key><Time_Sheet_Usage>true</Time_Sheet_Usage></JobTaskLines2017></Update></s:Body></s:Envelope>");
+            var tasks = new ImportMasterData().GetProjectTaskListfromNAV2017andAbove();
+            Assert.Equal(new[] { "100 Expense", "200 Timesheet" }, tasks.Where(t => t.ProjectERPId == "J0001").Select(t => t.ProjectTaskERPId + " " + t.TimeSheetTaskTypeERPId).OrderBy(t => t));
+        }
+    }
+
+    [Fact]
     public void ConnectorImportsFromGPDatabase()
     {
         const string gp = "Server=127.0.0.1,5432;Database=gpdb;User ID=erp;Password=erp";

@@ -820,9 +820,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                             {
                                 if (psObj.NAVCustomFieldProjectTaskKey3 == "Time_Sheet_Usage" && psObj.NAVCustomFieldProjectTaskValue3 == "Task Type Code")
                                 {
-                                    // This mapping reads Expense_Sheet_Usage, so when mappings 2
-                                    // and 3 are both enabled, "Timesheet" overwrites "Expense".
-                                    if (jobTaksNAV.Expense_Sheet_Usage == true)
+                                    if (jobTaksNAV.Time_Sheet_Usage == true)
                                     {
                                         projTaskInfoOb.TimeSheetTaskTypeERPId = "Timesheet";
                                     }
@@ -906,7 +904,7 @@ namespace JalraBex.IntegrationApp.ImportMasters
                                     {
                                         if (psObj.NAVCustomFieldProjectTaskKey3 == "Time_Sheet_Usage" && psObj.NAVCustomFieldProjectTaskValue3 == "Task Type Code")
                                         {
-                                            if (jobTaksNAV.Expense_Sheet_Usage == true)
+                                            if (jobTaksNAV.Time_Sheet_Usage == true)
                                             {
                                                 projTaskInfoOb.TimeSheetTaskTypeERPId = "Timesheet";
                                             }

@@ -58,6 +58,8 @@ namespace JalraBex.IntegrationApp.NAV2017ProjectTaskService
         public bool Billable { get; set; }
 
         public bool Expense_Sheet_Usage { get; set; }
+
+        public bool Time_Sheet_Usage { get; set; }
     }
 
     [GeneratedCode("System.Xml", "4.7.3056.0")]
