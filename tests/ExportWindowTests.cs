@@ -474,11 +474,21 @@ public class ExportWindowTests : IDisposable
     }
 
     [Fact]
-    public void QuickBooksTimesheets_AreMarkedExported()
+    public void QuickBooksTimesheets_AreMarkedExported_OnTheWindowsThread()
     {
         Timesheets(r => { });
+        Global.Selection = 1;
+        using (UploadProcessTimesheets form = new UploadProcessTimesheets())
+        {
+            form.Show();
+            DataGridView grid = Field<DataGridView>(form, "DgvTimesheetApproved");
+            List<bool> offThread = new List<bool>();
+            grid.CellValueChanged += (sender, e) => { if (grid.Columns[e.ColumnIndex].Name == "DisplayNewTimesheetStatus") offThread.Add(grid.InvokeRequired); };
+            Run(form, "DgvTimesheetApproved", "DisplayConfirmationNo", "GT15", "BtnUpdateSelected_Click_1");
 
-        Assert.Equal(BothTimesheetsExported, ExportTimesheets(1));
+            Assert.Equal(BothTimesheetsExported, Results(form, "DgvTimesheetApproved", "DisplayConfirmationNo", "GT15", "Timesheets", "TimesheetHeaderId", "TimesheetStatus"));
+            Assert.Equal(new[] { false, false }, offThread);
+        }
     }
 
     // ---- validation

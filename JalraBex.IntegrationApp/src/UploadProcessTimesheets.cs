@@ -150,6 +150,8 @@ namespace JalraBex.IntegrationApp
 
                 foreach (DataGridViewRow dr in DgvTimesheetApproved.Rows)
                 {
+                    try
+                    {
                     if ((dr.Cells["IsSelected"].Value != null) && (Convert.ToBoolean(dr.Cells["IsSelected"].Value.Equals(true))))
                     {
                         TotalprogressCounter++;
@@ -326,9 +328,12 @@ namespace JalraBex.IntegrationApp
                                     // The row is deselected because a selected full row is painted
                                     // with the selection colour, which would hide the red or green
                                     // result colour.
+                                    DgvTimesheetApproved.Invoke((MethodInvoker)delegate
+                                    {
                                     dr.DefaultCellStyle.BackColor = Color.Red;
                                     dr.DefaultCellStyle.ForeColor = Color.White;
                                     dr.Selected = false;
+                                    });
                                 }
 
 
@@ -339,7 +344,7 @@ namespace JalraBex.IntegrationApp
                                     // reports success, so a failed export leaves the timesheet's
                                     // status as it was.
                                     SvrTimesheet.UpdateTimesheetStatusWEmail(Global.Username, ListTimesheetInfo[0].TimesheetHeaderId, StatusId, Global.password);
-                                    dr.Cells["DisplayNewTimesheetStatus"].Value = "DONE";
+                                    DgvTimesheetApproved.Invoke((MethodInvoker)delegate { dr.Cells["DisplayNewTimesheetStatus"].Value = "DONE"; });
 
                                     LogEntry log = new LogEntry();
                                     log.TimeStamp = DateTime.Now;
@@ -350,9 +355,12 @@ namespace JalraBex.IntegrationApp
                                     log.Priority = 1;
                                     Logger.Write(log);
 
+                                    DgvTimesheetApproved.Invoke((MethodInvoker)delegate
+                                    {
                                     dr.DefaultCellStyle.BackColor = Color.Green;
                                     dr.DefaultCellStyle.ForeColor = Color.White;
                                     dr.Selected = false;
+                                    });
                                 }
                             }
 
@@ -367,6 +375,18 @@ namespace JalraBex.IntegrationApp
                             }
                         }
 
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogEntry log = new LogEntry();
+                        log.Categories.Add("Update Exception");
+                        log.Severity = System.Diagnostics.TraceEventType.Critical;
+                        log.Message = "Update Exception " + ex.ToString();
+                        log.EventId = 101;
+                        log.Title = "Exception";
+                        log.Priority = 1;
+                        Logger.Write(log);
                     }
                 }
 
