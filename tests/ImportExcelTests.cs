@@ -137,6 +137,11 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("Supplies", row.ExpenseType);
             Assert.Equal("USD", row.OriginalCurrencyCode);
             Assert.Equal(before.Replace("\r\n", Environment.NewLine), File.ReadAllText(file));
+            // A date with a one-digit month and day, with or without a time.
+            File.WriteAllText(file, before.Replace("01/15/2019", "1/5/2019"));
+            Assert.Equal(new DateTime(2019, 1, 5), new ImportExcel().ReadImportAMEXOpenCSV(file).Single().TransactionDate);
+            File.WriteAllText(file, before.Replace("01/15/2019", "1/5/2019 10:30"));
+            Assert.Equal(new DateTime(2019, 1, 5), new ImportExcel().ReadImportAMEXOpenCSV(file).Single().TransactionDate);
         }
 
         [Fact]

@@ -142,13 +142,13 @@ namespace JalraBex.IntegrationApp.Classes
                     // file.
                     File.Copy(tempFileName, FileName, true);
 
-                    // Only the first 10 characters of the date are parsed, which drops any
-                    // trailing time part. Both amounts come from one column and the rate is fixed
-                    // at 1.
+                    // Only the text before the first space of the date is parsed, which drops
+                    // any trailing time part. Both amounts come from one column and the rate is
+                    // fixed at 1.
                     ExpenseList = dt.Tables[0].AsEnumerable().Select(row => new XmlExpenseDetaill
                     {
                         AccountNumber = row["AccountNumber"].ToString(),
-                        TransactionDate = string.IsNullOrEmpty(System.Convert.ToString(row["TransactionDate"])) ? System.Convert.ToDateTime(DateTime.Now) : System.Convert.ToDateTime(System.Convert.ToString(row["TransactionDate"]).Substring(0, 10)),
+                        TransactionDate = string.IsNullOrEmpty(System.Convert.ToString(row["TransactionDate"])) ? System.Convert.ToDateTime(DateTime.Now) : System.Convert.ToDateTime(System.Convert.ToString(row["TransactionDate"]).Split(' ')[0]),
                         AmountInOriginalCurrency = string.IsNullOrEmpty(Convert.ToString(row["AmountInPostedCurrency"])) ? System.Convert.ToDecimal(0.00) : System.Convert.ToDecimal(System.Convert.ToString(row["AmountInPostedCurrency"])),
                         AmountInPostedCurrency = string.IsNullOrEmpty(System.Convert.ToString(row["AmountInPostedCurrency"])) ? System.Convert.ToDecimal(0.00) : System.Convert.ToDecimal(Convert.ToString(row["AmountInPostedCurrency"])),
                         PostedConversionRate = Convert.ToDecimal(1.00),
