@@ -109,7 +109,7 @@ namespace JalraBex.IntegrationApp.Tests
             foreach (var card in new[] { ("371449635398431", 2), ("-71004", 3), ("2065550100", 2) })
                 standIn.Store.Add("Cards", null, "AccountNumber", card.Item1, "UserId", card.Item2);
             foreach (var map in new[] { ("STARBUCKS SEATTLE WA", 3), ("STARBUCKS SEATTLE", 2), ("Long Distance", 2), ("INV-1001Lumber", 2),
-                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3) })
+                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3), ("INV-1004Lumber", 2), ("INV-1004Paint", 2) })
                 standIn.Store.Add("BankCommentMappings", null, "Comment", map.Item1, "UserId", map.Item2, "ExpenseType", "Supplies", "VendorName", "Mapped vendor");
         }
 
@@ -234,6 +234,11 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("john.smith@valdebex.local", rows[0].UserEmail);
             Assert.Equal("mary.jones@valdebex.local", rows[1].UserEmail);
             Assert.Equal(new DateTime(2019, 1, 16), rows[1].TransactionDate);
+            // The amount line after a line with its own total fills the earlier invoice line, and
+            // a second item of the same invoice is kept.
+            var more = new ImportExcel().ReadPelvevexExcel(ImportExcelTests.Copy("pelvevex_more.xlsx")).OrderBy(r => r.Comments).ToList();
+            Assert.Equal(new[] { "INV-1004Lumber", "INV-1004Paint" }, more.Select(r => r.Comments));
+            Assert.Equal(new[] { 60m, 20m }, more.Select(r => r.AmountInOriginalCurrency));
         }
 
         [Fact]

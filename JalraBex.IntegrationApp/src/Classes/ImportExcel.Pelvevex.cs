@@ -94,10 +94,9 @@ namespace JalraBex.IntegrationApp.Classes
                                 // here throws.
                                 var IVDetails = iVL.LastOrDefault(c => c.AmountInOriginalCurrency == 0M);
                                 IVDetails.AmountInOriginalCurrency = obj.AmountInOriginalCurrency;
-                                // obj is not yet in iVL at this point, so this adds the previous
-                                // row, not the follow-up row. Only rows added here go on to user
-                                // matching and import.
-                                eTs.Add(iVL.LastOrDefault());
+                                // The filled row, not the follow-up row, is queued. Only rows
+                                // added here go on to user matching and import.
+                                eTs.Add(IVDetails);
                             }
                         }
                         else
@@ -116,8 +115,7 @@ namespace JalraBex.IntegrationApp.Classes
                 string[] Names = eTs.Select(p => p.EmployeeName).Distinct().ToArray();
                 PelvevexUserDetails[] accountNoName = proxy.GetPelvevexEmployeeDetails(Names,Global.Username,Global.password).Where(x => x != null).ToArray();
                 // Matching ignores all whitespace, so "A  B" and "AB" join. After grouping, only
-                // the first row for each TransactionName survives, so later purchases with the
-                // same name are dropped.
+                // the first of the copies of a purchase for the same user survives.
                 var tempPelvevex = (from acc in eTs
                                  join acn in accountNoName on Regex.Replace(acc.EmployeeName, @"\s+", "") equals
                                      Regex.Replace(acn.EmployeeName, @"\s+", "")
@@ -139,7 +137,7 @@ namespace JalraBex.IntegrationApp.Classes
                                      State = acc.State,
                                      TransactionSource = "Bank",
                                      PostingDate = acc.PostingDate,                                   
-                                 }).GroupBy(x => x.TransactionName)
+                                 }).GroupBy(x => new { x.TransactionName, x.Comments, x.TransactionDate, x.AmountInOriginalCurrency, x.UserEmail })
                                    .Select(c => c.FirstOrDefault())
                                    .ToList();
 
@@ -180,7 +178,7 @@ namespace JalraBex.IntegrationApp.Classes
                                TransactionSource = "Bank",
                                PostingDate = c.acc.PostingDate,
                                UserEmail = c.acn.UserEmail,
-                           }).GroupBy(x => x.TransactionName)
+                           }).GroupBy(x => new { x.TransactionName, x.Comments, x.TransactionDate, x.AmountInOriginalCurrency, x.UserEmail })
                                      .Select(c => c.FirstOrDefault())
                                      .ToList();
                 expenseDetails = tempData;

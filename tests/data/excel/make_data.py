@@ -190,6 +190,12 @@ xlsx('pelvevex.xlsx', [('Invoice', [
     pel('01/15/2019', 'INV-1001', 'Lumber', 'John Smith', ''), pel('', '', '', '', '$125.50'),
     pel('01/16/2019', 'INV-1002', 'Lumber', 'Mary  Jones', ''), pel('', '', '', '', '$80.25.'),
     pel('01/17/2019', 'INV-1003', 'Paint', 'Nobody Known', ''), pel('', '', '', '', '$10.00')])])
+# An amount line that follows a line carrying its own total, and a second item of the same invoice.
+xlsx('pelvevex_more.xlsx', [('Invoice', [
+    ['Store', 'Date', 'Invoice', 'Item', 'Job', 'Buyer', '', '', '', '', '', '', '', '', '', 'Total'],
+    pel('01/18/2019', 'INV-1004', 'Lumber', 'John Smith', ''),
+    pel('01/18/2019', 'INV-1005', 'Paint', 'Nobody Known', '$3.00'), pel('', '', '', '', '$60.00'),
+    pel('01/18/2019', 'INV-1004', 'Paint', 'John Smith', ''), pel('', '', '', '', '$20.00')])])
 
 # Receipt export: a header row and eight rows of store details before the purchases.
 xlsx('home_depot.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detail %d' % i] for i in range(8)] + [
