@@ -109,8 +109,12 @@ namespace JalraBex.IntegrationApp.Tests
             foreach (var card in new[] { ("371449635398431", 2), ("-71004", 3), ("2065550100", 2) })
                 standIn.Store.Add("Cards", null, "AccountNumber", card.Item1, "UserId", card.Item2);
             foreach (var map in new[] { ("STARBUCKS SEATTLE WA", 3), ("STARBUCKS SEATTLE", 2), ("Long Distance", 2), ("INV-1001Lumber", 2),
-                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3), ("INV-1004Lumber", 2), ("INV-1004Paint", 2) })
+                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3), ("INV-1004Lumber", 2), ("INV-1004Paint", 2),
+                                        ("12345679101", 2), ("12345679101", 3) })
                 standIn.Store.Add("BankCommentMappings", null, "Comment", map.Item1, "UserId", map.Item2, "ExpenseType", "Supplies", "VendorName", "Mapped vendor");
+            // An amount both seed employees hold a receipt of.
+            foreach (int user in new[] { 2, 3 })
+                standIn.Store.Add("Receipts", null, "UserId", user, "Amount", "77.77", "Vendor", "Home Depot");
         }
 
         [Fact]
@@ -251,6 +255,12 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("WA", rows[0].State);
             Assert.Equal(new DateTime(2019, 1, 15), rows[1].TransactionDate);
             Assert.Equal(118m, rows[1].AmountInOriginalCurrency);
+            // One receipt number at two stores gives two rows; an amount two employees hold a
+            // receipt of gives a row for each.
+            var more = new ImportExcel().ReadHomeDepotFile(ImportExcelTests.Copy("home_depot_more.xlsx")).OrderBy(r => r.TransactionDate).ThenBy(r => r.UserEmail).ToList();
+            Assert.Equal(new[] { "123456789|john.smith@valdebex.local", "123456789|john.smith@valdebex.local", "123456791|john.smith@valdebex.local", "123456791|mary.jones@valdebex.local" },
+                more.Select(r => r.TransactionName + "|" + r.UserEmail));
+            Assert.Equal(new[] { "SEATTLE", "TACOMA" }, more.Take(2).Select(r => r.City));
         }
     }
 }

@@ -203,7 +203,7 @@ namespace JalraBex.IntegrationApp.Classes
                 var lstUserBasedReceiptDataModel = GorillaService.GetEmployeesBasedOnReceiptData(xmlExpenseDetaill.ToArray(), Global.Username, Global.password);
                 // Rows are paired with employees only by exact amount equality. A row with no
                 // matching amount is dropped. An amount returned for several users produces one
-                // row per user, which is reduced only by the final grouping step.
+                // row per user; the final grouping step keeps one row per row and user.
                 List<XmlExpenseDetaill> xmlExpenseDataWithEmployeeNames = xmlExpenseDetaill.Join
                           (
                               lstUserBasedReceiptDataModel,
@@ -274,7 +274,7 @@ namespace JalraBex.IntegrationApp.Classes
                               Vendor = c.c.acc.Vendor,
                               TransactionSource = "Bank",
                               UserEmail = c.acn.Email,
-                          }).GroupBy(x => x.TransactionName).Select(c => c.FirstOrDefault()).ToList();
+                          }).GroupBy(x => new { x.TransactionName, x.Comments, x.TransactionDate, x.AmountInOriginalCurrency, x.UserEmail }).Select(c => c.FirstOrDefault()).ToList();
 
                 return xmlExpenseData;
             }

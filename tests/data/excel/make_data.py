@@ -202,3 +202,9 @@ xlsx('home_depot.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detai
     ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$42.50', '123456789', '01'],
     ['', 43480, 'STORE 4702  TACOMA  WA', '118.00', '123456790', '02'],
     ['', '01/17/2019', 'STORE 4703', 'N/A', 'TOTAL', '']])])
+
+# The same receipt number at two stores, and an amount that two employees hold a receipt of.
+xlsx('home_depot_more.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detail %d' % i] for i in range(8)] + [
+    ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$42.50', '123456789', '01'],
+    ['', '01/22/2019', 'STORE 4702  TACOMA  WA', '$42.50', '123456789', '01'],
+    ['', '01/23/2019', 'STORE 4701  SEATTLE  WA', '$77.77', '123456791', '01']])])
