@@ -88,6 +88,19 @@ public class CardImportTests
     }
 
     [Fact]
+    public void CalviRiaNZCreditKeepsTheOppositeSignOfACharge()
+    {
+        string file = TestAssembly.Data("cards", "calviria_nz.csv");
+        File.WriteAllLines(file, new[] { "Date,Amount,Vendor,Details,Currency,Account",
+            "10/03/2024,-30.00,Uber,Ride,NZD,4111000011112222", "11/03/2024,30.00,Uber,Ride refund,NZD,4111000011112222" });
+
+        var rows = new ImportCCCustomCSV().ReadImportExpericeCoNZCCFeed(file, Global.Username, Global.password).OrderBy(r => r.TransactionDate).ToList();
+
+        Assert.Equal(new[] { 30m, -30m }, rows.Select(r => r.AmountInOriginalCurrency));
+        Assert.Equal(new[] { 30m, -30m }, rows.Select(r => r.AmountInPostedCurrency));
+    }
+
+    [Fact]
     public void DefaultTransactionsAreKeptForKnownEmployeesOnly()
     {
         var result = Send(new ImportDefaultTransaction { ImportEmployeeMethod = ImportMethod.Excel }, TestAssembly.Data("cards", "default_transactions.xlsx"), "DefaultTransactions",

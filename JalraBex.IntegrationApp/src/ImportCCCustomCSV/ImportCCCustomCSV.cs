@@ -496,10 +496,10 @@ namespace JalraBex.IntegrationApp.ImportCCCustomCSV
                                 objExpense.TransactionDate = new DateTime(year, month, day);
                             }
 
-                            // Column 1 is the only amount. It is always stored as positive, so
-                            // every non-zero amount in this layout imports as positive. Example:
-                            // "-45.00" gives 45.00.
-                            if (!string.IsNullOrEmpty(str[1]))
+                            // Column 1 is the only amount. A charge (negative) is stored as
+                            // positive and a credit (positive) as negative. Example: "-45.00"
+                            // gives 45.00 and "45.00" gives -45.00.
+                            if (Convert.ToDecimal(str[1]) < 0)
                             {
                                 objExpense.AmountInOriginalCurrency = Convert.ToDecimal(str[1]);
                                 if (objExpense.AmountInOriginalCurrency < 0)
@@ -515,7 +515,7 @@ namespace JalraBex.IntegrationApp.ImportCCCustomCSV
                                     objExpense.AmountInOriginalCurrency = objExpense.AmountInOriginalCurrency * -1;
                                 }
                             }
-                            if (!string.IsNullOrEmpty(str[1]))
+                            if (Convert.ToDecimal(str[1]) < 0)
                             {
                                 objExpense.AmountInPostedCurrency = Convert.ToDecimal(str[1]);
                                 if (objExpense.AmountInPostedCurrency < 0)
