@@ -109,8 +109,12 @@ namespace JalraBex.IntegrationApp.Tests
             foreach (var card in new[] { ("371449635398431", 2), ("-71004", 3), ("2065550100", 2) })
                 standIn.Store.Add("Cards", null, "AccountNumber", card.Item1, "UserId", card.Item2);
             foreach (var map in new[] { ("STARBUCKS SEATTLE WA", 3), ("STARBUCKS SEATTLE", 2), ("Long Distance", 2), ("INV-1001Lumber", 2),
-                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3) })
+                                        ("INV-1002Lumber", 3), ("12345678901", 2), ("12345679002", 3), ("INV-1004Lumber", 2), ("INV-1004Paint", 2),
+                                        ("12345679101", 2), ("12345679101", 3) })
                 standIn.Store.Add("BankCommentMappings", null, "Comment", map.Item1, "UserId", map.Item2, "ExpenseType", "Supplies", "VendorName", "Mapped vendor");
+            // An amount both seed employees hold a receipt of.
+            foreach (int user in new[] { 2, 3 })
+                standIn.Store.Add("Receipts", null, "UserId", user, "Amount", "77.77", "Vendor", "Home Depot");
         }
 
         [Fact]
@@ -137,6 +141,11 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("Supplies", row.ExpenseType);
             Assert.Equal("USD", row.OriginalCurrencyCode);
             Assert.Equal(before.Replace("\r\n", Environment.NewLine), File.ReadAllText(file));
+            // A date with a one-digit month and day, with or without a time.
+            File.WriteAllText(file, before.Replace("01/15/2019", "1/5/2019"));
+            Assert.Equal(new DateTime(2019, 1, 5), new ImportExcel().ReadImportAMEXOpenCSV(file).Single().TransactionDate);
+            File.WriteAllText(file, before.Replace("01/15/2019", "1/5/2019 10:30"));
+            Assert.Equal(new DateTime(2019, 1, 5), new ImportExcel().ReadImportAMEXOpenCSV(file).Single().TransactionDate);
         }
 
         [Fact]
@@ -229,6 +238,11 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("john.smith@valdebex.local", rows[0].UserEmail);
             Assert.Equal("mary.jones@valdebex.local", rows[1].UserEmail);
             Assert.Equal(new DateTime(2019, 1, 16), rows[1].TransactionDate);
+            // The amount line after a line with its own total fills the earlier invoice line, and
+            // a second item of the same invoice is kept.
+            var more = new ImportExcel().ReadPelvevexExcel(ImportExcelTests.Copy("pelvevex_more.xlsx")).OrderBy(r => r.Comments).ToList();
+            Assert.Equal(new[] { "INV-1004Lumber", "INV-1004Paint" }, more.Select(r => r.Comments));
+            Assert.Equal(new[] { 60m, 20m }, more.Select(r => r.AmountInOriginalCurrency));
         }
 
         [Fact]
@@ -241,6 +255,12 @@ namespace JalraBex.IntegrationApp.Tests
             Assert.Equal("WA", rows[0].State);
             Assert.Equal(new DateTime(2019, 1, 15), rows[1].TransactionDate);
             Assert.Equal(118m, rows[1].AmountInOriginalCurrency);
+            // One receipt number at two stores gives two rows; an amount two employees hold a
+            // receipt of gives a row for each.
+            var more = new ImportExcel().ReadHomeDepotFile(ImportExcelTests.Copy("home_depot_more.xlsx")).OrderBy(r => r.TransactionDate).ThenBy(r => r.UserEmail).ToList();
+            Assert.Equal(new[] { "123456789|john.smith@valdebex.local", "123456789|john.smith@valdebex.local", "123456791|john.smith@valdebex.local", "123456791|mary.jones@valdebex.local" },
+                more.Select(r => r.TransactionName + "|" + r.UserEmail));
+            Assert.Equal(new[] { "SEATTLE", "TACOMA" }, more.Take(2).Select(r => r.City));
         }
     }
 }

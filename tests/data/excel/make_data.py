@@ -190,9 +190,21 @@ xlsx('pelvevex.xlsx', [('Invoice', [
     pel('01/15/2019', 'INV-1001', 'Lumber', 'John Smith', ''), pel('', '', '', '', '$125.50'),
     pel('01/16/2019', 'INV-1002', 'Lumber', 'Mary  Jones', ''), pel('', '', '', '', '$80.25.'),
     pel('01/17/2019', 'INV-1003', 'Paint', 'Nobody Known', ''), pel('', '', '', '', '$10.00')])])
+# An amount line that follows a line carrying its own total, and a second item of the same invoice.
+xlsx('pelvevex_more.xlsx', [('Invoice', [
+    ['Store', 'Date', 'Invoice', 'Item', 'Job', 'Buyer', '', '', '', '', '', '', '', '', '', 'Total'],
+    pel('01/18/2019', 'INV-1004', 'Lumber', 'John Smith', ''),
+    pel('01/18/2019', 'INV-1005', 'Paint', 'Nobody Known', '$3.00'), pel('', '', '', '', '$60.00'),
+    pel('01/18/2019', 'INV-1004', 'Paint', 'John Smith', ''), pel('', '', '', '', '$20.00')])])
 
 # Receipt export: a header row and eight rows of store details before the purchases.
 xlsx('home_depot.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detail %d' % i] for i in range(8)] + [
     ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$42.50', '123456789', '01'],
     ['', 43480, 'STORE 4702  TACOMA  WA', '118.00', '123456790', '02'],
     ['', '01/17/2019', 'STORE 4703', 'N/A', 'TOTAL', '']])])
+
+# The same receipt number at two stores, and an amount that two employees hold a receipt of.
+xlsx('home_depot_more.xlsx', [('Receipts', [['Home Depot receipts']] + [['Store detail %d' % i] for i in range(8)] + [
+    ['', '01/15/2019', 'STORE 4701  SEATTLE  WA', '$42.50', '123456789', '01'],
+    ['', '01/22/2019', 'STORE 4702  TACOMA  WA', '$42.50', '123456789', '01'],
+    ['', '01/23/2019', 'STORE 4701  SEATTLE  WA', '$77.77', '123456791', '01']])])
