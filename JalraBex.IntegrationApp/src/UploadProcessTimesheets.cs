@@ -344,7 +344,6 @@ namespace JalraBex.IntegrationApp
                                     // reports success, so a failed export leaves the timesheet's
                                     // status as it was.
                                     SvrTimesheet.UpdateTimesheetStatusWEmail(Global.Username, ListTimesheetInfo[0].TimesheetHeaderId, StatusId, Global.password);
-                                    DgvTimesheetApproved.Invoke((MethodInvoker)delegate { dr.Cells["DisplayNewTimesheetStatus"].Value = "DONE"; });
 
                                     LogEntry log = new LogEntry();
                                     log.TimeStamp = DateTime.Now;
@@ -357,6 +356,7 @@ namespace JalraBex.IntegrationApp
 
                                     DgvTimesheetApproved.Invoke((MethodInvoker)delegate
                                     {
+                                    dr.Cells["DisplayNewTimesheetStatus"].Value = "DONE";
                                     dr.DefaultCellStyle.BackColor = Color.Green;
                                     dr.DefaultCellStyle.ForeColor = Color.White;
                                     dr.Selected = false;
